@@ -1,4 +1,3 @@
-using Business.Enums;
 using Newtonsoft.Json;
 using System.Security.Policy;
 
