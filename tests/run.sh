@@ -2,10 +2,14 @@
 # Builds everything, starts the stand-ins, runs the xunit tests under Mono and Xvfb, stops the stand-ins.
 set -u
 cd "$(dirname "$0")/.."
+mkdir -p TestResults
 dotnet build Enterprise.sln -nologo -v q || exit 1
+dotnet stubs/bin/Stubs.dll > TestResults/stubs.log 2>&1 &
+stubs=$!
+trap 'kill $stubs' EXIT
+for i in $(seq 50); do (exec 3<>/dev/tcp/127.0.0.1/443) 2>/dev/null && break; sleep 0.2; done
 export MONO_IOMAP=all
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
-mkdir -p TestResults
 xvfb-run -a mono "$runner" tests/bin/Tests.dll -noshadow -xml TestResults/tests.xml
 rc=$?
 python3 - <<'PY'

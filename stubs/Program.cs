@@ -1,0 +1,33 @@
+// The stand-ins' program: Kestrel on 127.0.0.1 with the certificate that stubs/setup.sh makes for every name in
+// stubs/hosts.txt; each outside service has its own file that maps its routes by host name.
+using System;
+using System.IO;
+using System.Security.Cryptography.X509Certificates;
+using Microsoft.AspNetCore.Builder;
+using Microsoft.AspNetCore.Hosting;
+using Microsoft.Extensions.Logging;
+
+namespace Stubs
+{
+    public static class Program
+    {
+        public static string DataDir = Path.Combine(AppContext.BaseDirectory, "..", "data");
+
+        public static void Main(string[] args)
+        {
+            string certDir = Environment.GetEnvironmentVariable("STUBS_CERT_DIR") ?? "/var/lib/enterprise-stubs";
+            var cert = X509CertificateLoader.LoadPkcs12FromFile(Path.Combine(certDir, "server.pfx"), "");
+            var builder = WebApplication.CreateBuilder(args);
+            builder.Logging.SetMinimumLevel(LogLevel.Warning);
+            builder.WebHost.ConfigureKestrel(k =>
+            {
+                k.Listen(System.Net.IPAddress.Loopback, 80);
+                foreach (int port in new[] { 443 })
+                    k.Listen(System.Net.IPAddress.Loopback, port, o => o.UseHttps(cert));
+            });
+            var app = builder.Build();
+            Relay.Map(app);
+            app.Run();
+        }
+    }
+}
