@@ -87,7 +87,7 @@ namespace DraleFen
             // Transport mode sends the calls over HTTPS; the endpoint below uses an https address
             // to match.
             basicHttpBinding1.Security.Mode = System.ServiceModel.BasicHttpSecurityMode.Transport;
-            basicHttpBinding1.Security.Transport.ClientCredentialType = System.ServiceModel.HttpClientCredentialType.Windows;
+            basicHttpBinding1.Security.Transport.ClientCredentialType = System.ServiceModel.HttpClientCredentialType.None;
             basicHttpBinding1.Security.Transport.ProxyCredentialType = System.ServiceModel.HttpProxyCredentialType.None;
             basicHttpBinding1.Security.Transport.Realm = "";
             basicHttpBinding1.Security.Message.ClientCredentialType = System.ServiceModel.BasicHttpMessageCredentialType.Certificate;

@@ -107,7 +107,7 @@ namespace DraleFen
             // Transport mode means HTTPS carries the security; the message-level settings below do
             // not take effect in this mode.
             _binding.Security.Mode = BasicHttpSecurityMode.Transport;
-            _binding.Security.Transport.ClientCredentialType = HttpClientCredentialType.Windows;
+            _binding.Security.Transport.ClientCredentialType = HttpClientCredentialType.None;
             _binding.Security.Transport.ProxyCredentialType = HttpProxyCredentialType.None;
             _binding.Security.Transport.Realm = "";
             _binding.Security.Message.ClientCredentialType = BasicHttpMessageCredentialType.Certificate;

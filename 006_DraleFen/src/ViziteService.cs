@@ -58,7 +58,7 @@ namespace DraleFen
             // Transport mode means HTTPS. In this mode WCF does not use the Message security
             // settings below, so changing them has no effect.
             binding.Security.Mode = BasicHttpSecurityMode.Transport;
-            binding.Security.Transport.ClientCredentialType = HttpClientCredentialType.Windows;
+            binding.Security.Transport.ClientCredentialType = HttpClientCredentialType.None;
             binding.Security.Transport.ProxyCredentialType = HttpProxyCredentialType.None;
             binding.Security.Transport.Realm = "";
             binding.Security.Message.ClientCredentialType = BasicHttpMessageCredentialType.Certificate;
