@@ -149,7 +149,7 @@ namespace ClassLibrary1
             // Transport mode means plain HTTPS. The Message settings below are not used in this
             // mode.
             customBinding.Security.Mode = BasicHttpSecurityMode.Transport;
-            customBinding.Security.Transport.ClientCredentialType = HttpClientCredentialType.Windows;
+            customBinding.Security.Transport.ClientCredentialType = HttpClientCredentialType.None;
             customBinding.Security.Transport.ProxyCredentialType = HttpProxyCredentialType.None;
             customBinding.Security.Transport.Realm = "";
             customBinding.Security.Message.ClientCredentialType = BasicHttpMessageCredentialType.Certificate;

@@ -11,7 +11,7 @@ using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.ServiceModel.Configuration;
 using System.ServiceModel.Security;
-using ValvoVia.GarraNix;
+using ValvoVia.GarraNixIFAT;
 
 namespace ClassLibrary1
 {
@@ -141,7 +141,7 @@ namespace ClassLibrary1
 			// Transport mode means HTTPS. The message-credential settings below do not apply in
 			// this mode.
 			bind.Security.Mode = BasicHttpSecurityMode.Transport;
-			bind.Security.Transport.ClientCredentialType = System.ServiceModel.HttpClientCredentialType.Windows;
+			bind.Security.Transport.ClientCredentialType = System.ServiceModel.HttpClientCredentialType.None;
 			bind.Security.Transport.ProxyCredentialType = System.ServiceModel.HttpProxyCredentialType.None;
 			bind.Security.Transport.Realm = "";
 			bind.Security.Message.ClientCredentialType = System.ServiceModel.BasicHttpMessageCredentialType.Certificate;
@@ -170,7 +170,7 @@ namespace ClassLibrary1
 				bind.UseDefaultWebProxy = false;
 				bind.ProxyAddress = new Uri(string.Format("http://{0}", EDMProxyServer.Trim()));
 			}
-			this._service = new ValvoVia.GarraNix.EFaturaEDMPortClient(bind, ad);
+			this._service = new ValvoVia.GarraNixIFAT.EFaturaEDMPortClient(bind, ad);
 			// Proxy credentials are set on the client only after it exists, and only when both a
 			// proxy and a proxy user are configured.
 			if ((!string.IsNullOrEmpty(EDMProxyServer)) && (!string.IsNullOrEmpty(EDMProxyUser)))
@@ -179,7 +179,7 @@ namespace ClassLibrary1
 				this._service.ClientCredentials.UserName.Password = EDMProxyPassw;
 			}
 
-			this._requestHeader = new ValvoVia.GarraNix.REQUEST_HEADERType();
+			this._requestHeader = new ValvoVia.GarraNixIFAT.REQUEST_HEADERType();
 			// "0" is the marker for "no session" throughout the class. Any other value is treated
 			// as a live session ID.
 			this._requestHeader.SESSION_ID = "0";
@@ -272,7 +272,7 @@ namespace ClassLibrary1
                     vSessionID = loginResp.SESSION_ID;
                 }
             }
-            catch (System.ServiceModel.FaultException<ValvoVia.GarraNix.REQUEST_ERRORType> fex)
+            catch (System.ServiceModel.FaultException<ValvoVia.GarraNixIFAT.REQUEST_ERRORType> fex)
             {
                 errMessage += "\r" + fex.Message;
                 MessageBox.Show(errMessage, EDMMessageCaption, MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
@@ -304,7 +304,7 @@ namespace ClassLibrary1
                 if (instance != null) instance = null;
                 return 0;
             }
-            catch (System.ServiceModel.FaultException<ValvoVia.GarraNix.REQUEST_ERRORType> fex)
+            catch (System.ServiceModel.FaultException<ValvoVia.GarraNixIFAT.REQUEST_ERRORType> fex)
             {
                 ShowSystemErrMessage(fex);
             }
@@ -596,7 +596,7 @@ namespace ClassLibrary1
                 // Safe to convert because type 0 results are always digit strings.
                 return System.Convert.ToInt32(invoiceStatus.Trim());
             }
-            catch (System.ServiceModel.FaultException<ValvoVia.GarraNix.REQUEST_ERRORType> fex)
+            catch (System.ServiceModel.FaultException<ValvoVia.GarraNixIFAT.REQUEST_ERRORType> fex)
             {
                 // A "not found" fault is an expected answer, so it returns 910 without showing a
                 // message. This depends on the exact Turkish fault text.
@@ -654,7 +654,7 @@ namespace ClassLibrary1
 
                 return invoiceStatus;
             }
-            catch (System.ServiceModel.FaultException<ValvoVia.GarraNix.REQUEST_ERRORType> fex)
+            catch (System.ServiceModel.FaultException<ValvoVia.GarraNixIFAT.REQUEST_ERRORType> fex)
             {
                 if (fex.Message == "Fatura bulunamadı")
                     return "";
@@ -722,7 +722,7 @@ namespace ClassLibrary1
 
                 return invoiceStatus;
             }
-            catch (System.ServiceModel.FaultException<ValvoVia.GarraNix.REQUEST_ERRORType> fex)
+            catch (System.ServiceModel.FaultException<ValvoVia.GarraNixIFAT.REQUEST_ERRORType> fex)
             {
                 if (fex.Message == "Fatura bulunamadı")
                     return "";
@@ -791,7 +791,7 @@ namespace ClassLibrary1
                 // Dosyayı Okuyalım.
                 byte[] data = System.IO.File.ReadAllBytes(XMLFileName);
 
-                ValvoVia.GarraNix.INVOICE invoice = new ValvoVia.GarraNix.INVOICE();
+                ValvoVia.GarraNixIFAT.INVOICE invoice = new ValvoVia.GarraNixIFAT.INVOICE();
                 // The receiver alias comes from EDMPostBox, a public field the caller must set
                 // before sending. It is not read from the invoice file.
                 invoice.HEADER = new INVOICEHEADER() { TO = EDMPostBox, MOBILE = clientEMailAdress };
@@ -806,7 +806,7 @@ namespace ClassLibrary1
                 SendInvoiceResponse sendInvoiceResp = this._service.SendInvoice(sendInvoiceReq);
                 retVal = 0;
             }
-            catch (System.ServiceModel.FaultException<ValvoVia.GarraNix.REQUEST_ERRORType> fex)
+            catch (System.ServiceModel.FaultException<ValvoVia.GarraNixIFAT.REQUEST_ERRORType> fex)
             {
                 ShowSystemErrMessage(fex);
                 retVal = 302;
@@ -847,7 +847,7 @@ namespace ClassLibrary1
                 sendInvoiceResp = this._service.SendInvoiceResponseWithServerSign(sendInvoiceReq);
                 retVal = 0;
             }
-            catch (System.ServiceModel.FaultException<ValvoVia.GarraNix.REQUEST_ERRORType> fex)
+            catch (System.ServiceModel.FaultException<ValvoVia.GarraNixIFAT.REQUEST_ERRORType> fex)
             {
                 ShowSystemErrMessage(fex);
                 retVal = 910;
@@ -889,7 +889,7 @@ namespace ClassLibrary1
                 sendInvoiceResp = this._service.SendInvoiceResponseWithServerSign(sendInvoiceReq);
                 retVal = 0;
             }
-            catch (System.ServiceModel.FaultException<ValvoVia.GarraNix.REQUEST_ERRORType> fex)
+            catch (System.ServiceModel.FaultException<ValvoVia.GarraNixIFAT.REQUEST_ERRORType> fex)
             {
                 ShowSystemErrMessage(fex);
                 retVal = 910;
@@ -1007,7 +1007,7 @@ namespace ClassLibrary1
                 }
                 retVal = 0;
             }
-            catch (System.ServiceModel.FaultException<ValvoVia.GarraNix.REQUEST_ERRORType> fex)
+            catch (System.ServiceModel.FaultException<ValvoVia.GarraNixIFAT.REQUEST_ERRORType> fex)
             {
                 ShowSystemErrMessage(fex);
                 retVal = 910;
@@ -1077,7 +1077,7 @@ namespace ClassLibrary1
                     retVal = 1;
                 }
             }
-            catch (System.ServiceModel.FaultException<ValvoVia.GarraNix.REQUEST_ERRORType> fex)
+            catch (System.ServiceModel.FaultException<ValvoVia.GarraNixIFAT.REQUEST_ERRORType> fex)
             {
                 ShowSystemErrMessage(fex);
                 retVal = 910;
@@ -1123,7 +1123,7 @@ namespace ClassLibrary1
                 markInvoiceResp = this._service.MarkInvoice(markInvoiceReq);
                 retVal = 0;
             }
-            catch (System.ServiceModel.FaultException<ValvoVia.GarraNix.REQUEST_ERRORType> fex)
+            catch (System.ServiceModel.FaultException<ValvoVia.GarraNixIFAT.REQUEST_ERRORType> fex)
             {
                 ShowSystemErrMessage(fex);
                 retVal = 910;
@@ -1168,7 +1168,7 @@ namespace ClassLibrary1
                     if (dateTime.Contains(":")) dateTime = dateTime.Replace(':', '/');
                 }
             }
-            catch (System.ServiceModel.FaultException<ValvoVia.GarraNix.REQUEST_ERRORType> fex)
+            catch (System.ServiceModel.FaultException<ValvoVia.GarraNixIFAT.REQUEST_ERRORType> fex)
             {
                 ShowSystemErrMessage(fex);
                 dateTime = "";
@@ -1243,7 +1243,7 @@ namespace ClassLibrary1
                 // e-archive.
                 retVal = 1;
             }
-            catch (System.ServiceModel.FaultException<ValvoVia.GarraNix.REQUEST_ERRORType>)
+            catch (System.ServiceModel.FaultException<ValvoVia.GarraNixIFAT.REQUEST_ERRORType>)
             {
                 retVal = 1;
             }
@@ -1292,7 +1292,7 @@ namespace ClassLibrary1
                 }
                 return aliasList;
             }
-            catch (System.ServiceModel.FaultException<ValvoVia.GarraNix.REQUEST_ERRORType>)
+            catch (System.ServiceModel.FaultException<ValvoVia.GarraNixIFAT.REQUEST_ERRORType>)
             {
             }
             catch (System.ServiceModel.FaultException fex)
@@ -1340,7 +1340,7 @@ namespace ClassLibrary1
                 }
                 return DateReg;
             }
-            catch (System.ServiceModel.FaultException<ValvoVia.GarraNix.REQUEST_ERRORType>)
+            catch (System.ServiceModel.FaultException<ValvoVia.GarraNixIFAT.REQUEST_ERRORType>)
             {
             }
             catch (System.ServiceModel.FaultException fex)
@@ -1370,7 +1370,7 @@ namespace ClassLibrary1
                 if (string.IsNullOrEmpty(vSessionID))
                     return 999;
 
-                ValvoVia.GarraNix.INVOICEHEADERINTERNETSALESDETAILSGonderiBilgileri gonderiBilgileri = null;
+                ValvoVia.GarraNixIFAT.INVOICEHEADERINTERNETSALESDETAILSGonderiBilgileri gonderiBilgileri = null;
                 string clientEMailAdress = string.Empty;
                 string SendingType = string.Empty;
                 string webAdres = string.Empty;
@@ -1536,18 +1536,18 @@ namespace ClassLibrary1
                 // with a personal ID number.
                 if (!string.IsNullOrEmpty(kurye_name))
                 {
-                    gonderiBilgileri = new ValvoVia.GarraNix.INVOICEHEADERINTERNETSALESDETAILSGonderiBilgileri();
-                    gonderiBilgileri.gonderiTasiyan = new ValvoVia.GarraNix.INVOICEHEADERINTERNETSALESDETAILSGonderiBilgileriGonderiTasiyan();
+                    gonderiBilgileri = new ValvoVia.GarraNixIFAT.INVOICEHEADERINTERNETSALESDETAILSGonderiBilgileri();
+                    gonderiBilgileri.gonderiTasiyan = new ValvoVia.GarraNixIFAT.INVOICEHEADERINTERNETSALESDETAILSGonderiBilgileriGonderiTasiyan();
 
                     if (firma_type == "VKN")
                     {
-                        gonderiBilgileri.gonderiTasiyan.tuzelKisi = new ValvoVia.GarraNix.INVOICEHEADERINTERNETSALESDETAILSGonderiBilgileriGonderiTasiyanTuzelKisi();
+                        gonderiBilgileri.gonderiTasiyan.tuzelKisi = new ValvoVia.GarraNixIFAT.INVOICEHEADERINTERNETSALESDETAILSGonderiBilgileriGonderiTasiyanTuzelKisi();
                         gonderiBilgileri.gonderiTasiyan.tuzelKisi.unvan = kurye_name;
                         gonderiBilgileri.gonderiTasiyan.tuzelKisi.vkn = firma_id;
                     }
                     else
                     {
-                        gonderiBilgileri.gonderiTasiyan.gercekKisi = new ValvoVia.GarraNix.INVOICEHEADERINTERNETSALESDETAILSGonderiBilgileriGonderiTasiyanGercekKisi();
+                        gonderiBilgileri.gonderiTasiyan.gercekKisi = new ValvoVia.GarraNixIFAT.INVOICEHEADERINTERNETSALESDETAILSGonderiBilgileriGonderiTasiyanGercekKisi();
                         gonderiBilgileri.gonderiTasiyan.gercekKisi.adiSoyadi = kurye_name;
                         gonderiBilgileri.gonderiTasiyan.gercekKisi.tckn = firma_id;
                     }
@@ -1563,16 +1563,16 @@ namespace ClassLibrary1
                     gonderiBilgileri.gonderimTarihi = sendDate;
                 }
 
-                List<ValvoVia.GarraNix.INVOICE> liste = new List<ValvoVia.GarraNix.INVOICE>();
+                List<ValvoVia.GarraNixIFAT.INVOICE> liste = new List<ValvoVia.GarraNixIFAT.INVOICE>();
 
-                ValvoVia.GarraNix.INVOICE invoiceTemp = new ValvoVia.GarraNix.INVOICE();
+                ValvoVia.GarraNixIFAT.INVOICE invoiceTemp = new ValvoVia.GarraNixIFAT.INVOICE();
                 invoiceTemp.HEADER = new INVOICEHEADER() { EARCHIVE = true, INTERNETSALES = internetSatisChanel, TO = clientEMailAdress, MOBILE = clientMobileNumber };
                 // The internet-sale details, including the courier, are attached only when a web
                 // address was found. A courier given without a web address is not sent.
                 if (internetSatisChanel)
                 {
                     invoiceTemp.HEADER.INTERNETSALES = true;
-                    invoiceTemp.HEADER.INTERNETSALESDETAILS = new ValvoVia.GarraNix.INVOICEHEADERINTERNETSALESDETAILS()
+                    invoiceTemp.HEADER.INTERNETSALESDETAILS = new ValvoVia.GarraNixIFAT.INVOICEHEADERINTERNETSALESDETAILS()
                     {
                         gonderiBilgileri = gonderiBilgileri,
                         odemeAracisiAdi = paymentAgentName,
@@ -1597,7 +1597,7 @@ namespace ClassLibrary1
                 SendInvoiceResponse sendInvoiceResp = this._service.SendInvoice(sendInvoiceReq);
                 retVal = 0;
             }
-            catch (System.ServiceModel.FaultException<ValvoVia.GarraNix.REQUEST_ERRORType> fex)
+            catch (System.ServiceModel.FaultException<ValvoVia.GarraNixIFAT.REQUEST_ERRORType> fex)
             {
                 ShowSystemErrMessage(fex);
                 retVal = 302;
@@ -1634,7 +1634,7 @@ namespace ClassLibrary1
                 CancelInvoiceResponse cancelResp = this._service.CancelInvoice(cancelReq);
                 retVal = 0;
             }
-            catch (System.ServiceModel.FaultException<ValvoVia.GarraNix.REQUEST_ERRORType> fex)
+            catch (System.ServiceModel.FaultException<ValvoVia.GarraNixIFAT.REQUEST_ERRORType> fex)
             {
                 ShowSystemErrMessage(fex);
                 retVal = 910;
@@ -1691,7 +1691,7 @@ namespace ClassLibrary1
 
                 return System.Convert.ToInt32(invoiceStatus.Trim());
             }
-            catch (System.ServiceModel.FaultException<ValvoVia.GarraNix.REQUEST_ERRORType> fex)
+            catch (System.ServiceModel.FaultException<ValvoVia.GarraNixIFAT.REQUEST_ERRORType> fex)
             {
                 if (fex.Message == "Fatura bulunamadı")
                     return 910;
@@ -1745,7 +1745,7 @@ namespace ClassLibrary1
 
                 return System.Convert.ToInt32(invoiceStatus.Trim());
             }
-            catch (System.ServiceModel.FaultException<ValvoVia.GarraNix.REQUEST_ERRORType> fex)
+            catch (System.ServiceModel.FaultException<ValvoVia.GarraNixIFAT.REQUEST_ERRORType> fex)
             {
                 if (fex.Message == "Fatura bulunamadı")
                     return 910;
@@ -1797,7 +1797,7 @@ namespace ClassLibrary1
 
                 return invoiceStatus;
             }
-            catch (System.ServiceModel.FaultException<ValvoVia.GarraNix.REQUEST_ERRORType> fex)
+            catch (System.ServiceModel.FaultException<ValvoVia.GarraNixIFAT.REQUEST_ERRORType> fex)
             {
                 if (fex.Message == "Fatura bulunamadı")
                     return "";
@@ -1870,7 +1870,7 @@ namespace ClassLibrary1
                     retVal = 1;
                 }
             }
-            catch (System.ServiceModel.FaultException<ValvoVia.GarraNix.REQUEST_ERRORType> fex)
+            catch (System.ServiceModel.FaultException<ValvoVia.GarraNixIFAT.REQUEST_ERRORType> fex)
             {
                 ShowSystemErrMessage(fex);
                 retVal = 910;
@@ -1975,7 +1975,7 @@ namespace ClassLibrary1
                     retVal = 1;
                 }
             }
-            catch (System.ServiceModel.FaultException<ValvoVia.GarraNix.REQUEST_ERRORType> fex)
+            catch (System.ServiceModel.FaultException<ValvoVia.GarraNixIFAT.REQUEST_ERRORType> fex)
             {
                 ShowSystemErrMessage(fex);
                 retVal = 910;
@@ -2077,7 +2077,7 @@ namespace ClassLibrary1
                 }
                 
             }
-            catch (System.ServiceModel.FaultException<ValvoVia.GarraNix.REQUEST_ERRORType> fex)
+            catch (System.ServiceModel.FaultException<ValvoVia.GarraNixIFAT.REQUEST_ERRORType> fex)
             {
                 ShowSystemErrMessage(fex);
                 retVal = 910;
@@ -2173,7 +2173,7 @@ namespace ClassLibrary1
                 }
                 retVal = 0;
             }
-            catch (System.ServiceModel.FaultException<ValvoVia.GarraNix.REQUEST_ERRORType> fex)
+            catch (System.ServiceModel.FaultException<ValvoVia.GarraNixIFAT.REQUEST_ERRORType> fex)
             {
                 ShowSystemErrMessage(fex);
                 retVal = 910;
@@ -2218,7 +2218,7 @@ namespace ClassLibrary1
                 markInvoiceResp = this._service.MarkInvoice(markInvoiceReq);
                 retVal = 0;
             }
-            catch (System.ServiceModel.FaultException<ValvoVia.GarraNix.REQUEST_ERRORType> fex)
+            catch (System.ServiceModel.FaultException<ValvoVia.GarraNixIFAT.REQUEST_ERRORType> fex)
             {
                 ShowSystemErrMessage(fex);
                 retVal = 910;
@@ -2252,7 +2252,7 @@ namespace ClassLibrary1
                 CheckCounterResponse counter_Resp = _service.CheckCounter(counter_Req);
                 retVal = counter_Resp.COUNTER_LEFT.ToString();
             }
-            catch (System.ServiceModel.FaultException<ValvoVia.GarraNix.REQUEST_ERRORType>)
+            catch (System.ServiceModel.FaultException<ValvoVia.GarraNixIFAT.REQUEST_ERRORType>)
             {
             }
             catch (System.ServiceModel.FaultException fex)
@@ -2282,7 +2282,7 @@ namespace ClassLibrary1
                     return 999;
 
                 GetUserListBinaryRequest req = new GetUserListBinaryRequest();
-                req.TYPE = ValvoVia.GarraNix.GetUserListBinaryRequestTYPE.XML;
+                req.TYPE = ValvoVia.GarraNixIFAT.GetUserListBinaryRequestTYPE.XML;
                 req.REQUEST_HEADER = this._requestHeader;
                 GetUserListBinaryResponse resp = this._service.GetUserListBinary(req);
 

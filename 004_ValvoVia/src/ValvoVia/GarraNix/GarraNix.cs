@@ -1,4 +1,4 @@
-namespace ValvoVia.GarraNix {
+namespace ValvoVia.GarraNixIFAT {
     using System;
     
 

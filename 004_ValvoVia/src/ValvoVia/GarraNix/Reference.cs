@@ -1,4 +1,4 @@
-namespace ValvoVia.GarraNix {
+namespace ValvoVia.GarraNixIFAT {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -6,12 +6,12 @@ namespace ValvoVia.GarraNix {
     public partial class EDM_GetSessionInfoResponseMessage {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public ValvoVia.GarraNix.GetSessionInfoResponse GetSessionInfoResponse;
+        public ValvoVia.GarraNixIFAT.GetSessionInfoResponse GetSessionInfoResponse;
         
         public EDM_GetSessionInfoResponseMessage() {
         }
         
-        public EDM_GetSessionInfoResponseMessage(ValvoVia.GarraNix.GetSessionInfoResponse GetSessionInfoResponse) {
+        public EDM_GetSessionInfoResponseMessage(ValvoVia.GarraNixIFAT.GetSessionInfoResponse GetSessionInfoResponse) {
             this.GetSessionInfoResponse = GetSessionInfoResponse;
         }
     }
@@ -23,12 +23,12 @@ namespace ValvoVia.GarraNix {
     public partial class EDM_GetSessionInfoRequestMessage {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public ValvoVia.GarraNix.GetSessionInfoRequest GetSessionInfoRequest;
+        public ValvoVia.GarraNixIFAT.GetSessionInfoRequest GetSessionInfoRequest;
         
         public EDM_GetSessionInfoRequestMessage() {
         }
         
-        public EDM_GetSessionInfoRequestMessage(ValvoVia.GarraNix.GetSessionInfoRequest GetSessionInfoRequest) {
+        public EDM_GetSessionInfoRequestMessage(ValvoVia.GarraNixIFAT.GetSessionInfoRequest GetSessionInfoRequest) {
             this.GetSessionInfoRequest = GetSessionInfoRequest;
         }
     }
@@ -40,12 +40,12 @@ namespace ValvoVia.GarraNix {
     public partial class EDM_EmailInvoiceResponseMessage {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public ValvoVia.GarraNix.EmailInvoiceResponse EmailInvoiceResponse;
+        public ValvoVia.GarraNixIFAT.EmailInvoiceResponse EmailInvoiceResponse;
         
         public EDM_EmailInvoiceResponseMessage() {
         }
         
-        public EDM_EmailInvoiceResponseMessage(ValvoVia.GarraNix.EmailInvoiceResponse EmailInvoiceResponse) {
+        public EDM_EmailInvoiceResponseMessage(ValvoVia.GarraNixIFAT.EmailInvoiceResponse EmailInvoiceResponse) {
             this.EmailInvoiceResponse = EmailInvoiceResponse;
         }
     }
@@ -57,12 +57,12 @@ namespace ValvoVia.GarraNix {
     public partial class EDM_EmailInvoiceRequestMessage {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public ValvoVia.GarraNix.EmailInvoiceRequest EmailInvoiceRequest;
+        public ValvoVia.GarraNixIFAT.EmailInvoiceRequest EmailInvoiceRequest;
         
         public EDM_EmailInvoiceRequestMessage() {
         }
         
-        public EDM_EmailInvoiceRequestMessage(ValvoVia.GarraNix.EmailInvoiceRequest EmailInvoiceRequest) {
+        public EDM_EmailInvoiceRequestMessage(ValvoVia.GarraNixIFAT.EmailInvoiceRequest EmailInvoiceRequest) {
             this.EmailInvoiceRequest = EmailInvoiceRequest;
         }
     }
@@ -74,12 +74,12 @@ namespace ValvoVia.GarraNix {
     public partial class EDM_ArchiveInvoiceResponseMessage {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public ValvoVia.GarraNix.ArchiveInvoiceResponse ArchiveInvoiceResponse;
+        public ValvoVia.GarraNixIFAT.ArchiveInvoiceResponse ArchiveInvoiceResponse;
         
         public EDM_ArchiveInvoiceResponseMessage() {
         }
         
-        public EDM_ArchiveInvoiceResponseMessage(ValvoVia.GarraNix.ArchiveInvoiceResponse ArchiveInvoiceResponse) {
+        public EDM_ArchiveInvoiceResponseMessage(ValvoVia.GarraNixIFAT.ArchiveInvoiceResponse ArchiveInvoiceResponse) {
             this.ArchiveInvoiceResponse = ArchiveInvoiceResponse;
         }
     }
@@ -91,12 +91,12 @@ namespace ValvoVia.GarraNix {
     public partial class EDM_ArchiveInvoiceRequestMessage {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public ValvoVia.GarraNix.ArchiveInvoiceRequest ArchiveInvoiceRequest;
+        public ValvoVia.GarraNixIFAT.ArchiveInvoiceRequest ArchiveInvoiceRequest;
         
         public EDM_ArchiveInvoiceRequestMessage() {
         }
         
-        public EDM_ArchiveInvoiceRequestMessage(ValvoVia.GarraNix.ArchiveInvoiceRequest ArchiveInvoiceRequest) {
+        public EDM_ArchiveInvoiceRequestMessage(ValvoVia.GarraNixIFAT.ArchiveInvoiceRequest ArchiveInvoiceRequest) {
             this.ArchiveInvoiceRequest = ArchiveInvoiceRequest;
         }
     }
@@ -126,12 +126,12 @@ namespace ValvoVia.GarraNix {
     public partial class EDM_CheckCounterResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public ValvoVia.GarraNix.CheckCounterResponse CheckCounterResponse;
+        public ValvoVia.GarraNixIFAT.CheckCounterResponse CheckCounterResponse;
         
         public EDM_CheckCounterResponse() {
         }
         
-        public EDM_CheckCounterResponse(ValvoVia.GarraNix.CheckCounterResponse CheckCounterResponse) {
+        public EDM_CheckCounterResponse(ValvoVia.GarraNixIFAT.CheckCounterResponse CheckCounterResponse) {
             this.CheckCounterResponse = CheckCounterResponse;
         }
     }
@@ -143,12 +143,12 @@ namespace ValvoVia.GarraNix {
     public partial class EDM_CheckCounterRequestMessage {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public ValvoVia.GarraNix.CheckCounterRequest CheckCounterRequest;
+        public ValvoVia.GarraNixIFAT.CheckCounterRequest CheckCounterRequest;
         
         public EDM_CheckCounterRequestMessage() {
         }
         
-        public EDM_CheckCounterRequestMessage(ValvoVia.GarraNix.CheckCounterRequest CheckCounterRequest) {
+        public EDM_CheckCounterRequestMessage(ValvoVia.GarraNixIFAT.CheckCounterRequest CheckCounterRequest) {
             this.CheckCounterRequest = CheckCounterRequest;
         }
     }
@@ -160,12 +160,12 @@ namespace ValvoVia.GarraNix {
     public partial class EDM_GetInvoiceSerialRequestMessage {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public ValvoVia.GarraNix.GetInvoiceSerialRequest GetInvoiceSerialRequest;
+        public ValvoVia.GarraNixIFAT.GetInvoiceSerialRequest GetInvoiceSerialRequest;
         
         public EDM_GetInvoiceSerialRequestMessage() {
         }
         
-        public EDM_GetInvoiceSerialRequestMessage(ValvoVia.GarraNix.GetInvoiceSerialRequest GetInvoiceSerialRequest) {
+        public EDM_GetInvoiceSerialRequestMessage(ValvoVia.GarraNixIFAT.GetInvoiceSerialRequest GetInvoiceSerialRequest) {
             this.GetInvoiceSerialRequest = GetInvoiceSerialRequest;
         }
     }
@@ -177,12 +177,12 @@ namespace ValvoVia.GarraNix {
     public partial class EDM_GetInvoiceResponseDateRequestMessage {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public ValvoVia.GarraNix.GetInvoiceResponseDateRequest GetInvoiceResponseDateRequest;
+        public ValvoVia.GarraNixIFAT.GetInvoiceResponseDateRequest GetInvoiceResponseDateRequest;
         
         public EDM_GetInvoiceResponseDateRequestMessage() {
         }
         
-        public EDM_GetInvoiceResponseDateRequestMessage(ValvoVia.GarraNix.GetInvoiceResponseDateRequest GetInvoiceResponseDateRequest) {
+        public EDM_GetInvoiceResponseDateRequestMessage(ValvoVia.GarraNixIFAT.GetInvoiceResponseDateRequest GetInvoiceResponseDateRequest) {
             this.GetInvoiceResponseDateRequest = GetInvoiceResponseDateRequest;
         }
     }
@@ -194,12 +194,12 @@ namespace ValvoVia.GarraNix {
     public partial class EDM_GetAlrarenResponseMessage {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public ValvoVia.GarraNix.GetAlrarenResponse GetAlrarenResponse;
+        public ValvoVia.GarraNixIFAT.GetAlrarenResponse GetAlrarenResponse;
         
         public EDM_GetAlrarenResponseMessage() {
         }
         
-        public EDM_GetAlrarenResponseMessage(ValvoVia.GarraNix.GetAlrarenResponse GetAlrarenResponse) {
+        public EDM_GetAlrarenResponseMessage(ValvoVia.GarraNixIFAT.GetAlrarenResponse GetAlrarenResponse) {
             this.GetAlrarenResponse = GetAlrarenResponse;
         }
     }
@@ -211,12 +211,12 @@ namespace ValvoVia.GarraNix {
     public partial class EDM_GetErpRequestMessage {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public ValvoVia.GarraNix.GetErpRequest GetErpRequest;
+        public ValvoVia.GarraNixIFAT.GetErpRequest GetErpRequest;
         
         public EDM_GetErpRequestMessage() {
         }
         
-        public EDM_GetErpRequestMessage(ValvoVia.GarraNix.GetErpRequest GetErpRequest) {
+        public EDM_GetErpRequestMessage(ValvoVia.GarraNixIFAT.GetErpRequest GetErpRequest) {
             this.GetErpRequest = GetErpRequest;
         }
     }
@@ -228,15 +228,15 @@ namespace ValvoVia.GarraNix {
     public partial class VF_oRDERResponseMessage {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://tempuri.org/")]
-        public ValvoVia.GarraNix.vfExtendedHeader vfExtendedHeader;
+        public ValvoVia.GarraNixIFAT.vfExtendedHeader vfExtendedHeader;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public ValvoVia.GarraNix.orderServiceResponse orderServiceResponse;
+        public ValvoVia.GarraNixIFAT.orderServiceResponse orderServiceResponse;
         
         public VF_oRDERResponseMessage() {
         }
         
-        public VF_oRDERResponseMessage(ValvoVia.GarraNix.vfExtendedHeader vfExtendedHeader, ValvoVia.GarraNix.orderServiceResponse orderServiceResponse) {
+        public VF_oRDERResponseMessage(ValvoVia.GarraNixIFAT.vfExtendedHeader vfExtendedHeader, ValvoVia.GarraNixIFAT.orderServiceResponse orderServiceResponse) {
             this.vfExtendedHeader = vfExtendedHeader;
             this.orderServiceResponse = orderServiceResponse;
         }
@@ -249,15 +249,15 @@ namespace ValvoVia.GarraNix {
     public partial class VF_updateResponseMessage {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://tempuri.org/")]
-        public ValvoVia.GarraNix.vfExtendedHeader vfExtendedHeader;
+        public ValvoVia.GarraNixIFAT.vfExtendedHeader vfExtendedHeader;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public ValvoVia.GarraNix.updateServiceResponse updateServiceResponse;
+        public ValvoVia.GarraNixIFAT.updateServiceResponse updateServiceResponse;
         
         public VF_updateResponseMessage() {
         }
         
-        public VF_updateResponseMessage(ValvoVia.GarraNix.vfExtendedHeader vfExtendedHeader, ValvoVia.GarraNix.updateServiceResponse updateServiceResponse) {
+        public VF_updateResponseMessage(ValvoVia.GarraNixIFAT.vfExtendedHeader vfExtendedHeader, ValvoVia.GarraNixIFAT.updateServiceResponse updateServiceResponse) {
             this.vfExtendedHeader = vfExtendedHeader;
             this.updateServiceResponse = updateServiceResponse;
         }
@@ -270,15 +270,15 @@ namespace ValvoVia.GarraNix {
     public partial class VF_updateRequestMessage {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://tempuri.org/")]
-        public ValvoVia.GarraNix.vfExtendedHeader vfExtendedHeader;
+        public ValvoVia.GarraNixIFAT.vfExtendedHeader vfExtendedHeader;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public ValvoVia.GarraNix.updateService updateService;
+        public ValvoVia.GarraNixIFAT.updateService updateService;
         
         public VF_updateRequestMessage() {
         }
         
-        public VF_updateRequestMessage(ValvoVia.GarraNix.vfExtendedHeader vfExtendedHeader, ValvoVia.GarraNix.updateService updateService) {
+        public VF_updateRequestMessage(ValvoVia.GarraNixIFAT.vfExtendedHeader vfExtendedHeader, ValvoVia.GarraNixIFAT.updateService updateService) {
             this.vfExtendedHeader = vfExtendedHeader;
             this.updateService = updateService;
         }
@@ -291,15 +291,15 @@ namespace ValvoVia.GarraNix {
     public partial class VF_eventResponseMessage {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://tempuri.org/")]
-        public ValvoVia.GarraNix.vfExtendedHeader vfExtendedHeader;
+        public ValvoVia.GarraNixIFAT.vfExtendedHeader vfExtendedHeader;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public ValvoVia.GarraNix.PostEventResponse PostEventResponse;
+        public ValvoVia.GarraNixIFAT.PostEventResponse PostEventResponse;
         
         public VF_eventResponseMessage() {
         }
         
-        public VF_eventResponseMessage(ValvoVia.GarraNix.vfExtendedHeader vfExtendedHeader, ValvoVia.GarraNix.PostEventResponse PostEventResponse) {
+        public VF_eventResponseMessage(ValvoVia.GarraNixIFAT.vfExtendedHeader vfExtendedHeader, ValvoVia.GarraNixIFAT.PostEventResponse PostEventResponse) {
             this.vfExtendedHeader = vfExtendedHeader;
             this.PostEventResponse = PostEventResponse;
         }
@@ -312,15 +312,15 @@ namespace ValvoVia.GarraNix {
     public partial class VF_eventRequestMessage {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://tempuri.org/")]
-        public ValvoVia.GarraNix.vfHeader vfHeader;
+        public ValvoVia.GarraNixIFAT.vfHeader vfHeader;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public ValvoVia.GarraNix.PostEventRequest PostEventRequest;
+        public ValvoVia.GarraNixIFAT.PostEventRequest PostEventRequest;
         
         public VF_eventRequestMessage() {
         }
         
-        public VF_eventRequestMessage(ValvoVia.GarraNix.vfHeader vfHeader, ValvoVia.GarraNix.PostEventRequest PostEventRequest) {
+        public VF_eventRequestMessage(ValvoVia.GarraNixIFAT.vfHeader vfHeader, ValvoVia.GarraNixIFAT.PostEventRequest PostEventRequest) {
             this.vfHeader = vfHeader;
             this.PostEventRequest = PostEventRequest;
         }
@@ -333,12 +333,12 @@ namespace ValvoVia.GarraNix {
     public partial class EDM_MaliMusavirListResponseMessage {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public ValvoVia.GarraNix.MaliMusavirListResponse MaliMusavirListResponse;
+        public ValvoVia.GarraNixIFAT.MaliMusavirListResponse MaliMusavirListResponse;
         
         public EDM_MaliMusavirListResponseMessage() {
         }
         
-        public EDM_MaliMusavirListResponseMessage(ValvoVia.GarraNix.MaliMusavirListResponse MaliMusavirListResponse) {
+        public EDM_MaliMusavirListResponseMessage(ValvoVia.GarraNixIFAT.MaliMusavirListResponse MaliMusavirListResponse) {
             this.MaliMusavirListResponse = MaliMusavirListResponse;
         }
     }
@@ -350,12 +350,12 @@ namespace ValvoVia.GarraNix {
     public partial class EDM_MaliMusavirListRequestMessage {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public ValvoVia.GarraNix.MaliMusavirListRequest MaliMusavirListRequest;
+        public ValvoVia.GarraNixIFAT.MaliMusavirListRequest MaliMusavirListRequest;
         
         public EDM_MaliMusavirListRequestMessage() {
         }
         
-        public EDM_MaliMusavirListRequestMessage(ValvoVia.GarraNix.MaliMusavirListRequest MaliMusavirListRequest) {
+        public EDM_MaliMusavirListRequestMessage(ValvoVia.GarraNixIFAT.MaliMusavirListRequest MaliMusavirListRequest) {
             this.MaliMusavirListRequest = MaliMusavirListRequest;
         }
     }
@@ -385,12 +385,12 @@ namespace ValvoVia.GarraNix {
     public partial class EDM_GetCompanyRequestMessage {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public ValvoVia.GarraNix.GetCompanyRequest GetCompanyRequest;
+        public ValvoVia.GarraNixIFAT.GetCompanyRequest GetCompanyRequest;
         
         public EDM_GetCompanyRequestMessage() {
         }
         
-        public EDM_GetCompanyRequestMessage(ValvoVia.GarraNix.GetCompanyRequest GetCompanyRequest) {
+        public EDM_GetCompanyRequestMessage(ValvoVia.GarraNixIFAT.GetCompanyRequest GetCompanyRequest) {
             this.GetCompanyRequest = GetCompanyRequest;
         }
     }
@@ -402,12 +402,12 @@ namespace ValvoVia.GarraNix {
     public partial class EDM_GetEDefterResponseMessage {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public ValvoVia.GarraNix.GetEDefterBasicResponse GetEDefterBasicResponse;
+        public ValvoVia.GarraNixIFAT.GetEDefterBasicResponse GetEDefterBasicResponse;
         
         public EDM_GetEDefterResponseMessage() {
         }
         
-        public EDM_GetEDefterResponseMessage(ValvoVia.GarraNix.GetEDefterBasicResponse GetEDefterBasicResponse) {
+        public EDM_GetEDefterResponseMessage(ValvoVia.GarraNixIFAT.GetEDefterBasicResponse GetEDefterBasicResponse) {
             this.GetEDefterBasicResponse = GetEDefterBasicResponse;
         }
     }
@@ -419,12 +419,12 @@ namespace ValvoVia.GarraNix {
     public partial class EDM_GetEDefterRequestMessage {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public ValvoVia.GarraNix.GetEDefterRequest GetEDefterRequest;
+        public ValvoVia.GarraNixIFAT.GetEDefterRequest GetEDefterRequest;
         
         public EDM_GetEDefterRequestMessage() {
         }
         
-        public EDM_GetEDefterRequestMessage(ValvoVia.GarraNix.GetEDefterRequest GetEDefterRequest) {
+        public EDM_GetEDefterRequestMessage(ValvoVia.GarraNixIFAT.GetEDefterRequest GetEDefterRequest) {
             this.GetEDefterRequest = GetEDefterRequest;
         }
     }
@@ -436,12 +436,12 @@ namespace ValvoVia.GarraNix {
     public partial class EDM_LoadExpenseSlipRequestMessage {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public ValvoVia.GarraNix.LoadExpenseSlipRequest LoadExpenseSlipRequest;
+        public ValvoVia.GarraNixIFAT.LoadExpenseSlipRequest LoadExpenseSlipRequest;
         
         public EDM_LoadExpenseSlipRequestMessage() {
         }
         
-        public EDM_LoadExpenseSlipRequestMessage(ValvoVia.GarraNix.LoadExpenseSlipRequest LoadExpenseSlipRequest) {
+        public EDM_LoadExpenseSlipRequestMessage(ValvoVia.GarraNixIFAT.LoadExpenseSlipRequest LoadExpenseSlipRequest) {
             this.LoadExpenseSlipRequest = LoadExpenseSlipRequest;
         }
     }
@@ -453,12 +453,12 @@ namespace ValvoVia.GarraNix {
     public partial class EDM_VerifityInvoiceResponseMessage {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public ValvoVia.GarraNix.VerifityInvoiceResponse[] VerifityInvoiceResponse;
+        public ValvoVia.GarraNixIFAT.VerifityInvoiceResponse[] VerifityInvoiceResponse;
         
         public EDM_VerifityInvoiceResponseMessage() {
         }
         
-        public EDM_VerifityInvoiceResponseMessage(ValvoVia.GarraNix.VerifityInvoiceResponse[] VerifityInvoiceResponse) {
+        public EDM_VerifityInvoiceResponseMessage(ValvoVia.GarraNixIFAT.VerifityInvoiceResponse[] VerifityInvoiceResponse) {
             this.VerifityInvoiceResponse = VerifityInvoiceResponse;
         }
     }
