@@ -29,7 +29,11 @@ namespace Tests
             }) { IsBackground = true };
             closer.Start();
             try { return call(); }
-            finally { Volatile.Write(ref done, true); }
+            finally
+            {
+                Volatile.Write(ref done, true);
+                closer.Join();
+            }
         }
 
         static IEnumerable<Form> Cast(this FormCollection forms)

@@ -10,7 +10,7 @@ trap 'kill $stubs' EXIT
 for i in $(seq 50); do (exec 3<>/dev/tcp/127.0.0.1/443) 2>/dev/null && break; sleep 0.2; done
 export MONO_IOMAP=all
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
-xvfb-run -a mono "$runner" tests/bin/Tests.dll -noshadow -xml TestResults/tests.xml
+xvfb-run -a mono "$runner" tests/bin/Tests.dll -noshadow -parallel none -xml TestResults/tests.xml
 rc=$?
 python3 - <<'PY'
 import xml.etree.ElementTree as E

@@ -129,7 +129,7 @@ namespace ClassLibrary1
             // The binding uses transport (HTTPS) security. The endpoints below must stay https for
             // this mode.
             binding.Security.Mode = BasicHttpSecurityMode.Transport;
-            binding.Security.Transport.ClientCredentialType = HttpClientCredentialType.Windows;
+            binding.Security.Transport.ClientCredentialType = HttpClientCredentialType.None;
             binding.Security.Transport.ProxyCredentialType = HttpProxyCredentialType.None;
             binding.Security.Transport.Realm = "";
             binding.Security.Message.ClientCredentialType = BasicHttpMessageCredentialType.Certificate;

@@ -510,7 +510,7 @@ namespace ClassLibrary1
                 if (string.IsNullOrEmpty(ATicket)) return "";   // Ticket
 
                 DespatchPackResult despatchPackResult = null;
-                despatchPackResult = _client.GetDespatchWithOutComplexType(ATicket, UUID, "uuid", "ubl", Direction.AllDirection.ToString());
+                despatchPackResult = _client.GetDespatchWithOutComplexType(ATicket, UUID, "uuid", Direction.AllDirection.ToString(), "ubl");
                 if (despatchPackResult != null)
                 {
                     if (despatchPackResult.ServiceResult == Result.Error)

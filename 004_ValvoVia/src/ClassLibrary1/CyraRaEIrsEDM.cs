@@ -130,10 +130,10 @@ namespace ClassLibrary1
             defaultBinding.ReaderQuotas.MaxBytesPerRead = 4096;
             defaultBinding.ReaderQuotas.MaxNameTableCharCount = int.MaxValue;
 
-            // Transport security means HTTPS. Windows client credentials are set here, and the
+            // Transport security means HTTPS. No client credentials are set here, and the
             // proxy credentials are switched below when a proxy is configured.
             defaultBinding.Security.Mode = System.ServiceModel.BasicHttpSecurityMode.Transport;
-            defaultBinding.Security.Transport.ClientCredentialType = System.ServiceModel.HttpClientCredentialType.Windows;
+            defaultBinding.Security.Transport.ClientCredentialType = System.ServiceModel.HttpClientCredentialType.None;
             defaultBinding.Security.Transport.ProxyCredentialType = System.ServiceModel.HttpProxyCredentialType.None;
             defaultBinding.Security.Transport.Realm = "";
             defaultBinding.Security.Message.ClientCredentialType = System.ServiceModel.BasicHttpMessageCredentialType.Certificate;

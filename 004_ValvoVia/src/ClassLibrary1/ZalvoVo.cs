@@ -144,7 +144,7 @@ namespace ClassLibrary1
             // Transport mode means HTTPS, which matches the https endpoints below. The Message
             // settings have no effect in this mode.
             binding.Security.Mode = BasicHttpSecurityMode.Transport;
-            binding.Security.Transport.ClientCredentialType = HttpClientCredentialType.Windows;
+            binding.Security.Transport.ClientCredentialType = HttpClientCredentialType.None;
             binding.Security.Transport.ProxyCredentialType = HttpProxyCredentialType.None;
             binding.Security.Transport.Realm = "";
             binding.Security.Message.ClientCredentialType = BasicHttpMessageCredentialType.Certificate;
