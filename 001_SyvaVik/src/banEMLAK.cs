@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ServiceModel;
 using System.Net;
-using static Entegrator;
+using static SyvaVik.Entegrator;
 
 namespace SyvaVik
 {

@@ -188,14 +188,12 @@ namespace SyvaVik
                         XmlNodeList hesapList = ekstreDoc.SelectNodes("XMLEXBAT/Hesaplar/Hesap");
                         if (hesapList != null)
                         {
+                            int SiraNo = 0;
                             foreach (XmlNode nnHesap in hesapList)
                             {
                                 // Sonuc is set inside the loop, so a document with no Hesap
                                 // element leaves the result at -1.
                                 Sonuc = 0;
-                                // SiraNo is declared inside the loop, so every kept account gets
-                                // number 1.
-                                int SiraNo = 0;
                                 Entegrator.HesapBakiye HesapBakiye = new Entegrator.HesapBakiye();
 
                                 XmlNode nnTanimlamalar = nnHesap.SelectSingleNode("Tanimlamalar");
