@@ -161,6 +161,7 @@ namespace BrideVik
             , string musZendariaKey
             , string zendariaApiScript
             , string vknTckn
+            , string sApiURL = null
             )
         {
             string sHataMessage = "Kullanıcı bağlantı bilgileri hatalı veya erişim sağlanamadı!.";
@@ -181,7 +182,7 @@ namespace BrideVik
                 "&zendariaApiScript=" + HttpUtility.UrlEncode(zendariaApiScript) +
                 "&vknTckn=" + HttpUtility.UrlEncode(vknTckn);
 
-                HttpWebRequest request = (HttpWebRequest)WebRequest.Create(apiURL + "/GetToken" + sParams);
+                HttpWebRequest request = (HttpWebRequest)WebRequest.Create((sApiURL ?? apiURL) + "/GetToken" + sParams);
                 request.Method = "GET";
                 request.ContinueTimeout = 60000;
                 request.Timeout = 5000;

@@ -12,8 +12,8 @@ using BrideVik.EBeyan;
 namespace BrideVik
 {
     /// <summary>
-    /// e-Beyanname through the ZENDARIA relay at Server: GetToken as in EBelgeWS (licence values and
-    /// MAC), then one Bearer call. Return codes as in EBelgeWS: 0 OK, 1 no data, -1 service error
+    /// e-Beyanname through the ZENDARIA relay at Server: EBelgeWS.GetToken (licence values and MAC)
+    /// against Server, then one Bearer call. Return codes as in EBelgeWS: 0 OK, 1 no data, -1 service error
     /// ("HATA (GIB)" / "HATA (ZENDARIA)"), -2 exception, 999 token call failed. durumack is replaced
     /// and gets the answer text, or the error text.
     /// </summary>
@@ -37,53 +37,6 @@ namespace BrideVik
         }
 
         #region GibRunner
-        public EBelgeWS.ServiceResult GetToken(string muhApiToken, string muhAdi, string muhVkn, string musZendariaAdi, string musZendariaSet, string zendariaApiScript, string mukVknTckn)
-        {
-            string sHataMessage = "Kullanıcı bağlantı bilgileri hatalı veya erişim sağlanamadı!.";
-
-            EBelgeWS.ServiceResult mGibResult = new EBelgeWS.ServiceResult();
-            mGibResult.Success = false;
-
-            try
-            {
-                string sParams =
-                "?muhApikey=" + HttpUtility.UrlEncode(muhApiToken) +
-                "&muhAdi=" + HttpUtility.UrlEncode(muhAdi) +
-                "&muhVkn=" + HttpUtility.UrlEncode(muhVkn) +
-                "&musAdi=" + HttpUtility.UrlEncode(musZendariaAdi) +
-                "&musZendariaKey=" + HttpUtility.UrlEncode(musZendariaSet) +
-                "&musMac=" + HttpUtility.UrlEncode(EBelgeWS.GetMacAddress().ToString()) +
-                "&zendariaApiScript=" + HttpUtility.UrlEncode(zendariaApiScript) +
-                "&vknTckn=" + HttpUtility.UrlEncode(mukVknTckn);
-
-                HttpWebRequest request = (HttpWebRequest)WebRequest.Create(Server + "/GetToken" + sParams);
-                request.Method = "GET";
-                request.ContinueTimeout = 60000;
-                request.Timeout = 5000;
-                request.ContentType = "application/x-www-form-urlencoded";
-                ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls11 | SecurityProtocolType.Tls12;
-                HttpWebResponse response = (HttpWebResponse)request.GetResponse();
-                string sContent = null;
-                using (StreamReader sr = new StreamReader(response.GetResponseStream()))
-                    sContent = sr.ReadToEnd();
-                response.Close();
-
-                mGibResult = JsonConvert.DeserializeObject<EBelgeWS.ServiceResult>(sContent);
-                if (mGibResult.Success != true)
-                {
-                    sHataMessage += "\r" + mGibResult.ErrorMessage + "\r" + mGibResult.ErrorCode;
-                    MessageBox.Show(sHataMessage, ZENDARIAMessageCaption, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
-                }
-            }
-            catch (WebException exp)
-            {
-                mGibResult.ErrorCode = "999";
-                mGibResult.ErrorMessage = exp.Message;
-                sHataMessage += "\r" + mGibResult.ErrorMessage;
-                MessageBox.Show(sHataMessage, ZENDARIAMessageCaption, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
-            }
-            return mGibResult;
-        }
         /// <summary>
         /// GET, or POST of bGovde when given. The answer is {Success, ErrorCode, ErrorMessage, Result}.
         /// </summary>
@@ -116,7 +69,8 @@ namespace BrideVik
             int nReturn = -2; // exception
             durumack = new StringBuilder();
 
-            EBelgeWS.ServiceResult mGibAuth = GetToken(muhApiToken, muhAdi, muhVkn, musZendariaAdi, musZendariaSet, zendariaApiScript, mukVknTckn);
+            // The token step is EBelgeWS's own, asked of the relay at Server.
+            EBelgeWS.ServiceResult mGibAuth = new EBelgeWS().GetToken(muhApiToken, muhAdi, muhVkn, musZendariaAdi, musZendariaSet, zendariaApiScript, mukVknTckn, Server);
             if (mGibAuth == null)
                 return nReturn;
             else if (mGibAuth.Success != true)
