@@ -1,5 +1,5 @@
 // The stand-ins' program: Kestrel on 127.0.0.1 with the certificate that stubs/setup.sh makes for every name in
-// stubs/hosts.txt; each outside service has its own file that maps its routes by host name.
+// stubs/hosts.txt; each outside service has its own file whose static Map(WebApplication) maps its routes by host name.
 using System;
 using System.IO;
 using System.Security.Cryptography.X509Certificates;
@@ -22,11 +22,12 @@ namespace Stubs
             builder.WebHost.ConfigureKestrel(k =>
             {
                 k.Listen(System.Net.IPAddress.Loopback, 80);
-                foreach (int port in new[] { 443 })
+                foreach (int port in new[] { 443, 10214 })
                     k.Listen(System.Net.IPAddress.Loopback, port, o => o.UseHttps(cert));
             });
             var app = builder.Build();
-            Relay.Map(app);
+            foreach (var type in typeof(Program).Assembly.GetTypes())
+                type.GetMethod("Map", new[] { typeof(WebApplication) })?.Invoke(null, new object[] { app });
             app.Run();
         }
     }
