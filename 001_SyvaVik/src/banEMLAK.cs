@@ -289,18 +289,18 @@ namespace SyvaVik
                                     hesdet.IslemTarih = itemRec.TranDate;
                                     hesdet.VadeTarih = itemRec.TranDate;
                                     hesdet.ValorTarih = Convert.ToDateTime(itemRec.ValueDate);
-                                    // A positive debit marks the line as outgoing, type 1;
-                                    // anything else, including zero on both sides, is stored as a
-                                    // credit, type 2.
+                                    // A positive debit marks the line as outgoing, type 2 (1 = in,
+                                    // as in every bank's file); anything else, including zero on
+                                    // both sides, is stored as a credit, type 1.
                                     if (itemRec.Debit > 0)
                                     {
                                         hesdet.Tutar = itemRec.Debit;
-                                        hesdet.TutarTip = 1;
+                                        hesdet.TutarTip = 2;
                                     }
                                     else
                                     {
                                         hesdet.Tutar = itemRec.Credit;
-                                        hesdet.TutarTip = 2;
+                                        hesdet.TutarTip = 1;
                                     }
                                     hesdet.Bakiye = itemRec.CurrentBalance;
                                     if (!string.IsNullOrEmpty(itemRec.FECName))
@@ -330,7 +330,7 @@ namespace SyvaVik
 
                                     // Only descriptions containing "Amir" are split on '='; part 1
                                     // gives the name, part 2 the bank and part 3 the note, filed
-                                    // as sender fields for debits and receiver fields for credits.
+                                    // as sender fields for credits and receiver fields for debits.
                                     if (itemRec.Description.IndexOf("Amir") != -1)
                                     {
                                         string[] text = itemRec.Description.Split('=');
@@ -360,7 +360,7 @@ namespace SyvaVik
                                         }
                                     }
 
-                                    if (hesdet.TutarTip == 1) // Borçlu Alacak Tipi = Hesaptan para Çıkışı
+                                    if (hesdet.TutarTip == 1) // Borçlu Alacak Tipi = Hesaba Para Gelmesi
                                     {
                                         hesdet.GondericiIBAN = itemRec.SenderIBAN;
                                         if (!string.IsNullOrEmpty(itemRec.SenderIdentityNumber))
@@ -377,7 +377,7 @@ namespace SyvaVik
                                         }
                                         hesdet.AliciIBAN = itemRec.ReceiverIBAN;
                                     }
-                                    else // Borçlu Alacak Tipi = Hesaba Para Gelmesi
+                                    else // Borçlu Alacak Tipi = Hesaptan para Çıkışı
                                     {
                                         hesdet.AliciIBAN = itemRec.ReceiverIBAN;
                                     }

@@ -300,18 +300,19 @@ namespace SyvaVik
                                     hesapDetayRow.VadeTarih = detItem.TranDate;
                                     hesapDetayRow.ValorTarih = Convert.ToDateTime(detItem.ValueDate);
 
-                                    // A positive Debit makes the row type 1. Every other row is
-                                    // type 2 with the Credit amount, including a row where both
+                                    // A positive Debit (money leaving the account) makes the row
+                                    // type 2, as in every bank's file (1 = in). Every other row is
+                                    // type 1 with the Credit amount, including a row where both
                                     // are zero.
                                     if (detItem.Debit > 0)
                                     {
                                         hesapDetayRow.Tutar = detItem.Debit;
-                                        hesapDetayRow.TutarTip = 1;
+                                        hesapDetayRow.TutarTip = 2;
                                     }
                                     else
                                     {
                                         hesapDetayRow.Tutar = detItem.Credit;
-                                        hesapDetayRow.TutarTip = 2;
+                                        hesapDetayRow.TutarTip = 1;
                                     }
 
                                     hesapDetayRow.Bakiye = detItem.CurrentBalance;
