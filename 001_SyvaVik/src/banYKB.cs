@@ -181,7 +181,7 @@ namespace SyvaVik
                 // The client must be opened before its InnerChannel is wrapped in an
                 // OperationContextScope below.
                 _client.Open();
-                using (ChannelFactory<IEhoAccountTransactionService> chnlFactory = new ChannelFactory<IEhoAccountTransactionService>())
+                using (ChannelFactory<IEhoAccountTransactionService> chnlFactory = new ChannelFactory<IEhoAccountTransactionService>(_client.Endpoint))
                 {
 
                     // Headers added to OperationContext.Current are attached only to calls made
