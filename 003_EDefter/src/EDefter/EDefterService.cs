@@ -83,11 +83,13 @@ namespace EDefter
                 {
                     DalleVexEDM cEDM = new DalleVexEDM(DPServerType, corpCode, userName, passwd);
                     // For EDM, any non-empty session id counts as a successful login. An empty one
-                    // leaves Result at 1.
+                    // (refused login) gives 999, as a refused DP ticket does.
                     SessionID = cEDM.EDMGetSession(VKN_TCKN);
 
                     if (!string.IsNullOrEmpty(SessionID))
                         Result = 0;
+                    else
+                        Result = 999;
 
                     //Session'ı kapat
                     cEDM.EDMCloseSession();

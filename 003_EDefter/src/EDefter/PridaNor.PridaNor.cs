@@ -61,12 +61,12 @@ namespace EDefter
 
                     Transport = new System.ServiceModel.HttpTransportSecurity()
                     {
-                        ClientCredentialType = System.ServiceModel.HttpClientCredentialType.Windows,
+                        ClientCredentialType = System.ServiceModel.HttpClientCredentialType.None,
                         ProxyCredentialType = System.ServiceModel.HttpProxyCredentialType.None,
                         Realm = ""
                     },
 
-                    Message = new System.ServiceModel.BasicHttpMessageSecurity()
+                    Message =
                     {
                         ClientCredentialType = System.ServiceModel.BasicHttpMessageCredentialType.Certificate,
                         AlgorithmSuite = System.ServiceModel.Security.SecurityAlgorithmSuite.Default
