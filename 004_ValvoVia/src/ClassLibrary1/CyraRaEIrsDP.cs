@@ -36,6 +36,7 @@ namespace ClassLibrary1
 
         public static CyraRaEIrsDP GetInstance(int ServerNumber, string ServerApiKey, string Corporate, string Login, string Passw, string ProxyServer, string ProxyUser, string ProxyPassw)
         {
+            DPMessageCaption = (ServerNumber == 3 || ServerNumber == 4) ? "Eve Elektronik::E-Irsaliye Hata" : "Digital Planet::E-Irsaliye Hata";
             // Trim is called before the null check, so a null argument throws
             // NullReferenceException here rather than ArgumentException. ProxyServer and ProxyUser
             // must also be non-null for the constructor's Trim.
@@ -96,8 +97,8 @@ namespace ClassLibrary1
             DPProxyServer = ProxyServer.Trim();
             DPProxyUser = ProxyUser.Trim();
             DPProxyPassw = ProxyPassw;
-            // The caption is static and is only ever switched one way here. Once server 3 or 4 has
-            // been used, later instances keep that caption.
+            // The caption is static; GetInstance sets it from each call's server number, so later
+            // instances do not keep the caption of server 3 or 4.
             if (DPServer == 3 || DPServer == 4) DPMessageCaption = "Eve Elektronik::E-Irsaliye Hata";
             // Web Servis Binding
             BasicHttpBinding DPbinding = new BasicHttpBinding();
@@ -131,7 +132,7 @@ namespace ClassLibrary1
                 DPbinding.Security.Mode = BasicHttpSecurityMode.None;
             else
                 DPbinding.Security.Mode = BasicHttpSecurityMode.Transport;
-            DPbinding.Security.Transport.ClientCredentialType = HttpClientCredentialType.Windows;
+            DPbinding.Security.Transport.ClientCredentialType = HttpClientCredentialType.None;
             DPbinding.Security.Transport.ProxyCredentialType = HttpProxyCredentialType.None;
             DPbinding.Security.Transport.Realm = "";
             DPbinding.Security.Message.ClientCredentialType = BasicHttpMessageCredentialType.Certificate;
@@ -764,11 +765,12 @@ namespace ClassLibrary1
 
             private static void ModifyDataContractSerializerBehavior(ServiceEndpoint endpoint)
             {
-                // Find returns null for operations without this behavior. The loop assumes every
-                // operation in this contract has one.
+                // Find returns null for operations without this behavior (Mono's WCF adds none);
+                // the loop skips those.
                 var dcsOperationBehaviors = endpoint.Contract.Operations.Select(operation => operation.Behaviors.Find<DataContractSerializerOperationBehavior>());
                 foreach (var op in dcsOperationBehaviors)
                 {
+                    if (op == null) continue;
                     op.MaxItemsInObjectGraph = int.MaxValue;
                 }
             }

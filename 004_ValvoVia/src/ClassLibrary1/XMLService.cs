@@ -2786,11 +2786,12 @@ private static int mmarsivfaturaoku(string Server, string ServerApiKey, string C
                     if (String.IsNullOrEmpty(sResponseString))
                         return -1; //eriþilememiþ
 
-                    // Unlike the e-invoice lookup, the sender's number is never searched in the
-                    // page. Any page that contains the count phrase passes this step.
+                    // As in the e-invoice lookup, the sender's number must appear before the count
+                    // phrase (the page prints the phrase also for "0 adet").
                     int _GResultContains = sResponseString.IndexOf(_sCompareTarget);
+                    if (_GResultContains != -1) _GResultContains = sResponseString.LastIndexOf(GONVKN_TCKN, _GResultContains);
 
-                    // -1 here only means the count phrase is missing from the sender's page.
+                    // -1 here means the count phrase or the sender's number is missing from the page.
                     if (_GResultContains == -1)
                         return -1; //eriþilememiþ
                 }//end of using
@@ -2810,9 +2811,10 @@ private static int mmarsivfaturaoku(string Server, string ServerApiKey, string C
                     if (String.IsNullOrEmpty(sResponseString))
                         return -1; //eriþilememiþ
 
-                    // The receiver is judged the same way: the count phrase alone gives 0, and its
-                    // absence gives 1. The number itself is not matched.
+                    // The receiver is judged the same way: its number before the count phrase gives
+                    // 0, otherwise 1.
                     int _AResultContains = sResponseString.IndexOf(_sCompareTarget);
+                    if (_AResultContains != -1) _AResultContains = sResponseString.LastIndexOf(ALCVKN_TCKN, _AResultContains);
 
                     if (_AResultContains != -1)
                     {

@@ -51,9 +51,10 @@ namespace ClassLibrary1
                 foreach (var dcsBehavior in endpoint.Contract.Operations
                     .Select(operation => operation.Behaviors.Find<DataContractSerializerOperationBehavior>()))
                 {
-                    // The object-graph limit is raised for every operation in the contract.
-                    // ReaderQuotaExtension is added to the client endpoint, so only
-                    // ApplyClientBehavior runs for it.
+                    // The object-graph limit is raised for every operation that has the behaviour;
+                    // one without it (Mono's WCF adds none) is skipped. ReaderQuotaExtension is
+                    // added to the client endpoint, so only ApplyClientBehavior runs for it.
+                    if (dcsBehavior == null) continue;
                     dcsBehavior.MaxItemsInObjectGraph = Int32.MaxValue;
                 }
             }
@@ -79,6 +80,7 @@ namespace ClassLibrary1
         public static ZenmeLinDP GetInstance(int ServerNumber, string ServerApiKey, string Corporate, string Login, string Passw, 
             string ProxyServer, string ProxyUser, string ProxyPassw)
         {
+            DPMessageCaption = ((ServerNumber == 3) || (ServerNumber == 4)) ? "Eve Elektronik::E-Fatura Hata" : "Digital Planet::E-Fatura Hata";
             // Null arguments cause Trim to throw a NullReferenceException instead of this
             // ArgumentException. Whitespace-only values are rejected.
             if (string.IsNullOrEmpty(Corporate.Trim()) || string.IsNullOrEmpty(Login.Trim()) || string.IsNullOrEmpty(Passw.Trim()))
@@ -149,8 +151,8 @@ namespace ClassLibrary1
             DPProxyUser = ProxyUser.Trim();
             DPProxyPassw = ProxyPassw;
 
-            // The caption is static and is only ever switched away from its initial value, so
-            // after servers 3 or 4 are used it stays switched for the life of the process.
+            // The caption is static; GetInstance sets it from each call's server number, so it
+            // does not stay switched after servers 3 or 4 have been used.
             if ((DPServer == 3) || (DPServer == 4)) DPMessageCaption = "Eve Elektronik::E-Fatura Hata";
 
             BasicHttpBinding binding = new BasicHttpBinding();  
@@ -181,7 +183,7 @@ namespace ClassLibrary1
             // Servers 0 and 2 get no security mode and all other numbers get transport security.
             // This split differs from the address choice below, which pairs 1 and 3.
             if ((ZenmeLinDP.DPServer == 0) || (ZenmeLinDP.DPServer == 2)) binding.Security.Mode = BasicHttpSecurityMode.None; else binding.Security.Mode = BasicHttpSecurityMode.Transport;
-            binding.Security.Transport.ClientCredentialType = HttpClientCredentialType.Windows;
+            binding.Security.Transport.ClientCredentialType = HttpClientCredentialType.None;
             binding.Security.Transport.ProxyCredentialType = HttpProxyCredentialType.None;
             binding.Security.Transport.Realm = "";
             binding.Security.Message.ClientCredentialType = BasicHttpMessageCredentialType.Certificate;
