@@ -54,14 +54,13 @@ namespace ClassLibrary1
                 {
                     // Only the live instance is reset when login, password or server changes; an
                     // instance whose session is still "0" is returned unchanged and keeps the old
-                    // static credentials. EDMCloseSession clears the static instance field but
-                    // this method still returns the old object.
+                    // static credentials. A successful EDMCloseSession clears the static instance
+                    // field, and a new client is built below.
                     if (instance._requestHeader.SESSION_ID != "0")
                     {
-                        // SESSION_ID is set to "0" before the logout call, so the Logout request
-                        // goes out with "0" in its header rather than the old session id.
-                        instance._requestHeader.SESSION_ID = "0";
-                        instance.EDMCloseSession();
+                        // The Logout carries the old session id; after a failed one the next call
+                        // logs in again.
+                        if (instance.EDMCloseSession() != 0) instance._requestHeader.SESSION_ID = "0";
                         // These statics are updated only inside this branch, so the next
                         // EDMGetSession logs in with the new login, password and server. Corporate
                         // and proxy settings keep the values given to the constructor.
@@ -73,7 +72,7 @@ namespace ClassLibrary1
 
                 }
             }
-            return instance;
+            return instance ?? (instance = new CyraRaEIFatEDM(ServerNumber, ServerApiKey, Corporate, Login, Passw, ProxyServer, ProxyUser, ProxyPassw));
         }
 
         /// <summary>
@@ -1185,10 +1184,10 @@ namespace ClassLibrary1
                         Byte[] varIC = xValue.CONTENT.Value;
                         string varId = xValue.ID;
                         string varKiminle = xValue.HEADER.SENDER.ToString();
-                        // The default name always ends in ".xml", even when PDF content was asked
-                        // for. When FileName is given, every result is written to that same path,
+                        // The default name ends in ".pdf" when PDF content was asked for, else
+                        // ".xml". When FileName is given, every result is written to that same path,
                         // so the last one wins.
-                        string varDosyadi = FilePath + "\\" + varKiminle + "_" + varId + ".xml";
+                        string varDosyadi = FilePath + "\\" + varKiminle + "_" + varId + (FileTypeExtension == "PDF" ? ".pdf" : ".xml");
                         if (!string.IsNullOrEmpty(FileName))
                             varDosyadi = FileName;
 

@@ -62,10 +62,9 @@ namespace ClassLibrary1
 					(instance._requestHeader.SESSION_ID != "0"))
 				{
                     // Önceki connection sonlandırılır
-					instance._requestHeader.SESSION_ID = "0";
-					// EDMCloseSession also sets the static instance to null, so the value returned
-					// below depends on whether the logout succeeded.
-					instance.EDMCloseSession();
+					// A successful logout sets the static instance to null, and a new client for the
+					// new server is built below; after a failed one the next call logs in again.
+					if (instance.EDMCloseSession() != 0) instance._requestHeader.SESSION_ID = "0";
 					// New credentials are stored after the old session is dropped, so the next
 					// EDMGetSession logs in with them.
 					EDMLogin = Login.Trim();
@@ -74,7 +73,7 @@ namespace ClassLibrary1
                     EDMApiKey = ServerApiKey;
 				}
 			}
-			return instance;
+			return instance ?? (instance = new ZenmeLinEDM(ServerNumber, ServerApiKey, Corporate, Login, Passw, ProxyServer, ProxyUser, ProxyPassw));
 		}
 
         /// <summary>
@@ -1855,10 +1854,10 @@ namespace ClassLibrary1
                         byte[] icerik = inv.CONTENT.Value;
                         string ettn = inv.ID;
                         string gonderici = inv.HEADER.SENDER.ToString();
-                        // The generated name always ends in ".xml", even for PDF content. A
+                        // The generated name ends in ".pdf" for PDF content, else ".xml". A
                         // non-empty FileName replaces it with that full path, so with several
                         // results only the last one remains.
-                        string XMLFileName = FilePath + "\\" + ToFileNamePart(gonderici) + "_" + ToFileNamePart(ettn) + ".xml";
+                        string XMLFileName = FilePath + "\\" + ToFileNamePart(gonderici) + "_" + ToFileNamePart(ettn) + (FileTypeExtension == "PDF" ? ".pdf" : ".xml");
                         if (!string.IsNullOrEmpty(FileName))
                             XMLFileName = FileName;
                         System.IO.File.WriteAllBytes(XMLFileName, icerik);
