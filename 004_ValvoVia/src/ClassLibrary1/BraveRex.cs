@@ -57,14 +57,10 @@ namespace ClassLibrary1
                     // still "0", the existing instance is returned with its old static values.
                     if(instance._requestHeader.SESSION_ID != "0")
                     {
-                        // The header is reset to "0" before EDMCloseSession runs. The next
-                        // EDMGetSession call therefore always performs a fresh login.
-                        instance._requestHeader.SESSION_ID = "0";
+                        // The open session is logged out (which drops the shared instance), and a
+                        // new instance is built with the new values and the endpoint of its server.
                         instance.EDMCloseSession();
-                        EDMLogin = Login.Trim();
-                        EDMPassw = Passw;
-                        EDMServer = ServerNumber;
-                        EDMApiKey = ServerApiKey;
+                        instance = new BraveRex(ServerNumber, ServerApiKey, Corporate, Login, Passw, ProxyServer, ProxyUser, ProxyPassw);
                     }
                 }
             }
@@ -820,9 +816,9 @@ namespace ClassLibrary1
                         string id = i.ID;
                         string SendBox = i.HEADER.SENDER.ToString();
 
-                        // The default name is sender_id.xml inside FilePath, with an .xml
-                        // extension even for PDF content.
-                        string xmlFile = FilePath + "\\" + SendBox + "_" + id + ".xml";
+                        // The default name is sender_id.xml inside FilePath, or sender_id.pdf for
+                        // PDF content.
+                        string xmlFile = FilePath + "\\" + SendBox + "_" + id + (FileTypeExtension == "PDF" ? ".pdf" : ".xml");
                         // A non-empty FileName replaces the built path. If several items come
                         // back, each one overwrites the same file.
                         if (!String.IsNullOrEmpty(FileName)) xmlFile = FileName;

@@ -55,18 +55,10 @@ namespace ClassLibrary1
                 // are not stored here, and the existing instance keeps its old static values.
                 if ((((!string.IsNullOrEmpty(EDMLogin)) && (EDMLogin != Login)) || ((!string.IsNullOrEmpty(EDMPassw)) && (EDMPassw != Passw)) || ((EDMServer > 0) && (EDMServer != ServerNumber))) && (instance._requestHeader.SESSION_ID != "0"))
                 {
-                    // SESSION_ID is reset before EDMCloseSession, so the instance counts as logged
-                    // out even if the logout call faults. Note that the logout request then
-                    // carries "0" as its session.
-                    instance._requestHeader.SESSION_ID = "0";
-                    // On success EDMCloseSession nulls the static instance, but this method still
-                    // returns the old object. The next GetInstance call builds a fresh one.
+                    // The open session is logged out (which drops the shared instance), and a new
+                    // instance is built with the new values, its endpoint following the server number.
                     instance.EDMCloseSession();
-
-                    EDMLogin = Login.Trim();
-                    EDMPassw = Passw;
-                    EDMServer = ServerNumber;
-                    EDMApiKey = ServerApiKey;
+                    instance = new CyraRaEIrsEDM(ServerNumber, ServerApiKey, Corporate, Login, Passw, ProxyServer, ProxyUser, ProxyPassw);
                 }
             }
             return instance;
@@ -1514,7 +1506,7 @@ namespace ClassLibrary1
         /// <summary>
         /// FileTypeExtension "PDF" asks for PDF content, and anything else gives XML. A non-empty
         /// FileName is used as a full path for every match. Otherwise the file is named
-        /// &lt;sender&gt;_&lt;id&gt;.xml even for PDF content.
+        /// &lt;sender&gt;_&lt;id&gt;.xml, or .pdf for PDF content.
         /// </summary>
         public int GetArcDespatch(string XML_UUID, string FilePath, string FileName, string FileTypeExtension)
         {
@@ -1551,7 +1543,7 @@ namespace ClassLibrary1
                         string despatchUUID = despatch.ID;
                         string despatchSender = despatch.HEADER.SENDER.ToString();
                         string XMLPDFFileName = FileName;
-                        if (string.IsNullOrEmpty(FileName)) XMLPDFFileName = GetFileNameInFolder(FilePath, despatchSender + "_" + despatchUUID + ".xml");
+                        if (string.IsNullOrEmpty(FileName)) XMLPDFFileName = GetFileNameInFolder(FilePath, despatchSender + "_" + despatchUUID + (FileTypeExtension == "PDF" ? ".pdf" : ".xml"));
                         File.WriteAllBytes(XMLPDFFileName, xmlfile);
                     }
                     GetDespatchRet = 0;

@@ -63,17 +63,10 @@ namespace ClassLibrary1
                     (EDMServer > 0 && EDMServer != ServerNumber)) &&
                     instance._requestHeader.SESSION_ID != "0")
                 {
-                    // SESSION_ID is set to "0" before the logout call, so the Logout request
-                    // carries "0" rather than the open session id.
-                    instance._requestHeader.SESSION_ID = "0";
-                    // On success EDMCloseSession sets instance to null, so the object returned
-                    // below is detached and the next GetInstance call builds a fresh client.
-                    // Corporate and proxy settings are not refreshed on this path.
+                    // The open session is logged out (which drops the shared instance), and a new
+                    // instance is built with the new values, its endpoint following the server number.
                     instance.EDMCloseSession();
-                    EDMLogin = Login.Trim();
-                    EDMPassw = Passw;
-                    EDMServer = ServerNumber;
-                    EDMApiKey = ServerApiKey;
+                    instance = new ZalvoVo(ServerNumber, ServerApiKey, Corporate, Login, Passw, ProxyServer, ProxyUser, ProxyPassw);
                 }
             }
             return instance;
