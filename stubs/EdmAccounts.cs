@@ -138,11 +138,14 @@ namespace Stubs
 
         public static IResult Reply(XElement body) => Envelope(body, 200);
 
-        /// <summary>SOAP 1.1 fault; the detail is the contracts' typed fault (RequestFault, tempuri), which Mono's client reads as FaultException&lt;REQUEST_ERRORType&gt;.</summary>
-        public static IResult Fault(string message)
+        /// <summary>SOAP 1.1 fault whose detail Mono's client reads as FaultException&lt;REQUEST_ERRORType&gt;: Mono reads it with a
+        /// DataContractSerializer of the contract's detail type, so the element is that type's data-contract name: RequestFault in
+        /// tempuri where the type says so (e-invoice), else REQUEST_ERRORType in the namespace of the proxy's CLR namespace (proxy).</summary>
+        public static IResult Fault(string message, string proxy = null)
         {
+            XName detail = proxy == null ? Tns + "RequestFault" : (XNamespace)("http://schemas.datacontract.org/2004/07/" + proxy) + "REQUEST_ERRORType";
             return Envelope(new XElement(Soap + "Fault", new XElement("faultcode", "s:Server"), new XElement("faultstring", message),
-                new XElement("detail", new XElement(Tns + "RequestFault"))), 500);
+                new XElement("detail", new XElement(detail))), 500);
         }
 
         static IResult Envelope(XElement body, int status)
@@ -180,8 +183,8 @@ namespace Stubs
         }
 
         /// <summary>A route handler for one EDM service: the common operations, then the service's own (op gets the
-        /// request and returns the response body, or null for an operation it does not know); EdmFault becomes a fault.</summary>
-        public static Func<HttpContext, Task<IResult>> Handler(string kind, string document, Func<XElement, XElement> op)
+        /// request and returns the response body, or null for an operation it does not know); EdmFault becomes a fault (proxy: see Fault).</summary>
+        public static Func<HttpContext, Task<IResult>> Handler(string kind, string document, Func<XElement, XElement> op, string proxy = null)
         {
             return async context =>
             {
@@ -195,7 +198,7 @@ namespace Stubs
                 catch (EdmFault f)
                 {
                     context.Response.Headers.Connection = "close";   // Mono's client does not reuse a connection well after a fault
-                    return Fault(f.Message);
+                    return Fault(f.Message, proxy);
                 }
             };
         }

@@ -44,38 +44,11 @@ namespace Stubs
                 var docs = new List<Doc>();
                 foreach (XElement sample in XElement.Load(Path.Combine(Program.DataDir, "edm-eirsaliye.xml")).Elements())
                     Send(docs, null, Encoding.UTF8.GetBytes(sample.ToString()), "", "");
-                app.MapPost(path, Handler("DESPATCH", "DESPATCHADVICE", "ValvoVia.GarraNixIRS", r => { lock (docs) return Op(docs, r); })).RequireHost(host);
+                app.MapPost(path, EdmAccounts.Handler("DESPATCH", "DESPATCHADVICE", r => { lock (docs) return Op(docs, r); }, "ValvoVia.GarraNixIRS")).RequireHost(host);
             }
         }
 
         static string V(XElement e, string path) => EdmAccounts.Value(e, path);
-
-        /// <summary>EdmAccounts.Handler with a fault detail Mono's client reads as FaultException&lt;REQUEST_ERRORType&gt;: Mono reads a
-        /// detail with a DataContractSerializer of the contract's detail type, so the element is REQUEST_ERRORType in the
-        /// data-contract namespace of the proxy's CLR namespace (proxy, e.g. "ValvoVia.GarraNixIRS"); a RequestFault element
-        /// in tempuri (what .NET Framework's XmlSerializer reads) reaches the code as a SerializationException instead.</summary>
-        public static Func<HttpContext, Task<IResult>> Handler(string kind, string document, string proxy, Func<XElement, XElement> op)
-        {
-            return async context =>
-            {
-                XElement request = await EdmAccounts.Read(context.Request);
-                try
-                {
-                    XElement response = EdmAccounts.Common(request, kind, document) ?? op(request) ?? throw new EdmFault("Bilinmeyen işlem: " + request.Name.LocalName);
-                    response.Name = request.Name.Namespace + response.Name.LocalName;   // Mono's client sends and reads the body element unqualified
-                    return EdmAccounts.Reply(response);
-                }
-                catch (EdmFault f)
-                {
-                    context.Response.Headers.Connection = "close";   // as EdmAccounts.Handler
-                    XNamespace soap = "http://schemas.xmlsoap.org/soap/envelope/";
-                    var fault = new XElement(soap + "Envelope", new XAttribute(XNamespace.Xmlns + "s", soap), new XElement(soap + "Body", new XElement(soap + "Fault",
-                        new XElement("faultcode", "s:Server"), new XElement("faultstring", f.Message),
-                        new XElement("detail", new XElement((XNamespace)("http://schemas.datacontract.org/2004/07/" + proxy) + "REQUEST_ERRORType")))));
-                    return Results.Text(fault.ToString(SaveOptions.DisableFormatting), "text/xml; charset=utf-8", Encoding.UTF8, 500);
-                }
-            };
-        }
 
         static XElement Op(List<Doc> docs, XElement r)
         {

@@ -23,7 +23,7 @@ namespace Stubs
             foreach (var (host, path) in new[] { ("etaws.edmbilisim.com.tr", "/EFaturaEDM/EMmEDM.svc"), ("test.edmbilisim.com.tr", "/EFaturaEDM21ea/EMmEDM.svc") })
             {
                 var docs = new List<Doc>();
-                app.MapPost(path, EdmEIrsaliye.Handler("MM", "INVOICE", "ValvoVia.VeltaDex", r => { lock (docs) return Op(docs, r); })).RequireHost(host);
+                app.MapPost(path, EdmAccounts.Handler("MM", "INVOICE", r => { lock (docs) return Op(docs, r); }, "ValvoVia.VeltaDex")).RequireHost(host);
             }
         }
 

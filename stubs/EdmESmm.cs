@@ -23,7 +23,7 @@ namespace Stubs
             foreach (var (host, path) in new[] { ("etaws.edmbilisim.com.tr", "/EFaturaEDM/ESmmEDM.svc"), ("test.edmbilisim.com.tr", "/EFaturaEDM21ea/ESmmEDM.svc") })
             {
                 var docs = new List<Doc>();
-                app.MapPost(path, EdmEIrsaliye.Handler("SMM", "INVOICE", "ValvoVia.GarteLor", r => { lock (docs) return Op(docs, r); })).RequireHost(host);
+                app.MapPost(path, EdmAccounts.Handler("SMM", "INVOICE", r => { lock (docs) return Op(docs, r); }, "ValvoVia.GarteLor")).RequireHost(host);
             }
         }
 
