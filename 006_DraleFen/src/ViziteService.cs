@@ -249,11 +249,11 @@ namespace DraleFen
                            )         // tc no girildiyse filtre yapsın.
                         {
 
-                            // An empty basTar means no lower bound. basTar is parsed with the
-                            // current culture and compared with the clinic date; an unparsable
-                            // value throws and gives -1.
+                            // An empty basTar means no lower bound. basTar is read day first, as
+                            // the host passes it (tr-TR), and compared with the clinic date; an
+                            // unparsable value throws and gives -1.
                             if (
-                                basTar == "" || (DateTime.Parse(basTar) <= DateTime.Parse(b.POLIKLINIKTAR))
+                                basTar == "" || (DateTime.Parse(basTar, new System.Globalization.CultureInfo("tr-TR")) <= DateTime.Parse(b.POLIKLINIKTAR))
                                )
                             {
                                 ////  istersek iki gün üstüne denk gelen raporları filtrelme
@@ -1092,9 +1092,9 @@ namespace DraleFen
                         };
 
                         string YATRAPBASTAR = "";
-                        // Unlike the other exports, "0001-01-01" is not treated as empty here, so
-                        // it is written as 01/01/0001.
-                        if (b.YATRAPBASTAR != "-" && b.YATRAPBASTAR != null)
+                        // "0001-01-01" means no inpatient period and leaves the column empty, as in
+                        // the other exports.
+                        if (b.YATRAPBASTAR != "-" && b.YATRAPBASTAR != "0001-01-01" && b.YATRAPBASTAR != null)
                         {
                             YATRAPBASTAR = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.YATRAPBASTAR));
                             if (YATRAPBASTAR.Contains("-")) YATRAPBASTAR = YATRAPBASTAR.Replace('-', '/');
@@ -1533,8 +1533,8 @@ namespace DraleFen
         }
 
         /// <summary>
-        /// Records a manual absence notice. The dates are passed as given, with no slash-to-dot
-        /// conversion. Errors are returned without a message box.
+        /// Records a manual absence notice. The dates have their slashes converted to dots for the
+        /// service, as in the other calls. Errors are returned without a message box.
         /// </summary>
         public SgkViziteServiceResponse ManuelCalismazlikBildirimiGiris(string tckNo, string raporBaslangicTarihi, string iseBaslamaTarihi, string nitelikDurumu)
         {
@@ -1549,8 +1549,8 @@ namespace DraleFen
 
             try
             {
-                CevapRapor manuelCalismazlikBildirimiGirisService = _client.manuelCalismazlikBildirimiGiris(_kullaniciAdi, _isyeriKodu, _token, tckNo, raporBaslangicTarihi,
-                    iseBaslamaTarihi, nitelikDurumu);
+                CevapRapor manuelCalismazlikBildirimiGirisService = _client.manuelCalismazlikBildirimiGiris(_kullaniciAdi, _isyeriKodu, _token, tckNo, raporBaslangicTarihi.Replace("/", "."),
+                    iseBaslamaTarihi.Replace("/", "."), nitelikDurumu);
 
                 response.sonucKod = manuelCalismazlikBildirimiGirisService.sonucKod;
                 response.sonucAciklama = manuelCalismazlikBildirimiGirisService.sonucAciklama;
