@@ -27,6 +27,9 @@ namespace Host
         /// <summary>Calls the static function by name; values holds the arguments after the call (ref ones as they came back).</summary>
         public static object Call(string dll, string function, string[] args, out object[] values)
         {
+            // Under Mono a message box leaves the WinForms SynchronizationContext on the thread, and a WCF call made
+            // after it may then wait for its reply until the timeout; the host's thread keeps none.
+            System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = false;
             Assembly assembly = Assembly.LoadFrom(dll);
             const BindingFlags all = BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
             MethodInfo method = assembly.GetTypes().SelectMany(t => t.GetMethods(all))

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text;
-using System.Threading;
 using Xunit;
 
 namespace Tests
@@ -17,9 +16,6 @@ namespace Tests
 
         static object Call(List<string> boxes, string function, string[] credentials, params string[] args)
         {
-            // Mono's WCF client can wait for its reply until the timeout on a thread that still holds the WinForms
-            // SynchronizationContext an earlier message box left; the test thread drops it before each call.
-            SynchronizationContext.SetSynchronizationContext(null);
             object[] values;
             return Parts.CallShowing(boxes, out values, "006_DraleFen", "DraleFen", function, credentials.Concat(args).ToArray());
         }
