@@ -2,9 +2,7 @@
 // foreign currency, and the movements; each bank stand-in renders it in its own bank's shape.
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
-using System.Text.Json;
 
 namespace Stubs
 {
@@ -63,8 +61,7 @@ namespace Stubs
 
         static List<BankFirm> Load()
         {
-            var doc = JsonSerializer.Deserialize<Dictionary<string, List<BankFirm>>>(
-                File.ReadAllText(Path.Combine(Program.DataDir, "banks.json")), new JsonSerializerOptions { PropertyNameCaseInsensitive = true });
+            var doc = Program.Load<Dictionary<string, List<BankFirm>>>("banks.json");
             foreach (var account in doc["firms"].SelectMany(f => f.Accounts))
             {
                 decimal balance = account.Opening;

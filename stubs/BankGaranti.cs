@@ -9,7 +9,6 @@ using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Globalization;
-using System.IO;
 using System.Linq;
 using System.Text.Json;
 using System.Threading.Tasks;
@@ -28,8 +27,7 @@ namespace Stubs
         static readonly CultureInfo Inv = CultureInfo.InvariantCulture;
         static readonly JsonSerializerOptions Exact = new JsonSerializerOptions { PropertyNamingPolicy = null };
         static readonly ConcurrentDictionary<string, Client> Tokens = new ConcurrentDictionary<string, Client>();
-        static readonly List<Client> Clients = JsonSerializer.Deserialize<Dictionary<string, List<Client>>>(
-            File.ReadAllText(Path.Combine(Program.DataDir, "garanti-clients.json")), new JsonSerializerOptions { PropertyNameCaseInsensitive = true })["clients"];
+        static readonly List<Client> Clients = Program.Load<Dictionary<string, List<Client>>>("garanti-clients.json")["clients"];
 
         public static void Map(WebApplication app)
         {

@@ -4,7 +4,6 @@
 // stubs/data/bankteb.json) reads <HESHARSORGU> (FIRMA_AD = firm number, SUBENO, HESNO, BASTAR/BITTAR dd/MM/yyyy) and
 // answers one account: outputDataXML is <HAREKETLER> (SONBKY, DETAYLAR/DETAY) in a CDATA wrapper. errorCode "00" = ok.
 using System;
-using System.IO;
 using System.Linq;
 using System.Text.Json;
 using System.Threading.Tasks;
@@ -17,7 +16,7 @@ namespace Stubs
     public static class BankTeb
     {
         static readonly XNamespace P = "http://prjwebservice/";
-        static readonly JsonElement Settings = JsonDocument.Parse(File.ReadAllText(Path.Combine(Program.DataDir, "bankteb.json"))).RootElement;
+        static readonly JsonElement Settings = Program.Load<JsonElement>("bankteb.json");
 
         public static void Map(WebApplication app)
         {

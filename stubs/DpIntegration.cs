@@ -12,7 +12,6 @@ using System.IO;
 using System.IO.Compression;
 using System.Linq;
 using System.Text;
-using System.Text.Json;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using System.Xml;
@@ -49,10 +48,8 @@ namespace Stubs
 
         internal class Store { public Dictionary<string, User> Tickets = new(); public List<Doc> Docs = new(); }
 
-        static readonly JsonSerializerOptions Json = new() { IncludeFields = true, PropertyNameCaseInsensitive = true };
-        internal static T1 Load<T1>(string file) => JsonSerializer.Deserialize<T1>(File.ReadAllText(Path.Combine(Program.DataDir, file)), Json);
-        internal static readonly List<User> Users = Load<List<User>>("dp-users.json");
-        internal static readonly List<Customer> Customers = Load<List<Customer>>("dp-customers.json");
+        internal static readonly List<User> Users = Program.Load<List<User>>("dp-users.json");
+        internal static readonly List<Customer> Customers = Program.Load<List<Customer>>("dp-customers.json");
         static readonly Dictionary<string, Store> Stores = new();
 
         /// <summary>The host's store; made on first use with the incoming documents of the given kind from the data file.</summary>
@@ -62,7 +59,7 @@ namespace Stubs
             {
                 if (Stores.TryGetValue(host, out Store s)) return s;
                 s = Stores[host] = new Store();
-                foreach (var i in Load<List<Incoming>>("dp-incoming.json").Where(i => i.Kind == kind))
+                foreach (var i in Program.Load<List<Incoming>>("dp-incoming.json").Where(i => i.Kind == kind))
                 {
                     User u = Users.First(x => x.Corporate == i.Corporate);
                     var d = new Doc

@@ -28,7 +28,7 @@ namespace Stubs
 
         public static void Map(WebApplication app)
         {
-            data = EdmLedgerSoap.Load<Data>("dp-netbook.json");
+            data = Program.Load<Data>("dp-netbook.json");
             app.MapPost("/ArchiveService.svc", (Delegate)Handle).RequireHost("netbookarchiveservice.digitalplanet.com.tr", "netbookarchivetestservice.eveelektronik.com.tr");
         }
 

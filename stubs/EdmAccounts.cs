@@ -9,7 +9,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
-using System.Text.Json;
 using System.Threading.Tasks;
 using System.Xml.Linq;
 using Microsoft.AspNetCore.Http;
@@ -39,8 +38,7 @@ namespace Stubs
         public static readonly XNamespace Tns = "http://tempuri.org/";
         static readonly XNamespace Soap = "http://schemas.xmlsoap.org/soap/envelope/";
         class Data { public List<EdmUser> Users { get; set; } public List<EdmTaxpayer> Taxpayers { get; set; } public Dictionary<string, Dictionary<string, int>> Credits { get; set; } }
-        static readonly Data data = JsonSerializer.Deserialize<Data>(File.ReadAllText(Path.Combine(Program.DataDir, "edm-accounts.json")),
-            new JsonSerializerOptions { PropertyNameCaseInsensitive = true });
+        static readonly Data data = Program.Load<Data>("edm-accounts.json");
         static readonly ConcurrentDictionary<string, string> sessions = new ConcurrentDictionary<string, string>();
         static long txn;
 

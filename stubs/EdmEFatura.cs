@@ -10,7 +10,6 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text;
-using System.Text.Json;
 using System.Xml.Linq;
 using Microsoft.AspNetCore.Builder;
 
@@ -34,8 +33,7 @@ namespace Stubs
         class Customs { public string Uuid { get; set; } public string RefNo { get; set; } public string RegistrationNo { get; set; } public DateTime ExportDate { get; set; } public string Description { get; set; } }
         class Data { public List<Incoming> Incoming { get; set; } public List<Customs> Customs { get; set; } }
 
-        static readonly Data data = JsonSerializer.Deserialize<Data>(File.ReadAllText(Path.Combine(Program.DataDir, "edm-efatura.json")),
-            new JsonSerializerOptions { PropertyNameCaseInsensitive = true });
+        static readonly Data data = Program.Load<Data>("edm-efatura.json");
         static readonly XNamespace Cbc = "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2";
         static readonly XNamespace Cac = "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2";
         static readonly Random random = new Random();

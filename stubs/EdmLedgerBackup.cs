@@ -7,7 +7,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Text.Json;
 using System.Threading.Tasks;
 using System.Xml.Linq;
 using Microsoft.AspNetCore.Builder;
@@ -48,12 +47,6 @@ namespace Stubs
             var env = new XElement(S + "Envelope", new XAttribute(XNamespace.Xmlns + "s", S), new XElement(S + "Body", body));
             return Results.Text(env.ToString(SaveOptions.DisableFormatting), "text/xml; charset=utf-8", System.Text.Encoding.UTF8, status);
         }
-
-        public static T2 Load<T2>(string file)
-        {
-            return JsonSerializer.Deserialize<T2>(File.ReadAllText(Path.Combine(Program.DataDir, file)),
-                new JsonSerializerOptions { PropertyNameCaseInsensitive = true });
-        }
     }
 
     public static class EdmLedgerBackup
@@ -87,7 +80,7 @@ namespace Stubs
 
         public static void Map(WebApplication app)
         {
-            data = EdmLedgerSoap.Load<Data>("edm-ledger.json");
+            data = Program.Load<Data>("edm-ledger.json");
             app.MapPost("/EFaturaEDM/EDefterBackupService.svc", (Delegate)Handle).RequireHost("etaws.edmbilisim.com.tr");
             app.MapPost("/EFaturaEDM21ea/EDefterBackupService.svc", (Delegate)Handle).RequireHost("test.edmbilisim.com.tr");
         }

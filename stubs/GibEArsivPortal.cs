@@ -51,13 +51,10 @@ namespace Stubs
     public static class GibEArsivPortal
     {
         public static readonly string[] Hosts = { "earsivportal.efatura.gov.tr", "earsivportaltest.efatura.gov.tr" };
-        public static readonly List<GibUser> Users = Load<GibUser>("gib-users.json");
-        public static readonly List<GibInvoice> Invoices = Load<GibInvoice>("gib-invoices.json");
+        public static readonly List<GibUser> Users = Program.Load<List<GibUser>>("gib-users.json");
+        public static readonly List<GibInvoice> Invoices = Program.Load<List<GibInvoice>>("gib-invoices.json");
         /// <summary>Live sessions: token to the user and the host that issued it.</summary>
         public static readonly ConcurrentDictionary<string, (GibUser User, string Host)> Sessions = new();
-
-        static List<T> Load<T>(string file) => JsonSerializer.Deserialize<List<T>>(
-            File.ReadAllText(Path.Combine(Program.DataDir, file)), new JsonSerializerOptions { PropertyNameCaseInsensitive = true });
 
         public static void Map(WebApplication app)
         {

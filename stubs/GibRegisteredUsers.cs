@@ -17,7 +17,7 @@ namespace Stubs
     {
         class Taxpayer { public string TaxId, Title, EInvoiceSince, EDespatchSince; }
 
-        static readonly List<Taxpayer> Taxpayers = DpIntegration.Load<List<Taxpayer>>("gib-registered-users.json");
+        static readonly List<Taxpayer> Taxpayers = Program.Load<List<Taxpayer>>("gib-registered-users.json");
 
         public static void Map(WebApplication app)
         {

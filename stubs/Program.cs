@@ -3,6 +3,7 @@
 using System;
 using System.IO;
 using System.Security.Cryptography.X509Certificates;
+using System.Text.Json;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Hosting;
 using Microsoft.Extensions.Logging;
@@ -12,6 +13,10 @@ namespace Stubs
     public static class Program
     {
         public static string DataDir = Path.Combine(AppContext.BaseDirectory, "..", "data");
+        static readonly JsonSerializerOptions Json = new JsonSerializerOptions { PropertyNameCaseInsensitive = true, IncludeFields = true };
+
+        /// <summary>A JSON data file of stubs/data/ read as T (member names in any case, fields too).</summary>
+        public static T Load<T>(string file) => JsonSerializer.Deserialize<T>(File.ReadAllText(Path.Combine(DataDir, file)), Json);
 
         public static void Main(string[] args)
         {

@@ -7,10 +7,8 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
-using System.IO;
 using System.Linq;
 using System.Text;
-using System.Text.Json;
 using System.Threading.Tasks;
 using System.Xml.Linq;
 using Microsoft.AspNetCore.Builder;
@@ -36,8 +34,7 @@ namespace Stubs
             public string Kind, Sicil, Tckn, Name, Day;
         }
 
-        static readonly List<Dictionary<string, string>> users = JsonSerializer.Deserialize<List<Dictionary<string, string>>>(
-            File.ReadAllText(Path.Combine(Program.DataDir, "sgk-tescil.json")));
+        static readonly List<Dictionary<string, string>> users = Program.Load<List<Dictionary<string, string>>>("sgk-tescil.json");
         static readonly List<Notice> notices = new List<Notice>();
         static long lastRef = 26000100000;
 

@@ -10,7 +10,6 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text;
-using System.Text.Json;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using System.Xml.Linq;
@@ -40,8 +39,7 @@ namespace Stubs
             public List<Dictionary<string, string>> Reports { get; set; }
         }
 
-        static readonly Data data = JsonSerializer.Deserialize<Data>(File.ReadAllText(Path.Combine(Program.DataDir, "sgk-vizite.json")),
-            new JsonSerializerOptions { PropertyNameCaseInsensitive = true });
+        static readonly Data data = Program.Load<Data>("sgk-vizite.json");
         static readonly Dictionary<string, string> tokens = new Dictionary<string, string>();
         static readonly List<Dictionary<string, string>> notices = new List<Dictionary<string, string>>();
         static int lastNotice = 5000;
