@@ -23,7 +23,7 @@ namespace Stubs
 
         static async Task<IResult> Serve(HttpRequest request)
         {
-            XElement q = await BankSoap.Body(request);
+            XElement q = await SoapEnvelope.Body(request);
             string op = q.Name.LocalName, no = BankSoap.Value(q, "hesapNo");
             var login = BankData.Login(BankSoap.Value(q, "kullaniciAdi"), BankSoap.Value(q, "sifre"));
             var firm = BankSoap.Firm(login, BankSoap.Value(q, "musteriNo"));
@@ -45,7 +45,7 @@ namespace Stubs
                     new XElement(T + "hesapIban", account.Iban),
                     account.Between(first, last).Select((m, i) => Movement(account, m, i + 1)))));
             }
-            return BankSoap.Reply(new XElement(T + (op + "Response"), result));
+            return SoapEnvelope.Reply(new XElement(T + (op + "Response"), result));
         }
 
         static XElement Error(string code, string message) =>

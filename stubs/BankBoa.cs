@@ -28,7 +28,7 @@ namespace Stubs
 
         static async Task<IResult> Statement(HttpRequest request, bool emlak)
         {
-            XElement q = await BankSoap.Body(request);
+            XElement q = await SoapEnvelope.Body(request);
             var login = BankData.Login(BankSoap.Value(q, "ExtUName"), BankSoap.Value(q, "ExtUPassword"));
             var firm = BankSoap.Firm(login, BankSoap.Value(q, "AccountNumber"));
             string suffix = BankSoap.Value(q, "AccountSuffix");
@@ -47,7 +47,7 @@ namespace Stubs
                     new XElement(Base + "Value", new XAttribute(XNamespace.Xmlns + "b", Model),
                         accounts.Select(a => Account(firm, a, begin, end, emlak))));
             }
-            return BankSoap.Reply(new XElement(Svc + "GetAccountStatementResponse", result));
+            return SoapEnvelope.Reply(new XElement(Svc + "GetAccountStatementResponse", result));
         }
 
         static XElement Error(string code, string message) =>

@@ -77,8 +77,7 @@ namespace Stubs
                         new XElement(G + "CorrIBAN", m.CounterIban),
                         new XElement(G + "CorrVKN", m.CounterTaxNo))))))));
             }
-            return Results.Text(new XElement(S + "Envelope", new XAttribute(XNamespace.Xmlns + "soap", S), new XElement(S + "Body", answer)).ToString(SaveOptions.DisableFormatting),
-                "text/xml; charset=utf-8");
+            return SoapEnvelope.Reply(answer);
         }
 
         static DateTime LastActivity(BankAccount a) => a.Movements.Count == 0 ? a.Opened : a.Movements.Max(m => m.Time);

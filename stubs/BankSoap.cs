@@ -1,35 +1,21 @@
-// The bank stand-ins' own SOAP 1.1 helper (BankBoa, BankVakifKatilim, BankZiraat, BankAlbaraka, BankTeb): reads the
-// first element of a request's body, writes the envelope around an answer, and the small derivations from the shared
-// data set (stubs/BankData.cs) that these banks need.
+// The bank stand-ins' own helper (BankBoa, BankVakifKatilim, BankZiraat, BankAlbaraka, BankTeb): request values, and
+// the small derivations from the shared data set (stubs/BankData.cs) that these banks need.
 using System;
 using System.Globalization;
 using System.Linq;
-using System.Threading.Tasks;
 using System.Xml.Linq;
-using Microsoft.AspNetCore.Http;
 
 namespace Stubs
 {
     static class BankSoap
     {
-        public static readonly XNamespace Soap = "http://schemas.xmlsoap.org/soap/envelope/";
         /// <summary>Amounts the Turkish way ("40.799,75"), without depending on the machine's culture data.</summary>
         public static readonly NumberFormatInfo Tr = new NumberFormatInfo { NumberDecimalSeparator = ",", NumberGroupSeparator = "." };
         static readonly CultureInfo Inv = CultureInfo.InvariantCulture;
 
-        public static async Task<XElement> Body(HttpRequest request)
-        {
-            var doc = await XDocument.LoadAsync(request.Body, LoadOptions.None, request.HttpContext.RequestAborted);
-            return doc.Root.Element(Soap + "Body").Elements().First();
-        }
-
         /// <summary>The text of the first element below e with this local name; "" when there is none.</summary>
         public static string Value(XElement e, string name) =>
             e.Descendants().FirstOrDefault(d => d.Name.LocalName == name)?.Value.Trim() ?? "";
-
-        public static IResult Reply(XElement answer) =>
-            Results.Text(new XElement(Soap + "Envelope", new XElement(Soap + "Body", answer)).ToString(SaveOptions.DisableFormatting),
-                "text/xml; charset=utf-8");
 
         public static string Amount(decimal d) => d.ToString("0.00", Inv);
         public static string Time(DateTime d) => d.ToString("yyyy-MM-ddTHH:mm:ss", Inv);

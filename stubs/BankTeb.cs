@@ -25,7 +25,7 @@ namespace Stubs
 
         static async Task<IResult> Serve(HttpRequest request)
         {
-            XElement q = await BankSoap.Body(request);
+            XElement q = await SoapEnvelope.Body(request);
             var firm = BankData.Login(BankSoap.Value(q, "UserName"), BankSoap.Value(q, "Password"));
             string[] answer;
             if (firm == null)
@@ -34,7 +34,7 @@ namespace Stubs
                 answer = new[] { "02", "Servis tanımlı değil: " + BankSoap.Value(q, "ServiceID"), "" };
             else
                 answer = Movements(firm, XElement.Parse(BankSoap.Value(q, "InputDataXML")));
-            return BankSoap.Reply(new XElement(P + "TEBWebSrvResponse", new XElement(P + "return",
+            return SoapEnvelope.Reply(new XElement(P + "TEBWebSrvResponse", new XElement(P + "return",
                 new XElement(P + "errorCode", answer[0]), new XElement(P + "errorMsg", answer[1]), new XElement(P + "outputDataXML", answer[2]))));
         }
 

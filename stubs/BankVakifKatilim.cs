@@ -26,7 +26,7 @@ namespace Stubs
 
         static async Task<IResult> Serve(HttpRequest request)
         {
-            XElement q = await BankSoap.Body(request);
+            XElement q = await SoapEnvelope.Body(request);
             string op = q.Name.LocalName;
             var login = BankData.Login(BankSoap.Value(q, "ExtUName"), BankSoap.Value(q, "ExtUPassword"));
             var firm = BankSoap.Firm(login, BankSoap.Value(q, "AccountNumber"));
@@ -48,7 +48,7 @@ namespace Stubs
                     new XElement(Base + "Value", new XAttribute(XNamespace.Xmlns + "b", Model),
                         account.Between(begin, end).Select(m => Movement(firm, account, m))));
             }
-            return BankSoap.Reply(new XElement(Svc + (op + "Response"), result));
+            return SoapEnvelope.Reply(new XElement(Svc + (op + "Response"), result));
         }
 
         static void Error(XElement result, string code, string message) =>

@@ -34,7 +34,7 @@ namespace Stubs
             XElement token = envelope.Root.Element(S + "Header")?.Descendants(Wsse + "UsernameToken").FirstOrDefault();
             var firm = token == null ? null : BankData.Login(token.Element(Wsse + "Username")?.Value, token.Element(Wsse + "Password")?.Value);
             if (firm == null)
-                return Reply(new XElement(S + "Fault", new XElement("faultcode", "soapenv:Client"), new XElement("faultstring", "Error: Authentication Failure")), 500);
+                return SoapEnvelope.Reply(new XElement(S + "Fault", new XElement("faultcode", "s:Client"), new XElement("faultstring", "Error: Authentication Failure")), 500);
 
             XElement q = envelope.Root.Element(S + "Body").Element(Y + "sorgula").Element("arg0");
             string V(string name) => q.Element(name)?.Value.Trim() ?? "";
@@ -56,7 +56,7 @@ namespace Stubs
                         new XElement("subeAdi", a.BranchName),
                         new XElement("subeKodu", a.BranchNo)))));
             }
-            return Reply(new XElement(Y + "sorgulaResponse", new XAttribute(XNamespace.Xmlns + "ns2", Y), result), 200);
+            return SoapEnvelope.Reply(new XElement(Y + "sorgulaResponse", new XAttribute(XNamespace.Xmlns + "ns2", Y), result), 200);
         }
 
         static string Currency(BankAccount a) => a.Currency == "TRY" ? "TL" : a.Currency;
@@ -84,9 +84,5 @@ namespace Stubs
                 new XElement("tutar", Math.Abs(m.Amount).ToString("0.00", Inv)),
                 new XElement("uzunAciklama", m.Description),
                 new XElement("valor", m.Time.ToString("yyyy-MM-dd", Inv)));
-
-        static IResult Reply(XElement body, int status) =>
-            Results.Text(new XElement(S + "Envelope", new XAttribute(XNamespace.Xmlns + "soapenv", S), new XElement(S + "Body", body)).ToString(SaveOptions.DisableFormatting),
-                "text/xml; charset=utf-8", null, status);
     }
 }

@@ -23,7 +23,7 @@ namespace Stubs
 
         static async Task<IResult> Statement(HttpRequest request)
         {
-            XElement q = await BankSoap.Body(request);
+            XElement q = await SoapEnvelope.Body(request);
             var firm = BankData.Login(BankSoap.Value(q, "user"), BankSoap.Value(q, "pass"));
             string no = BankSoap.Value(q, "hesapNo");
             var accounts = firm == null ? null : firm.FirmNo == no ? firm.Accounts : firm.Accounts.Where(a => a.No == no || a.Iban == no).ToList();
@@ -44,7 +44,7 @@ namespace Stubs
                         new XElement(T + "CariBakiye", a.Balance.ToString("N2", BankSoap.Tr)),
                         new XElement(T + "Hareketler", a.Between(start, end).Select(Movement))))));
             }
-            return BankSoap.Reply(new XElement(T + "HesapEkstreResponse", result));
+            return SoapEnvelope.Reply(new XElement(T + "HesapEkstreResponse", result));
         }
 
         static XElement Movement(BankMovement m) =>

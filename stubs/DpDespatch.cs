@@ -23,7 +23,7 @@ namespace Stubs
 
         static async Task Handle(HttpContext c)
         {
-            var (op, parts) = await ReadBody(c.Request);
+            var (op, parts) = await SoapEnvelope.MtomBody(c.Request);
             Store s = StoreFor(c.Request.Host.Host, "despatch");
             XElement result;
             lock (s) result = Operate(s, op, parts);

@@ -3,7 +3,7 @@
 // through the ValvoVia.TorsaLix proxy: SOAP 1.1, body and data in http://tempuri.org/, MTOM (Mono's client sends
 // multipart/related and reads only a multipart/related reply). Users, registered customers and incoming documents
 // come from stubs/data/dp-*.json; what is sent is kept in memory per host with its status, and an invoice sent to
-// another user of the same host lands in that user's incoming box. Also holds the SOAP/MTOM and UBL helpers that
+// another user of the same host lands in that user's incoming box. Also holds the MTOM reply and UBL helpers that
 // the e-despatch stand-in (DpDespatch.cs) uses.
 using System;
 using System.Collections.Generic;
@@ -12,7 +12,6 @@ using System.IO;
 using System.IO.Compression;
 using System.Linq;
 using System.Text;
-using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using System.Xml;
 using System.Xml.Linq;
@@ -24,7 +23,6 @@ namespace Stubs
     public static class DpIntegration
     {
         internal static readonly XNamespace T = "http://tempuri.org/";
-        static readonly XNamespace Soap = "http://schemas.xmlsoap.org/soap/envelope/";
         static readonly XNamespace Xop = "http://www.w3.org/2004/08/xop/include";
         internal static readonly XNamespace Cbc = "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2";
         internal static readonly XNamespace Cac = "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2";
@@ -84,7 +82,7 @@ namespace Stubs
 
         static async Task Handle(HttpContext c)
         {
-            var (op, parts) = await ReadBody(c.Request);
+            var (op, parts) = await SoapEnvelope.MtomBody(c.Request);
             Store s = StoreFor(c.Request.Host.Host, "invoice");
             XElement result;
             lock (s) result = Operate(s, op, parts);
@@ -308,32 +306,6 @@ namespace Stubs
         }
 
         // ---- SOAP over MTOM -------------------------------------------------------------------------------------
-        /// <summary>The body's operation element and the MIME parts by Content-ID (a plain text/xml request has none).</summary>
-        internal static async Task<(XElement, Dictionary<string, byte[]>)> ReadBody(HttpRequest req)
-        {
-            var ms = new MemoryStream();
-            await req.Body.CopyToAsync(ms);
-            string all = Encoding.Latin1.GetString(ms.ToArray()), root = all;
-            var parts = new Dictionary<string, byte[]>();
-            // Mono's client writes the MIME headers (with the boundary) at the start of the body.
-            Match b = Regex.Match(req.ContentType + "\n" + all.Substring(0, Math.Min(all.Length, 2000)), "boundary=\"?([^\";\r\n]+)\"?");
-            if (b.Success)
-            {
-                root = null;
-                foreach (string part in all.Split("--" + b.Groups[1].Value).Skip(1))
-                {
-                    int end = part.IndexOf("\r\n\r\n");
-                    if (end < 0) continue;
-                    string head = part.Substring(0, end), content = part.Substring(end + 4);
-                    if (content.EndsWith("\r\n")) content = content[..^2];
-                    string id = Regex.Match(head, "Content-ID:\\s*<?([^>\r\n]+)>?", RegexOptions.IgnoreCase).Groups[1].Value;
-                    if (root == null) root = content; else parts[id] = Encoding.Latin1.GetBytes(content);
-                }
-            }
-            XDocument x = XDocument.Parse(Encoding.UTF8.GetString(Encoding.Latin1.GetBytes(root)));
-            return (x.Root.Element(Soap + "Body").Elements().First(), parts);
-        }
-
         /// <summary>base64 content, or the MIME part an xop:Include names.</summary>
         internal static byte[] Bin(XElement e, Dictionary<string, byte[]> parts)
         {
@@ -345,17 +317,10 @@ namespace Stubs
         /// <summary>Writes &lt;Op&gt;Response/&lt;Op&gt;Result as one xop root part of a multipart/related reply.</summary>
         internal static Task Reply(HttpContext c, string op, XElement result)
         {
-            var body = new XElement(T + (op + "Response"), new XElement(T + (op + "Result"), result.Nodes()));
-            string env = new XElement(Soap + "Envelope", new XAttribute(XNamespace.Xmlns + "s", Soap), new XElement(Soap + "Body", body)).ToString(SaveOptions.DisableFormatting);
-            string boundary = "uuid:" + Guid.NewGuid();
-            c.Response.ContentType = "multipart/related; type=\"application/xop+xml\"; boundary=\"" + boundary + "\"; start=\"<root.message@stub>\"; start-info=\"text/xml\"";
-            byte[] reply = Encoding.UTF8.GetBytes("--" + boundary + "\r\nContent-ID: <root.message@stub>\r\nContent-Transfer-Encoding: 8bit\r\n" +
-                "Content-Type: application/xop+xml; charset=utf-8; type=\"text/xml\"\r\n\r\n" + env + "\r\n--" + boundary + "--\r\n");
-            c.Response.ContentLength = reply.Length;  // a sized reply, not chunked
             // Mono's client now and then never sent a request on a reused connection (until its 5-minute timeout):
             // one connection per call.
             c.Response.Headers.Connection = "close";
-            return c.Response.Body.WriteAsync(reply, 0, reply.Length);
+            return SoapEnvelope.MtomReply(new XElement(T + (op + "Response"), new XElement(T + (op + "Result"), result.Nodes()))).ExecuteAsync(c);
         }
     }
 }

@@ -34,7 +34,7 @@ namespace Stubs
 
         static async Task<IResult> Handle(HttpContext context)
         {
-            XElement op = await EdmLedgerSoap.Read(context.Request);
+            XElement op = await SoapEnvelope.Body(context.Request);
             string name = op.Name.LocalName;
             lock (tickets)
             {

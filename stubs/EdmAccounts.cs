@@ -36,7 +36,6 @@ namespace Stubs
     public static class EdmAccounts
     {
         public static readonly XNamespace Tns = "http://tempuri.org/";
-        static readonly XNamespace Soap = "http://schemas.xmlsoap.org/soap/envelope/";
         class Data { public List<EdmUser> Users { get; set; } public List<EdmTaxpayer> Taxpayers { get; set; } public Dictionary<string, Dictionary<string, int>> Credits { get; set; } }
         static readonly Data data = Program.Load<Data>("edm-accounts.json");
         static readonly ConcurrentDictionary<string, string> sessions = new ConcurrentDictionary<string, string>();
@@ -106,13 +105,6 @@ namespace Stubs
 
         // ---- SOAP 1.1 ----
 
-        /// <summary>The body's first element (&lt;OpRequest&gt;).</summary>
-        public static async Task<XElement> Read(HttpRequest request)
-        {
-            var doc = await XDocument.LoadAsync(request.Body, LoadOptions.None, default);
-            return doc.Root.Element(Soap + "Body").Elements().First();
-        }
-
         /// <summary>A child value by unqualified path ("REQUEST_HEADER/SESSION_ID"), or null.</summary>
         public static string Value(XElement e, string path)
         {
@@ -134,22 +126,14 @@ namespace Stubs
                 new XElement("CLIENT_TXN_ID", Value(request, "REQUEST_HEADER/CLIENT_TXN_ID")), new XElement("RETURN_CODE", code));
         }
 
-        public static IResult Reply(XElement body) => Envelope(body, 200);
-
         /// <summary>SOAP 1.1 fault whose detail Mono's client reads as FaultException&lt;REQUEST_ERRORType&gt;: Mono reads it with a
         /// DataContractSerializer of the contract's detail type, so the element is that type's data-contract name: RequestFault in
         /// tempuri where the type says so (e-invoice), else REQUEST_ERRORType in the namespace of the proxy's CLR namespace (proxy).</summary>
         public static IResult Fault(string message, string proxy = null)
         {
             XName detail = proxy == null ? Tns + "RequestFault" : (XNamespace)("http://schemas.datacontract.org/2004/07/" + proxy) + "REQUEST_ERRORType";
-            return Envelope(new XElement(Soap + "Fault", new XElement("faultcode", "s:Server"), new XElement("faultstring", message),
+            return SoapEnvelope.Reply(new XElement(SoapEnvelope.Env + "Fault", new XElement("faultcode", "s:Server"), new XElement("faultstring", message),
                 new XElement("detail", new XElement(detail))), 500);
-        }
-
-        static IResult Envelope(XElement body, int status)
-        {
-            var env = new XElement(Soap + "Envelope", new XAttribute(XNamespace.Xmlns + "s", Soap), new XElement(Soap + "Body", body));
-            return Results.Text(env.ToString(SaveOptions.DisableFormatting), "text/xml; charset=utf-8", System.Text.Encoding.UTF8, status);
         }
 
         /// <summary>The operations every EDM service has alike (Login, Logout, CheckUser, CheckCounter, GetUserListBinary);
@@ -186,12 +170,12 @@ namespace Stubs
         {
             return async context =>
             {
-                XElement request = await Read(context.Request);
+                XElement request = await SoapEnvelope.Body(context.Request);
                 try
                 {
                     XElement response = Common(request, kind, document) ?? op(request) ?? throw new EdmFault("Bilinmeyen işlem: " + request.Name.LocalName);
                     response.Name = request.Name.Namespace + response.Name.LocalName;   // Mono's client sends and reads the body element unqualified
-                    return Reply(response);
+                    return SoapEnvelope.Reply(response);
                 }
                 catch (EdmFault f)
                 {

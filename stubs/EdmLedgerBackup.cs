@@ -17,35 +17,21 @@ namespace Stubs
     /// <summary>SOAP 1.1 for the two e-ledger stand-ins (WCF DataContractSerializer wire shape).</summary>
     static class EdmLedgerSoap
     {
-        public static readonly XNamespace S = "http://schemas.xmlsoap.org/soap/envelope/";
         public static readonly XNamespace T = "http://tempuri.org/";
         public static readonly XNamespace I = "http://www.w3.org/2001/XMLSchema-instance";
-
-        /// <summary>The body's operation element.</summary>
-        public static async Task<XElement> Read(HttpRequest request)
-        {
-            XDocument doc = await XDocument.LoadAsync(request.Body, LoadOptions.None, default);
-            return doc.Root.Element(S + "Body").Elements().First();
-        }
 
         /// <summary>&lt;OpResponse&gt;&lt;OpResult xmlns:a=ns&gt;content&lt;/OpResult&gt;&lt;/OpResponse&gt;.</summary>
         public static IResult Reply(string op, XNamespace ns, params object[] content)
         {
             var result = new XElement(T + op + "Result", new XAttribute(XNamespace.Xmlns + "i", I), content);
             if (ns != null) result.Add(new XAttribute(XNamespace.Xmlns + "a", ns));
-            return Envelope(new XElement(T + op + "Response", result), 200);
+            return SoapEnvelope.Reply(new XElement(T + op + "Response", result));
         }
 
         public static IResult Fault(string text)
         {
-            return Envelope(new XElement(S + "Fault", new XElement("faultcode", "s:Client"),
+            return SoapEnvelope.Reply(new XElement(SoapEnvelope.Env + "Fault", new XElement("faultcode", "s:Client"),
                 new XElement("faultstring", new XAttribute(XNamespace.Xml + "lang", "tr-TR"), text)), 500);
-        }
-
-        static IResult Envelope(XElement body, int status)
-        {
-            var env = new XElement(S + "Envelope", new XAttribute(XNamespace.Xmlns + "s", S), new XElement(S + "Body", body));
-            return Results.Text(env.ToString(SaveOptions.DisableFormatting), "text/xml; charset=utf-8", System.Text.Encoding.UTF8, status);
         }
     }
 
@@ -87,7 +73,7 @@ namespace Stubs
 
         static async Task<IResult> Handle(HttpContext context)
         {
-            XElement op = await EdmLedgerSoap.Read(context.Request);
+            XElement op = await SoapEnvelope.Body(context.Request);
             XElement req = op.Element(EdmLedgerSoap.T + "request");
             string name = op.Name.LocalName;
             lock (Lock)

@@ -46,7 +46,7 @@ namespace Stubs
 
         static async Task<IResult> Handle(HttpRequest request, Service service)
         {
-            XElement op = await SgkSoap.ReadBody(request);
+            var (op, _) = await SoapEnvelope.MtomBody(request);
             lock (notices)
             {
                 if (op.Name.LocalName == service.Kind + "Kaydet")
@@ -132,7 +132,7 @@ namespace Stubs
 
         static IResult Answer(Service service, string op, params object[] members)
         {
-            return SgkSoap.Reply(new XElement(service.Ns + (service.Kind + op + "Response"), new XElement(service.Kind + op + "Return", members)));
+            return SoapEnvelope.MtomReply(new XElement(service.Ns + (service.Kind + op + "Response"), new XElement(service.Kind + op + "Return", members)));
         }
 
         /// <summary>A one-page PDF with these lines (Helvetica; Turkish letters folded to ASCII).</summary>

@@ -3,14 +3,11 @@
 // token that every later call must carry with the same user and workplace. The reports of the data file are searched
 // (pending ones up to a date, pending ones of an ID number, approved ones by approval date) and change state in
 // memory (approve, cancel approval, mark read, "not my employee"); manual incapacity notices are added, listed and
-// deleted in memory. Also SgkSoap: the SOAP/MTOM reading and writing the three SGK stand-ins share.
+// deleted in memory. Also SgkSoap: the request values and the fault the three SGK stand-ins share.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
-using System.IO;
 using System.Linq;
-using System.Text;
-using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using System.Xml.Linq;
 using Microsoft.AspNetCore.Builder;
@@ -52,7 +49,7 @@ namespace Stubs
 
         static async Task<IResult> Handle(HttpRequest request)
         {
-            XElement op = await SgkSoap.ReadBody(request);
+            var (op, _) = await SoapEnvelope.MtomBody(request);
             string Arg(string key) => SgkSoap.Text(op, key) ?? "";
             string name = op.Name.LocalName;
             lock (data)
@@ -160,46 +157,23 @@ namespace Stubs
         /// <summary>&lt;op&gt;Response/&lt;op&gt;Return with the Cevap members (sonucKod, sonucAciklama) and what the op adds.</summary>
         static IResult Answer(string op, int code, string text, params XElement[] rest)
         {
-            return SgkSoap.Reply(new XElement(Ns + (op + "Response"), new XElement(Ns + (op + "Return"),
+            return SoapEnvelope.MtomReply(new XElement(Ns + (op + "Response"), new XElement(Ns + (op + "Return"),
                 new XElement("sonucKod", code), new XElement("sonucAciklama", text), rest)));
         }
     }
 
-    /// <summary>SOAP 1.1 over MTOM for the SGK stand-ins: Mono's WCF client sends multipart/related and reads only that.</summary>
+    /// <summary>SOAP 1.1 over MTOM for the SGK stand-ins (SoapEnvelope's MTOM form): Mono's WCF client sends multipart/related and reads only that.</summary>
     public static class SgkSoap
     {
-        public static readonly XNamespace Env = "http://schemas.xmlsoap.org/soap/envelope/";
-
-        /// <summary>The body's first element. Mono sends the MIME headers of its multipart/related message (boundary and
-        /// all) inside the HTTP body, so the envelope is taken from wherever it stands in the text.</summary>
-        public static async Task<XElement> ReadBody(HttpRequest request)
-        {
-            string text = await new StreamReader(request.Body, Encoding.UTF8).ReadToEndAsync();
-            int start = Regex.Match(text, @"<(\w+:)?Envelope[\s>]").Index, end = text.LastIndexOf("Envelope>") + 9;
-            return XDocument.Parse(text.Substring(start, end - start)).Root.Element(Env + "Body").Elements().First();
-        }
-
         /// <summary>The text of the child with this local name (requests are read whatever their members' namespaces).</summary>
         public static string Text(XElement parent, string name)
         {
             return parent.Elements().FirstOrDefault(e => e.Name.LocalName == name)?.Value;
         }
 
-        /// <summary>An envelope around body, sent as multipart/related with one xop root part.</summary>
-        public static IResult Reply(XElement body, int status = 200)
-        {
-            string boundary = "uuid:" + Guid.NewGuid();
-            var envelope = new XElement(Env + "Envelope", new XAttribute(XNamespace.Xmlns + "soapenv", Env.NamespaceName), new XElement(Env + "Body", body));
-            string text = "--" + boundary + "\r\nContent-Type: application/xop+xml; charset=utf-8; type=\"text/xml\"\r\n"
-                + "Content-Transfer-Encoding: 8bit\r\nContent-ID: <root.message@sgk.gov.tr>\r\n\r\n"
-                + envelope.ToString(SaveOptions.DisableFormatting) + "\r\n--" + boundary + "--\r\n";
-            return Results.Text(text, "multipart/related; type=\"application/xop+xml\"; boundary=\"" + boundary
-                + "\"; start=\"<root.message@sgk.gov.tr>\"; start-info=\"text/xml\"", null, status);
-        }
-
         public static IResult Fault(string text)
         {
-            return Reply(new XElement(Env + "Fault", new XElement("faultcode", "soapenv:Client"), new XElement("faultstring", text)), 500);
+            return SoapEnvelope.MtomReply(new XElement(SoapEnvelope.Env + "Fault", new XElement("faultcode", "s:Client"), new XElement("faultstring", text)), 500);
         }
     }
 }
