@@ -291,29 +291,8 @@ namespace Stubs
         }
 
         /// <summary>A one-page PDF of the invoice's header (EDM renders the full invoice; the header is enough here).</summary>
-        static byte[] Pdf(Inv i)
-        {
-            string Esc(string s) => (s ?? "").Replace("\\", "\\\\").Replace("(", "\\(").Replace(")", "\\)");
-            var lines = new[] { (i.EArchive ? "e-Arsiv Fatura " : "e-Fatura ") + i.Id, "ETTN: " + i.Uuid, "Tarih: " + i.Issue.ToString("dd.MM.yyyy"),
-                "Satici: " + i.SenderTitle + " (" + i.Sender + ")", "Alici: " + i.ReceiverTitle + " (" + i.Receiver + ")",
-                "Odenecek Tutar: " + i.Payable.ToString("0.00", CultureInfo.InvariantCulture) + " TRY" };
-            string text = "BT /F1 11 Tf 50 790 Td 16 TL " + string.Join(" ", lines.Select(l => "(" + Esc(l) + ") '")) + " ET";
-            var objects = new[] { "<< /Type /Catalog /Pages 2 0 R >>", "<< /Type /Pages /Kids [3 0 R] /Count 1 >>",
-                "<< /Type /Page /Parent 2 0 R /MediaBox [0 0 595 842] /Resources << /Font << /F1 4 0 R >> >> /Contents 5 0 R >>",
-                "<< /Type /Font /Subtype /Type1 /BaseFont /Helvetica /Encoding /WinAnsiEncoding >>",
-                "<< /Length " + Encoding.Latin1.GetByteCount(text) + " >>\nstream\n" + text + "\nendstream" };
-            var pdf = new StringBuilder("%PDF-1.4\n");
-            var offsets = new List<int>();
-            for (int n = 0; n < objects.Length; n++)
-            {
-                offsets.Add(Encoding.Latin1.GetByteCount(pdf.ToString()));
-                pdf.Append(n + 1).Append(" 0 obj\n").Append(objects[n]).Append("\nendobj\n");
-            }
-            int xref = Encoding.Latin1.GetByteCount(pdf.ToString());
-            pdf.Append("xref\n0 ").Append(objects.Length + 1).Append("\n0000000000 65535 f \n");
-            foreach (int o in offsets) pdf.Append(o.ToString("D10")).Append(" 00000 n \n");
-            pdf.Append("trailer\n<< /Size ").Append(objects.Length + 1).Append(" /Root 1 0 R >>\nstartxref\n").Append(xref).Append("\n%%EOF\n");
-            return Encoding.Latin1.GetBytes(pdf.ToString());
-        }
+        static byte[] Pdf(Inv i) => Stubs.Pdf.Page((i.EArchive ? "e-Arsiv Fatura " : "e-Fatura ") + i.Id, "ETTN: " + i.Uuid, "Tarih: " + i.Issue.ToString("dd.MM.yyyy"),
+            "Satici: " + i.SenderTitle + " (" + i.Sender + ")", "Alici: " + i.ReceiverTitle + " (" + i.Receiver + ")",
+            "Odenecek Tutar: " + i.Payable.ToString("0.00", CultureInfo.InvariantCulture) + " TRY");
     }
 }

@@ -252,31 +252,8 @@ namespace Stubs
         public static byte[] Content(Doc d, string type)
         {
             if (type != "PDF") return d.Content;
-            return Pdf("No: " + d.Id, "ETTN: " + d.Uuid, "Tarih: " + d.Issue.ToString("dd.MM.yyyy"), "Gonderen: " + d.SenderName + " (" + d.Sender + ")",
+            return Stubs.Pdf.Page("No: " + d.Id, "ETTN: " + d.Uuid, "Tarih: " + d.Issue.ToString("dd.MM.yyyy"), "Gonderen: " + d.SenderName + " (" + d.Sender + ")",
                 "Alici: " + d.Receiver, "Tutar: " + d.Amount.ToString(CultureInfo.InvariantCulture), "Durum: " + d.Status);
-        }
-
-        /// <summary>A one-page PDF (Helvetica) with one text line per argument.</summary>
-        static byte[] Pdf(params string[] lines)
-        {
-            string text = string.Concat(lines.Select(l => "(" + new string(l.Select(c => "ıİşŞğĞçÇöÖüÜ".IndexOf(c) is int i && i >= 0 ? "iIsSgGcCoOuU"[i] : c < 128 ? c : '?').ToArray())
-                .Replace("\\", "\\\\").Replace("(", "\\(").Replace(")", "\\)") + ") '"));
-            string stream = "BT /F1 11 Tf 50 800 Td 16 TL " + text + " ET";
-            string[] objects = { "<</Type/Catalog/Pages 2 0 R>>", "<</Type/Pages/Kids[3 0 R]/Count 1>>",
-                "<</Type/Page/Parent 2 0 R/MediaBox[0 0 595 842]/Resources<</Font<</F1 4 0 R>>>>/Contents 5 0 R>>",
-                "<</Type/Font/Subtype/Type1/BaseFont/Helvetica>>", "<</Length " + stream.Length + ">>stream\n" + stream + "\nendstream" };
-            var pdf = new StringBuilder("%PDF-1.4\n");
-            var offsets = new List<int>();
-            for (int i = 0; i < objects.Length; i++)
-            {
-                offsets.Add(pdf.Length);
-                pdf.Append(i + 1).Append(" 0 obj\n").Append(objects[i]).Append("\nendobj\n");
-            }
-            int xref = pdf.Length;
-            pdf.Append("xref\n0 ").Append(objects.Length + 1).Append("\n0000000000 65535 f \n");
-            foreach (int o in offsets) pdf.Append(o.ToString("D10")).Append(" 00000 n \n");
-            pdf.Append("trailer\n<</Size ").Append(objects.Length + 1).Append("/Root 1 0 R>>\nstartxref\n").Append(xref).Append("\n%%EOF\n");
-            return Encoding.ASCII.GetBytes(pdf.ToString());
         }
     }
 }

@@ -71,7 +71,7 @@ namespace Stubs
                     if (refusal != null)
                         return Answer(service, "PdfDokum", new XElement("hatakodu", 1), new XElement("hataAciklama", refusal));
                     return Answer(service, "PdfDokum", new XElement("hatakodu", 0), new XElement("hataAciklama", "İşlem başarılı."),
-                        new XElement("pdfByteArray", Convert.ToBase64String(Pdf(service.Title, "Referans kodu: " + notice.Ref,
+                        new XElement("pdfByteArray", Convert.ToBase64String(Stubs.Pdf.Page(service.Title, "Referans kodu: " + notice.Ref,
                             "Isyeri sicil: " + notice.Sicil, "T.C. kimlik no: " + notice.Tckn, "Ad soyad: " + notice.Name, "Tarih: " + notice.Day))));
                 }
             }
@@ -133,35 +133,6 @@ namespace Stubs
         static IResult Answer(Service service, string op, params object[] members)
         {
             return SoapEnvelope.MtomReply(new XElement(service.Ns + (service.Kind + op + "Response"), new XElement(service.Kind + op + "Return", members)));
-        }
-
-        /// <summary>A one-page PDF with these lines (Helvetica; Turkish letters folded to ASCII).</summary>
-        static byte[] Pdf(params string[] lines)
-        {
-            string Fold(string s) => new string(s.Replace('ı', 'i').Normalize(NormalizationForm.FormD)
-                .Where(c => c < 128).ToArray()).Replace("\\", "\\\\").Replace("(", "\\(").Replace(")", "\\)");
-            string content = "BT /F1 12 Tf 50 790 Td " + string.Join(" 0 -18 Td ", lines.Select(l => "(" + Fold(l) + ") Tj")) + " ET";
-            string[] objects =
-            {
-                "<< /Type /Catalog /Pages 2 0 R >>",
-                "<< /Type /Pages /Kids [3 0 R] /Count 1 >>",
-                "<< /Type /Page /Parent 2 0 R /MediaBox [0 0 595 842] /Resources << /Font << /F1 4 0 R >> >> /Contents 5 0 R >>",
-                "<< /Type /Font /Subtype /Type1 /BaseFont /Helvetica >>",
-                "<< /Length " + content.Length + " >>\nstream\n" + content + "\nendstream",
-            };
-            var pdf = new StringBuilder("%PDF-1.4\n");
-            var offsets = new List<int>();
-            for (int i = 0; i < objects.Length; i++)
-            {
-                offsets.Add(pdf.Length);
-                pdf.Append(i + 1).Append(" 0 obj\n").Append(objects[i]).Append("\nendobj\n");
-            }
-            int xref = pdf.Length;
-            pdf.Append("xref\n0 ").Append(objects.Length + 1).Append("\n0000000000 65535 f \n");
-            foreach (int offset in offsets)
-                pdf.Append(offset.ToString("D10")).Append(" 00000 n \n");
-            pdf.Append("trailer\n<< /Size ").Append(objects.Length + 1).Append(" /Root 1 0 R >>\nstartxref\n").Append(xref).Append("\n%%EOF\n");
-            return Encoding.ASCII.GetBytes(pdf.ToString());
         }
     }
 }
