@@ -2,7 +2,8 @@
 // netdespatchintegration.digitalplanet.com.tr, test at netdespatchintegrationtest.eveelektronik.com.tr) as 004's
 // CyraRaEIrsDP calls it through the ValvoVia.LanbeVia proxy: SOAP 1.1 in http://tempuri.org/, MTOM replies
 // (multipart/related). Users, registered customers and incoming despatches come from stubs/data/dp-*.json; sent
-// despatches are kept in memory per host with their status. SOAP/UBL helpers are DpIntegration's.
+// despatches are kept in memory per host with their status, and one sent to another user of the same host lands in
+// that user's incoming box. SOAP/UBL helpers and that delivery are DpIntegration's.
 using System;
 using System.Linq;
 using System.Threading.Tasks;
@@ -78,6 +79,7 @@ namespace Stubs
             d.Status = 1000;
             d.StatusText = "İrsaliye alıcıya iletildi";
             s.Docs.Add(d);
+            Deliver(s, d, "İrsaliye alındı");
             return Head(El("InstanceIdentifier", Guid.NewGuid()), new XElement(T + "Despatches", new XElement(T + "DespatchStateResult", Head(State(d)).Elements())));
         }
 

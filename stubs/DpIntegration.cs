@@ -113,7 +113,11 @@ namespace Stubs
                 case "GetEArchiveInvoice":
                     if (mine == null) return NotFound(uuid);
                     string type = V(op, "FileType") ?? "UBL";
-                    if (type != "UBL" && type != "XML") return Err(5, "Dosya türü desteklenmiyor: " + type + " (UBL ya da XML).");
+                    if (type == "PDF")
+                        return Head(Info(mine, false), El("ReturnValue", Convert.ToBase64String(Pdf.Page((mine.Box == "arc" ? "e-Arşiv Fatura " : "e-Fatura ") + mine.Id,
+                            "ETTN: " + mine.UUID, "Tarih: " + mine.Issue.ToString("dd.MM.yyyy"), "Satıcı: " + mine.SenderName + " (" + mine.SenderTaxId + ")",
+                            "Alıcı: " + mine.ReceiverName + " (" + mine.ReceiverTaxId + ")", "Ödenecek Tutar: " + mine.Amount))));
+                    if (type != "UBL" && type != "XML") return Err(5, "Dosya türü desteklenmiyor: " + type + " (UBL, XML ya da PDF).");
                     return Head(Info(mine, true));
                 case "AcceptInvoice":
                 case "RejectInvoice":
@@ -185,15 +189,21 @@ namespace Stubs
             d.StatusText = box == "arc" ? "e-Arşiv fatura oluşturuldu" : "Fatura alıcıya iletildi";
             d.CancelText = box == "arc" ? "İptal kaydı yok" : null;
             s.Docs.Add(d);
+            if (box == "out") Deliver(s, d, "Fatura alındı");
+            return Head(El("InstanceIdentifier", Guid.NewGuid()), new XElement(T + "Invoices", new XElement(T + "InvoiceStateResult", StateFields(d))));
+        }
+
+        /// <summary>Hands a sent invoice or despatch to its receiver's incoming box when the receiver is a user of this host.</summary>
+        internal static void Deliver(Store s, Doc d, string statusText)
+        {
             User receiver = Users.Find(x => x.TaxId == d.ReceiverTaxId);
-            if (box == "out" && receiver != null)
+            if (receiver != null)
                 s.Docs.Add(new Doc
                 {
                     Corporate = receiver.Corporate, Box = "in", UUID = d.UUID, Id = d.Id, SenderTaxId = d.SenderTaxId, SenderName = d.SenderName,
                     ReceiverTaxId = d.ReceiverTaxId, ReceiverName = d.ReceiverName, Profile = d.Profile, Type = d.Type, Amount = d.Amount,
-                    PaymentMeans = d.PaymentMeans, Issue = d.Issue, Created = DateTime.Now, Ubl = data, Status = 1000, StatusText = "Fatura alındı",
+                    PaymentMeans = d.PaymentMeans, Issue = d.Issue, Created = DateTime.Now, Ubl = d.Ubl, Status = 1000, StatusText = statusText,
                 });
-            return Head(El("InstanceIdentifier", Guid.NewGuid()), new XElement(T + "Invoices", new XElement(T + "InvoiceStateResult", StateFields(d))));
         }
 
         /// <summary>Accept or reject a received commercial invoice once; the sender's copy gets the same status.</summary>

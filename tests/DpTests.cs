@@ -164,8 +164,10 @@ namespace Tests
             Assert.Equal("e-Arşiv fatura oluşturuldu", Call(boxes, "arsivfaturadurumack", server, Firm, uuid));
             Assert.Equal(0, Call(boxes, "arsivfaturalistedosya", server, Firm, list, Today, Today, "0"));
             Assert.Contains(uuid + ";" + id + ";", Read(list));
-            Assert.Equal(0, Call(boxes, "arsivfaturaoku", server, Firm, uuid, Dir, "", "UBL"));
-            Assert.Contains(id, Written("1111111111_" + id + ".xml"));
+            Assert.Equal(0, Call(boxes, "arsivfaturaoku", server, Firm, uuid, Dir, "", ""));
+            string pdf = Written("1111111111_" + id + ".PDF");
+            Assert.StartsWith("%PDF", pdf);
+            Assert.Contains("(Odenecek Tutar: 1180.00)", pdf);
             Assert.Equal(1, Call(boxes, "arsivfaturaiptaldurum", server, Firm, uuid));
             Assert.Empty(boxes);
             Assert.Equal(8, Call(boxes, "arsivfaturasil", server, Firm, uuid, "5000"));
@@ -214,8 +216,9 @@ namespace Tests
         public void ADespatchIsSentAndTrackedAndAReceivedOneListedAndRead(string server)
         {
             var boxes = new List<string>();
-            string uuid = Guid.NewGuid().ToString(), list = Path.Combine(Dir, "irs.txt"), received = "7a1e2b3c-4d5e-4f60-9a7b-c1d2e3f4a601";
-            Assert.Equal(0, Call(boxes, "irsaliyegonder", server, Firm, "DEFAULTPK", Ubl("DespatchAdvice", uuid, NewId("IRS"), "TEMELIRSALIYE", "2222222222")));
+            string uuid = Guid.NewGuid().ToString(), id = NewId("IRS"), list = Path.Combine(Dir, "irs.txt"), received = "7a1e2b3c-4d5e-4f60-9a7b-c1d2e3f4a601";
+            string sent = Ubl("DespatchAdvice", uuid, id, "TEMELIRSALIYE", "2222222222");
+            Assert.Equal(0, Call(boxes, "irsaliyegonder", server, Firm, "DEFAULTPK", sent));
             Assert.Equal(1000, Call(boxes, "irsaliyedurum", server, Firm, uuid));
             Assert.Equal("İrsaliye alıcıya iletildi", Call(boxes, "irsaliyedurumack", server, Firm, uuid, Dir));
             Assert.Matches(@"^\d\d/\d\d/\d{4}/\d\d/\d\d/\d\d$", (string)Call(boxes, "irsaliyedurumtarih", server, Firm, uuid));
@@ -223,6 +226,11 @@ namespace Tests
             Assert.Contains(received + ";ALI2026000000031;", Read(list));
             Assert.Equal(0, Call(boxes, "irsaliyeoku", server, Firm, received, Dir, "IN"));
             Assert.Contains("<cbc:ID>ALI2026000000031</cbc:ID>", Written("2222222222_ALI2026000000031.xml"));
+            // the receiver, a user of the same host, gets it as sent
+            Assert.Equal(0, Call(boxes, "irsaliyelistedosya", server, Buyer, list, "", "", "0"));
+            Assert.Contains(uuid + ";" + id + ";", Read(list));
+            Assert.Equal(0, Call(boxes, "irsaliyeoku", server, Buyer, uuid, Dir, "IN"));
+            Assert.Equal(File.ReadAllText(sent), Written("1111111111_" + id + ".xml"));
             Assert.Empty(boxes);
         }
 

@@ -54,25 +54,18 @@ namespace ClassLibrary1
                 {
                     // Only the live instance is reset when login, password or server changes; an
                     // instance whose session is still "0" is returned unchanged and keeps the old
-                    // static credentials. A successful EDMCloseSession clears the static instance
-                    // field, and a new client is built below.
+                    // static credentials.
                     if (instance._requestHeader.SESSION_ID != "0")
                     {
-                        // The Logout carries the old session id; after a failed one the next call
-                        // logs in again.
-                        if (instance.EDMCloseSession() != 0) instance._requestHeader.SESSION_ID = "0";
-                        // These statics are updated only inside this branch, so the next
-                        // EDMGetSession logs in with the new login, password and server. Corporate
-                        // and proxy settings keep the values given to the constructor.
-                        EDMLogin = Login.Trim();
-                        EDMPassw = Passw;
-                        EDMServer = ServerNumber;
-                        EDMApiKey = ServerApiKey;
+                        // The open session is logged out, whatever the result, and a new instance
+                        // is built with the new values, its endpoint following the server number.
+                        instance.EDMCloseSession();
+                        instance = new CyraRaEIFatEDM(ServerNumber, ServerApiKey, Corporate, Login, Passw, ProxyServer, ProxyUser, ProxyPassw);
                     }
 
                 }
             }
-            return instance ?? (instance = new CyraRaEIFatEDM(ServerNumber, ServerApiKey, Corporate, Login, Passw, ProxyServer, ProxyUser, ProxyPassw));
+            return instance;
         }
 
         /// <summary>

@@ -45,8 +45,8 @@ namespace ClassLibrary1
 			{
 				throw new System.ArgumentException(EDMMessageCaption + "\r\nKullanıcı bağlantı bilgileri eksik veya hatalı!.");
 			}
-			// Only the first call builds the client. Later calls reuse it, and the endpoint and
-			// proxy chosen at construction stay in effect.
+			// Only the first call builds the client. Later calls reuse it, with the endpoint and
+			// proxy chosen at construction, until a switch below builds a new one.
 			if (instance == null)
 			{
                 instance = new ZenmeLinEDM(ServerNumber, ServerApiKey, Corporate, Login, Passw, ProxyServer, ProxyUser, ProxyPassw);
@@ -62,18 +62,13 @@ namespace ClassLibrary1
 					(instance._requestHeader.SESSION_ID != "0"))
 				{
                     // Önceki connection sonlandırılır
-					// A successful logout sets the static instance to null, and a new client for the
-					// new server is built below; after a failed one the next call logs in again.
-					if (instance.EDMCloseSession() != 0) instance._requestHeader.SESSION_ID = "0";
-					// New credentials are stored after the old session is dropped, so the next
-					// EDMGetSession logs in with them.
-					EDMLogin = Login.Trim();
-					EDMPassw = Passw;
-                    EDMServer = ServerNumber;
-                    EDMApiKey = ServerApiKey;
+					// The open session is logged out, whatever the result, and a new instance is built
+					// with the new values, its endpoint following the server number.
+					instance.EDMCloseSession();
+					instance = new ZenmeLinEDM(ServerNumber, ServerApiKey, Corporate, Login, Passw, ProxyServer, ProxyUser, ProxyPassw);
 				}
 			}
-			return instance ?? (instance = new ZenmeLinEDM(ServerNumber, ServerApiKey, Corporate, Login, Passw, ProxyServer, ProxyUser, ProxyPassw));
+			return instance;
 		}
 
         /// <summary>
