@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
+using System.Reflection;
 using System.Text;
 using System.Text.RegularExpressions;
 using Xunit;
@@ -195,6 +196,23 @@ namespace Tests
             Assert.Empty(boxes);
             Assert.Equal(1, CallAs(boxes, "denemeedm", "yanlis", "efaturalogincheck", server));
             Assert.Contains("Kullanıcı adı veya şifre hatalı", boxes[0]);
+        }
+
+        [Fact]
+        public void AfterAFailedLogoutTheNextCallLogsInOnTheNewServer()
+        {
+            var boxes = new List<string>();
+            string uuid = "2A4C6E80-1B3D-4F57-9A2C-4E6A8C0E2B09";
+            Assert.Equal(910, Call(boxes, "faturadurum", "6", "00000000-0000-0000-0000-000000000000"));
+            // the open Server 6 session expires: the logout a server switch makes is refused
+            Type edm = Assembly.LoadFrom(Parts.Dll("004_ValvoVia", "ValvoVia")).GetType("ClassLibrary1.ZenmeLinEDM");
+            object header = edm.GetField("_requestHeader", BindingFlags.NonPublic | BindingFlags.Instance)
+                .GetValue(edm.GetField("instance", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null));
+            header.GetType().GetProperty("SESSION_ID").SetValue(header, "expired");
+            Assert.Equal(0, Call(boxes, "faturagonder", "5", "DEFAULTPK", Ubl(uuid, "ORN2026000000090", "TEMELFATURA", "4561237801")));
+            Assert.Contains("Aktif Session bulunamadı", Assert.Single(boxes));
+            Assert.Equal(101, Call(boxes, "faturadurum", "5", uuid));
+            Assert.Equal(910, Call(boxes, "faturadurum", "6", uuid));
         }
 
         [Fact]
