@@ -139,16 +139,15 @@ namespace SyvaVik
         }
 
         /// <summary>
-        /// Return values: -1 means the call failed before any account list arrived, 1 means the
-        /// bank reported an error, and 0 means success. Both lists are cleared first, then filled
-        /// in place. On a return of 1, or on an exception, they keep whatever was added before the
-        /// failure.
+        /// Return values: -1 means the call failed before any account list arrived or an exception
+        /// was thrown, 1 means the bank reported an error, and 0 means success. Both lists are
+        /// cleared first, then filled in place. On a return of 1, or on an exception, they keep
+        /// whatever was added before the failure.
         /// </summary>
         public int GetOnlineEkstre(Entegrator.HesapFiltre Filtre, List<Entegrator.HesapBakiye> HesapBakiyeList, List<Entegrator.HesapDetay> HesapDetayList)
         {
-            // retVal stays -1 until an account list is received. It is also the error number
-            // passed to SystemErrMessage, so an exception caught later is reported under 0, and 0
-            // is returned.
+            // retVal stays -1 until an account list is received. It is set back to -1 when an
+            // exception is caught, so that error is reported under -1, and -1 is returned.
             int retVal = -1; Entegrator.ClearErrorMessage();
             try
             {
@@ -292,7 +291,7 @@ namespace SyvaVik
                                                         hesapDetay.IslemTarih = Entegrator.StringiDateTimeCevir(MyDekont.tarih + " " + MyDekont.saat, 3);
                                                         // The description is capped at 255 characters.
                                                         // Longer texts keep only their first 255.
-                                                        if (MyDekont.aciklama.Length > 255)
+                                                        if (MyDekont.aciklama != null && MyDekont.aciklama.Length > 255)
                                                         {
                                                             hesapDetay.Aciklama = MyDekont.aciklama.Substring(0, 255);
                                                         }
@@ -372,6 +371,7 @@ namespace SyvaVik
             }
             catch (Exception excp)
             {
+                retVal = -1;
                 SystemErrMessage(retVal, excp);
             }
             return retVal;
