@@ -320,8 +320,8 @@ namespace SyvaVik
                                     hesdet.IslemSiraNo = iDetay;
                                     hesdet.DekontNo = hesdet.TimeStampID;
                                     // Descriptions are cut to 255 characters; a null Description
-                                    // throws here and ends the whole call.
-                                    if (itemRec.Description.Length > 255)
+                                    // is kept as null.
+                                    if (itemRec.Description != null && itemRec.Description.Length > 255)
                                         hesdet.Aciklama = itemRec.Description.Substring(0, 255);
                                     else
                                         hesdet.Aciklama = itemRec.Description;
@@ -331,7 +331,7 @@ namespace SyvaVik
                                     // Only descriptions containing "Amir" are split on '='; part 1
                                     // gives the name, part 2 the bank and part 3 the note, filed
                                     // as sender fields for credits and receiver fields for debits.
-                                    if (itemRec.Description.IndexOf("Amir") != -1)
+                                    if (itemRec.Description != null && itemRec.Description.IndexOf("Amir") != -1)
                                     {
                                         string[] text = itemRec.Description.Split('=');
                                         for (int i = 0; i < text.Length; i++)
@@ -339,16 +339,16 @@ namespace SyvaVik
                                             if (i == 1 && text[i] != "")
                                             {
                                                 if (hesdet.TutarTip == 1)
-                                                    hesdet.GondericiUnvan = text[i].Substring(0, text[i].Length - 15);
+                                                    hesdet.GondericiUnvan = text[i].Substring(0, Math.Max(0, text[i].Length - 15));
                                                 else
-                                                    hesdet.AliciUnvan = text[i].Substring(0, text[i].Length - 15);
+                                                    hesdet.AliciUnvan = text[i].Substring(0, Math.Max(0, text[i].Length - 15));
                                             }
                                             else if (i == 2 && text[i] != "")
                                             {
                                                 if (hesdet.TutarTip == 1)
-                                                    hesdet.GondericiBanka = text[i].Substring(0, text[i].Length - 8);
+                                                    hesdet.GondericiBanka = text[i].Substring(0, Math.Max(0, text[i].Length - 8));
                                                 else
-                                                    hesdet.AliciBanka = text[i].Substring(0, text[i].Length - 8);
+                                                    hesdet.AliciBanka = text[i].Substring(0, Math.Max(0, text[i].Length - 8));
                                             }
                                             else if (i == 3 && text[i] != "")
                                             {
@@ -394,8 +394,9 @@ namespace SyvaVik
             }
             catch (Exception err)
             {
-                // res is still -1 in the catch, so failures after the response has been parsed are
+                // res is set to -1 in the catch, so failures after the response has been parsed are
                 // also reported with -1.
+                res = -1;
                 SystemErrMessage(res, err);
             }
             return res;
