@@ -336,7 +336,7 @@ namespace SyvaVik
                                         // An empty description falls back to the statement
                                         // description, and the result is cut to 255 characters.
                                         if (aciklama == "") aciklama = el.EkstreAciklama;
-                                        if (aciklama.Length > 255)
+                                        if (aciklama != null && aciklama.Length > 255)
                                         {
                                             Hareket.Aciklama = aciklama.Substring(0, 255);
                                         }
@@ -412,8 +412,8 @@ namespace SyvaVik
             }
             catch (Exception exp)
             {
-                // Sonuc is passed as the error number, so it is -1 if the failure came before an
-                // account list was read and 0 after that.
+                // Any exception ends the call with -1, also after an account list was read.
+                Sonuc = -1;
                 this.SystemErrMessage(Sonuc, exp);
             }
 
