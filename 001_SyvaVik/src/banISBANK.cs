@@ -203,8 +203,8 @@ namespace SyvaVik
                                 if (nnTanimlamalar != null)
                                 {
                                     // SelectSingleNode returns null for a missing element, so a
-                                    // missing child here throws, and the whole call ends with the
-                                    // current Sonuc.
+                                    // missing child here throws, and the whole call ends with
+                                    // -1.
                                     string HesapTuru = nnTanimlamalar.SelectSingleNode("HesapTuru").InnerText;
                                     string HesapNo = nnTanimlamalar.SelectSingleNode("HesapNo").InnerText;
                                     string MusteriNo = nnTanimlamalar.SelectSingleNode("MusteriNo").InnerText;
@@ -376,8 +376,8 @@ namespace SyvaVik
             }
             catch (Exception exp)
             {
-                // Sonuc is passed as the error number, so it is -1 before any account element was
-                // read and 0 after.
+                // Any exception ends the call with -1, also after an account element was read.
+                Sonuc = -1;
                 this.SystemErrMessage(Sonuc, exp);
             }
 
