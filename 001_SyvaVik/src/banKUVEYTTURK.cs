@@ -138,8 +138,7 @@ namespace SyvaVik
 
         /// <summary>
         /// Returns 1 when the service reports an error, and 0 on success or on a failure that
-        /// carries no detail. It returns -1 when an exception occurs before the response is read.
-        /// An exception while building rows returns 0, with the error message set.
+        /// carries no detail. It returns -1 when an exception occurs, with the error message set.
         /// </summary>
         public int GetOnlineEkstre(HesapFiltre Filtre, List<HesapBakiye> HesapBakiyeList, List<HesapDetay> HesapDetayList)
         {
@@ -336,8 +335,8 @@ namespace SyvaVik
                                     hesapDetayRow.DekontNo = hesapDetayRow.TimeStampID;
 
                                     // Descriptions are cut to 255 characters. A null Description
-                                    // throws here.
-                                    if (detItem.Description.Length > 255)
+                                    // is kept as null.
+                                    if (detItem.Description != null && detItem.Description.Length > 255)
                                     {
                                         hesapDetayRow.Aciklama = detItem.Description.Substring(0, 255);
                                     }
@@ -353,9 +352,8 @@ namespace SyvaVik
                                     // minus its last 15 characters is the counterparty name,
                                     // segment 2 minus its last 8 is the bank, and segment 3
                                     // trimmed is the note. A non-empty segment shorter than the
-                                    // cut makes Substring throw, which ends the whole call through
-                                    // the catch block.
-                                    if (detItem.Description.IndexOf("Amir") != -1)
+                                    // cut gives an empty value.
+                                    if (detItem.Description != null && detItem.Description.IndexOf("Amir") != -1)
                                     {
                                         string[] desc = detItem.Description.Split('=');
                                         for (int i = 0; i < desc.Length; i++)
@@ -364,20 +362,20 @@ namespace SyvaVik
                                             {
                                                 if (hesapDetayRow.TutarTip == 1)
                                                     hesapDetayRow.GondericiUnvan = desc[i].Substring(0,
-                                                              desc[i].Length - 15);
+                                                              Math.Max(0, desc[i].Length - 15));
                                                 else
                                                     hesapDetayRow.AliciUnvan = desc[i].Substring(0,
-                                                             desc[i].Length - 15);
+                                                             Math.Max(0, desc[i].Length - 15));
 
                                             }
                                             else if (i == 2 && desc[i] != "")
                                             {
                                                 if (hesapDetayRow.TutarTip == 1)
                                                     hesapDetayRow.GondericiBanka = desc[i].Substring(0,
-                                                        desc[i].Length - 8);
+                                                        Math.Max(0, desc[i].Length - 8));
                                                 else
                                                     hesapDetayRow.AliciBanka = desc[i].Substring(0,
-                                                        desc[i].Length - 8);
+                                                        Math.Max(0, desc[i].Length - 8));
 
                                             }
                                             else if (i == 3 && desc[i] != "")
@@ -420,6 +418,7 @@ namespace SyvaVik
             }
             catch (Exception exp)
             {
+                errNo = -1;
                 SystemErrMessage(errNo, exp);
             }
             return errNo;
