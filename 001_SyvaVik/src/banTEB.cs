@@ -133,8 +133,8 @@ namespace SyvaVik
 
         /// <summary>
         /// Returns 1 when the service reports an error code. It returns 0 once a
-        /// "&lt;HAREKETLER&gt;" result is being read, and -1 otherwise, including when the result
-        /// is missing or has an unexpected shape.
+        /// "&lt;HAREKETLER&gt;" result has been read, and -1 otherwise, including when the result
+        /// is missing, has an unexpected shape or cannot be read.
         /// </summary>
         public int GetOnlineEkstre(HesapFiltre Filtre, List<HesapBakiye> HesapBakiyeList, List<HesapDetay> HesapDetayList)
         {
@@ -194,7 +194,7 @@ namespace SyvaVik
                         xdoc.LoadXml(xmlResult);
 
                         // One balance row is built from the filter values and SONBKY. A missing
-                        // SONBKY node throws, and the call then returns 0 with a message.
+                        // SONBKY node throws, and the call then returns -1 with a message.
                         var hesapBakiyeRow = new HesapBakiye();
                         hesapBakiyeRow.SiraNo = 1;
                         hesapBakiyeRow.HesapNo = Filtre.HesapNo;
@@ -359,6 +359,7 @@ namespace SyvaVik
             }
             catch (Exception exp)
             {
+                errNo = -1;
                 SystemErrMessage(errNo, exp);
             }
             return errNo;
