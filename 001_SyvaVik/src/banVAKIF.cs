@@ -302,7 +302,7 @@ namespace SyvaVik
                   hsd.DekontNo = hrk.IslemNo;
 
                   // Description is cut to its first 255 characters to fit the target field.
-                  if (hrk.Aciklama.Length > 255)
+                  if (hrk.Aciklama != null && hrk.Aciklama.Length > 255)
                   {
                     hsd.Aciklama = hrk.Aciklama.Substring(0, 255);
                   }
@@ -368,8 +368,8 @@ namespace SyvaVik
       }
       catch (Exception exp)
       {
-        // The error is recorded under the current result. That is -1 if the failure came before
-        // any account was processed, and 0 after.
+        // Any exception ends the call with -1, also after an account was processed.
+        result = -1;
         SystemErrMessage(result, exp);
       }
       return result;
