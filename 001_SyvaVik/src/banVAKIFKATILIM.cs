@@ -349,7 +349,7 @@ namespace SyvaVik
                       hsd.DekontNo = hsd.TimeStampID;
 
                       // Comment is cut to its first 255 characters.
-                      if (hrk.Comment.Length > 255)
+                      if (hrk.Comment != null && hrk.Comment.Length > 255)
                       {
                         hsd.Aciklama = hrk.Comment.Substring(0, 255);
                       }
@@ -403,8 +403,8 @@ namespace SyvaVik
       }
       catch (Exception exp)
       {
-        // The error is recorded under -1 if no account list was processed yet, or under 0 after
-        // that.
+        // Any exception ends the call with -1, also after an account list was processed.
+        result = -1;
         SystemErrMessage(result, exp);
       }
       return result;
