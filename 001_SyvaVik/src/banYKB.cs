@@ -344,9 +344,8 @@ namespace SyvaVik
                                             detay.IslemSiraNo = Convert.ToInt32(_hareket.siraNo);
                                             detay.DekontNo = _hareket.dekontNo;
                                             // The description is cut to 255 characters: a
-                                            // 300-character text keeps its first 255. A null
-                                            // aciklama throws.
-                                            if (_hareket.aciklama.Length > 255)
+                                            // 300-character text keeps its first 255.
+                                            if (_hareket.aciklama != null && _hareket.aciklama.Length > 255)
                                             {
                                                 detay.Aciklama = _hareket.aciklama.Substring(0, 255);
                                             }
@@ -406,7 +405,7 @@ namespace SyvaVik
                 _client.Close();
             }
             catch (Exception exp)
-            { SystemErrMessage(iStatus, exp); }
+            { iStatus = -1; SystemErrMessage(iStatus, exp); }
             return iStatus;
         }
 
