@@ -273,9 +273,8 @@ namespace SyvaVik
                                     // number.
                                     detay.IslemSiraNo = detRow;
                                     detay.DekontNo = _detay.TimeStamp;
-                                    // The description is limited to 255 characters. A null
-                                    // Aciklama throws.
-                                    if (_detay.Aciklama.Length > 255)
+                                    // The description is limited to 255 characters.
+                                    if (_detay.Aciklama != null && _detay.Aciklama.Length > 255)
                                     {
                                         detay.Aciklama = _detay.Aciklama.Substring(0, 255);
                                     }
@@ -321,7 +320,7 @@ namespace SyvaVik
                 }
             }
             catch (Exception exp)
-            { SystemErrMessage(iStatus, exp); }
+            { iStatus = -1; SystemErrMessage(iStatus, exp); }
 
             return iStatus;
         }
