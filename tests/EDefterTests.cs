@@ -67,11 +67,11 @@ namespace Tests
         }
 
         /// <summary>Report-only (no ledger file) and ledger mode; a period the archive refuses gives 1 (ledger) or 4
-        /// (report) with its "description (code)"; a date not in dd.MM.yyyy reaches it as 01.01.0001.</summary>
+        /// (report) with its "description (code)"; a date not in dd.MM.yyyy is not sent: -2 with the error box.</summary>
         [Theory]
         [InlineData("2", "", "01.01.2026", "31.01.2026", 0, "1234567890-202601-YB-000000.zip arşivlendi (rapor)")]
         [InlineData("1", "1234567890-202601-Y-000000", "31.01.2026", "01.01.2026", 1, "Dönem tarihleri geçersiz: 31.01.2026 - 01.01.2026 (2)")]
-        [InlineData("2", "", "2026-01-01", "31.01.2026", 4, "Dönem tarihleri geçersiz: 01.01.0001 - 31.01.2026 (2)")]
+        [InlineData("2", "", "2026-01-01", "31.01.2026", -2, "e-Defter dosyası yüklenemedi!")]
         public void DigitalPlanetReportOnlyAndRefusedPeriods(string server, string ledger, string from, string to, int code, string answer)
         {
             var boxes = new List<string>();
@@ -79,6 +79,11 @@ namespace Tests
             object result = Run(boxes, out text, "EDefterGonder", server, Dp, ledger == "" ? "" : Zip(ledger),
                 Zip("1234567890-202601-YB-000000"), ledger == "" ? "" : Zip("GIB-1234567890-202601-YB-000000"), "DP-R", from, to, "Y");
             Assert.Equal(code, result);
+            if (code == -2)
+            {
+                Assert.Contains(answer, Assert.Single(boxes));
+                return;
+            }
             Assert.Equal(answer, text);
             Assert.Empty(boxes);
         }

@@ -151,12 +151,11 @@ namespace EDefter
                     }
 
                     DateTime dates;
-                    // The return value of TryParseExact is ignored. If the text does not parse,
-                    // dates becomes DateTime.MinValue and is sent as it is. A date string shorter
-                    // than 10 characters makes TarihFormatla throw, which ends in -2.
-                    DateTime.TryParseExact(TarihFormatla(defilktar), "yyyy-MM-dd", CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out dates);
+                    // If the text does not parse, ParseExact throws, which ends in -2. A date
+                    // string shorter than 10 characters makes TarihFormatla throw, which ends in -2.
+                    dates = DateTime.ParseExact(TarihFormatla(defilktar), "yyyy-MM-dd", CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None);
                     DPDocument.PeriodStartDate = dates;
-                    DateTime.TryParseExact(TarihFormatla(defsontar), "yyyy-MM-dd", CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out dates);
+                    dates = DateTime.ParseExact(TarihFormatla(defsontar), "yyyy-MM-dd", CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None);
                     DPDocument.PeriodEndDate = dates;
                     DPDocument.UniqueId = defterID.Trim();                            // Uniqe Dijital Planet tarafından sağlanacak ID
 
