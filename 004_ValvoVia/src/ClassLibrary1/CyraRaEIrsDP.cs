@@ -51,20 +51,17 @@ namespace ClassLibrary1
             else
             {
                 // A new client is built only when a non-empty stored credential or a positive
-                // server number differs from the one passed in, and only if a ticket is already
+                // server number differs from the one passed in, whether or not a ticket is already
                 // held. Otherwise the existing instance, with its earlier endpoint and
                 // credentials, is returned unchanged.
                 if ((!string.IsNullOrEmpty(DPCorporate) && DPCorporate != Corporate) || (!string.IsNullOrEmpty(DPLogin) && DPLogin != Login) || (!string.IsNullOrEmpty(DPPassw) && DPPassw != Passw) || ((DPServer > 0 && DPServer != ServerNumber)))
                 {
-                    if (!string.IsNullOrEmpty(DPTicket))
-                    {
-                        instance = null;
-                        instance = new CyraRaEIrsDP(ServerNumber, ServerApiKey, Corporate, Login, Passw, ProxyServer, ProxyUser, ProxyPassw);
-                        // The ticket is cleared after the new constructor runs, so the next
-                        // DPGetTicket logs in again with the new corporate code, login and
-                        // password.
-                        DPTicket = string.Empty;
-                    }
+                    instance = null;
+                    instance = new CyraRaEIrsDP(ServerNumber, ServerApiKey, Corporate, Login, Passw, ProxyServer, ProxyUser, ProxyPassw);
+                    // The ticket is cleared after the new constructor runs, so the next
+                    // DPGetTicket logs in again with the new corporate code, login and
+                    // password.
+                    DPTicket = string.Empty;
                 }
             }
             return instance;
@@ -127,11 +124,8 @@ namespace ClassLibrary1
             DPbinding.ReaderQuotas.MaxArrayLength = int.MaxValue;
             DPbinding.ReaderQuotas.MaxBytesPerRead = 4096;
             DPbinding.ReaderQuotas.MaxNameTableCharCount = int.MaxValue;
-            // Server numbers 0 and 2 use no security mode. All others use transport security.
-            if (DPServer == 0 || DPServer == 2)
-                DPbinding.Security.Mode = BasicHttpSecurityMode.None;
-            else
-                DPbinding.Security.Mode = BasicHttpSecurityMode.Transport;
+            // Every endpoint is https, so all server numbers use transport security.
+            DPbinding.Security.Mode = BasicHttpSecurityMode.Transport;
             DPbinding.Security.Transport.ClientCredentialType = HttpClientCredentialType.None;
             DPbinding.Security.Transport.ProxyCredentialType = HttpProxyCredentialType.None;
             DPbinding.Security.Transport.Realm = "";
