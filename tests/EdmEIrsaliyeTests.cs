@@ -166,12 +166,10 @@ namespace Tests
             var boxes = new List<string>();
             Assert.Equal(0, Call(boxes, loginCheck, "5", "denemeedm"));
             Assert.Equal(left, Call(boxes, credits, "6", "denemeedm", ""));
-            boxes.Remove(": ESMMMusavirLoginCheck(0)");   // esmmmusavirlogincheck opens with a box of its own
             Assert.Empty(boxes);
             var args = new List<string> { "6", "", "KURUM", "denemeedm", "yanlis", "", "", "" };
             object[] values;
             Assert.Equal(1, Parts.CallShowing(boxes, out values, "004_ValvoVia", "ValvoVia", loginCheck, args.ToArray()));
-            boxes.Remove(": ESMMMusavirLoginCheck(0)");
             Assert.Contains("Kullanıcı adı veya şifre hatalı", boxes[0]);
         }
     }

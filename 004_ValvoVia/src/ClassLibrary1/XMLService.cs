@@ -3143,7 +3143,6 @@ private static int mmarsivfaturaoku(string Server, string ServerApiKey, string C
                                      string Passw, string ProxyServer, string ProxyUser, string ProxyPassw)
 
         {
-            System.Windows.Forms.MessageBox.Show("ESMMMusavirLoginCheck(0)");
             try
             {
                 // Same single EDM branch and the same 0, 1 and -1 meanings as
