@@ -95,10 +95,8 @@ namespace ClassLibrary1
             }
             else
             {
-                // An existing instance is replaced only when a stored credential or server number
-                // differs from the new arguments and a ticket is already cached. If no ticket is
-                // cached, the old instance is returned unchanged, still holding the credentials it
-                // was built with.
+                // An existing instance is replaced when a stored credential or server number
+                // differs from the new arguments, whether or not a ticket is already cached.
                 if ((!string.IsNullOrEmpty(DPCorporate) && (DPCorporate != Corporate)) ||
                     (!string.IsNullOrEmpty(DPLogin) && (DPLogin != Login)) ||
                     (!string.IsNullOrEmpty(DPPassw) && (DPPassw != Passw)) ||
@@ -107,12 +105,9 @@ namespace ClassLibrary1
                     // Clearing the ticket after rebuilding makes the next call log in again with
                     // the new credentials, because the ticket field is static and shared by every
                     // instance.
-                    if (!string.IsNullOrEmpty(DPTicket))
-                    {
-                        instance = null;
-                        instance = new ZenmeLinDP(ServerNumber, ServerApiKey, Corporate, Login, Passw, ProxyServer, ProxyUser, ProxyPassw);
-                        DPTicket = string.Empty;
-                    }
+                    instance = null;
+                    instance = new ZenmeLinDP(ServerNumber, ServerApiKey, Corporate, Login, Passw, ProxyServer, ProxyUser, ProxyPassw);
+                    DPTicket = string.Empty;
                 }
             }
             return instance;
@@ -180,9 +175,8 @@ namespace ClassLibrary1
             // bytes per read call, not total message size.
             binding.ReaderQuotas.MaxBytesPerRead = 4096;
             binding.ReaderQuotas.MaxNameTableCharCount = int.MaxValue;
-            // Servers 0 and 2 get no security mode and all other numbers get transport security.
-            // This split differs from the address choice below, which pairs 1 and 3.
-            if ((ZenmeLinDP.DPServer == 0) || (ZenmeLinDP.DPServer == 2)) binding.Security.Mode = BasicHttpSecurityMode.None; else binding.Security.Mode = BasicHttpSecurityMode.Transport;
+            // Every server number gets transport security, since both addresses below use https.
+            binding.Security.Mode = BasicHttpSecurityMode.Transport;
             binding.Security.Transport.ClientCredentialType = HttpClientCredentialType.None;
             binding.Security.Transport.ProxyCredentialType = HttpProxyCredentialType.None;
             binding.Security.Transport.Realm = "";
