@@ -154,6 +154,22 @@ namespace ClassLibrary1
             return 0;
         }
 
+        private void SYRAVELReleaseClient(IntegrationServiceSoapClient client, string SessionID)
+        {
+            if (client == null)
+                return;
+            try
+            {
+                if (!string.IsNullOrEmpty(SessionID))
+                    client.ZALMEROLogout(SessionID);
+                client.Close();
+            }
+            catch (Exception)
+            {
+                client.Abort();
+            }
+        }
+
         #region E-FATURA
 
         public int CheckInvoice(string UUID)
@@ -161,11 +177,11 @@ namespace ClassLibrary1
             // Return codes: the invoice status parsed from the service on success, 999 when no
             // session could be opened, the service error code (with -1 replaced by 910) on a
             // service error, and -2 on any local exception.
+            string SessionID = null;
+            IntegrationServiceSoapClient client = null;
             try
             {
-                string SessionID;
-
-                IntegrationServiceSoapClient client = SYRAVELGetClient();
+                client = SYRAVELGetClient();
                 SessionID = SYRAVELGetSession(client);
                 if (string.IsNullOrEmpty(SessionID))
                     return 999;
@@ -194,6 +210,10 @@ namespace ClassLibrary1
                                                                          System.Windows.Forms.MessageBoxIcon.Error,
                                                                          System.Windows.Forms.MessageBoxDefaultButton.Button1);
             }
+            finally
+            {
+                SYRAVELReleaseClient(client, SessionID);
+            }
             return -2;
         }
 
@@ -203,11 +223,11 @@ namespace ClassLibrary1
         /// </summary>
         public string CheckInvoiceStatus(string UUID)
         {
+            string SessionID = null;
+            IntegrationServiceSoapClient client = null;
             try
             {
-                string SessionID;
-
-                IntegrationServiceSoapClient client = SYRAVELGetClient();
+                client = SYRAVELGetClient();
                 SessionID = SYRAVELGetSession(client);
                 if (string.IsNullOrEmpty(SessionID))
                     return "";
@@ -234,6 +254,10 @@ namespace ClassLibrary1
                                                                          System.Windows.Forms.MessageBoxIcon.Error,
                                                                          System.Windows.Forms.MessageBoxDefaultButton.Button1);
             }
+            finally
+            {
+                SYRAVELReleaseClient(client, SessionID);
+            }
             return "";
         }
 
@@ -243,11 +267,11 @@ namespace ClassLibrary1
         /// </summary>
         public int SendInvoice(string XMLFileName)
         {
+            string SessionID = null;
+            IntegrationServiceSoapClient client = null;
             try
             {
-                string SessionID;
-
-                IntegrationServiceSoapClient client = SYRAVELGetClient();
+                client = SYRAVELGetClient();
                 SessionID = SYRAVELGetSession(client);
                 if (string.IsNullOrEmpty(SessionID))
                     return 999;
@@ -277,17 +301,21 @@ namespace ClassLibrary1
                                                                          System.Windows.Forms.MessageBoxDefaultButton.Button1);
                 return -2;
             }
+            finally
+            {
+                SYRAVELReleaseClient(client, SessionID);
+            }
 
             return 0;
         }
 
         public int AcceptInvoice(string XML_UUID)
         {
+            string SessionID = null;
+            IntegrationServiceSoapClient client = null;
             try
             {
-                string SessionID;
-
-                IntegrationServiceSoapClient client = SYRAVELGetClient();
+                client = SYRAVELGetClient();
                 SessionID = SYRAVELGetSession(client);
                 if (string.IsNullOrEmpty(SessionID))
                     return 999;
@@ -314,17 +342,21 @@ namespace ClassLibrary1
                                                                          System.Windows.Forms.MessageBoxDefaultButton.Button1);
                 return -2;
             }
+            finally
+            {
+                SYRAVELReleaseClient(client, SessionID);
+            }
 
             return 0;
         }
 
         public int RejectInvoice(string XML_UUID, string RejectMessage)
         {
+            string SessionID = null;
+            IntegrationServiceSoapClient client = null;
             try
             {
-                string SessionID;
-
-                IntegrationServiceSoapClient client = SYRAVELGetClient();
+                client = SYRAVELGetClient();
                 SessionID = SYRAVELGetSession(client);
                 if (string.IsNullOrEmpty(SessionID))
                     return 999;
@@ -351,17 +383,21 @@ namespace ClassLibrary1
                                                                          System.Windows.Forms.MessageBoxDefaultButton.Button1);
                 return -2;
             }
+            finally
+            {
+                SYRAVELReleaseClient(client, SessionID);
+            }
 
             return 0;
         }
 
         public int GetInvoiceListFile(string XMLListFile)
         {
+            string SessionID = null;
+            IntegrationServiceSoapClient client = null;
             try
             {
-                string SessionID;
-
-                IntegrationServiceSoapClient client = SYRAVELGetClient();
+                client = SYRAVELGetClient();
                 SessionID = SYRAVELGetSession(client);
                 if (string.IsNullOrEmpty(SessionID))
                     return 999;
@@ -436,17 +472,21 @@ namespace ClassLibrary1
                                                                          System.Windows.Forms.MessageBoxDefaultButton.Button1);
                 return -2;
             }
+            finally
+            {
+                SYRAVELReleaseClient(client, SessionID);
+            }
 
             return 0;
         }
 
         public int GetInvoice(string XML_UUID, string XMLFilePath, string direction)
         {
+            string SessionID = null;
+            IntegrationServiceSoapClient client = null;
             try
             {
-                string SessionID;
-
-                IntegrationServiceSoapClient client = SYRAVELGetClient();
+                client = SYRAVELGetClient();
                 SessionID = SYRAVELGetSession(client);
                 if (string.IsNullOrEmpty(SessionID))
                     return 999;
@@ -499,17 +539,21 @@ namespace ClassLibrary1
                                                                          System.Windows.Forms.MessageBoxDefaultButton.Button1);
                 return -2;
             }
+            finally
+            {
+                SYRAVELReleaseClient(client, SessionID);
+            }
 
             return 0;
         }
 
         public int MarkInvoice(string XML_UUID, string direction)
         {
+            string SessionID = null;
+            IntegrationServiceSoapClient client = null;
             try
             {
-                string SessionID;
-
-                IntegrationServiceSoapClient client = SYRAVELGetClient();
+                client = SYRAVELGetClient();
                 SessionID = SYRAVELGetSession(client);
                 if (string.IsNullOrEmpty(SessionID))
                     return 999;
@@ -575,17 +619,21 @@ namespace ClassLibrary1
                                                                          System.Windows.Forms.MessageBoxDefaultButton.Button1);
                 return -2;
             }
+            finally
+            {
+                SYRAVELReleaseClient(client, SessionID);
+            }
 
             return 0;
         }
 
         public string CheckInvoiceSendingDate(string UUID)
         {
+            string SessionID = null;
+            IntegrationServiceSoapClient client = null;
             try
             {
-                string SessionID;
-
-                IntegrationServiceSoapClient client = SYRAVELGetClient();
+                client = SYRAVELGetClient();
                 SessionID = SYRAVELGetSession(client);
                 if (string.IsNullOrEmpty(SessionID))
                     return "";
@@ -622,6 +670,10 @@ namespace ClassLibrary1
                                                                          System.Windows.Forms.MessageBoxIcon.Error,
                                                                          System.Windows.Forms.MessageBoxDefaultButton.Button1);
             }
+            finally
+            {
+                SYRAVELReleaseClient(client, SessionID);
+            }
             return "";
         }
 
@@ -631,11 +683,11 @@ namespace ClassLibrary1
         /// </summary>
         public int CheckCustomer(string vkn_tckn)
         {
+            string SessionID = null;
+            IntegrationServiceSoapClient client = null;
             try
             {
-                string SessionID;
-
-                IntegrationServiceSoapClient client = SYRAVELGetClient();
+                client = SYRAVELGetClient();
                 SessionID = SYRAVELGetSession(client);
                 if (string.IsNullOrEmpty(SessionID))
                     return 999;
@@ -667,15 +719,19 @@ namespace ClassLibrary1
                                                                          System.Windows.Forms.MessageBoxDefaultButton.Button1);
                 return -2;
             }
+            finally
+            {
+                SYRAVELReleaseClient(client, SessionID);
+            }
         }
 
         public string CheckCustomerAlias(string vkn_tckn)
         {
+            string SessionID = null;
+            IntegrationServiceSoapClient client = null;
             try
             {
-                string SessionID;
-
-                IntegrationServiceSoapClient client = SYRAVELGetClient();
+                client = SYRAVELGetClient();
                 SessionID = SYRAVELGetSession(client);
                 if (string.IsNullOrEmpty(SessionID))
                     return "";
@@ -708,6 +764,10 @@ namespace ClassLibrary1
                                                                          System.Windows.Forms.MessageBoxDefaultButton.Button1);
                 return "";
             }
+            finally
+            {
+                SYRAVELReleaseClient(client, SessionID);
+            }
         }
 
         #endregion
@@ -716,11 +776,11 @@ namespace ClassLibrary1
 
         public int SendArcInvoice(string XMLFileName)
         {
+            string SessionID = null;
+            IntegrationServiceSoapClient client = null;
             try
             {
-                string SessionID;
-
-                IntegrationServiceSoapClient client = SYRAVELGetClient();
+                client = SYRAVELGetClient();
                 SessionID = SYRAVELGetSession(client);
                 if (string.IsNullOrEmpty(SessionID))
                     return 999;
@@ -750,17 +810,21 @@ namespace ClassLibrary1
                                                                          System.Windows.Forms.MessageBoxDefaultButton.Button1);
                 return -2;
             }
+            finally
+            {
+                SYRAVELReleaseClient(client, SessionID);
+            }
 
             return 0;
         }
 
         public int CancelArcInvoice(string XML_UUID)
         {
+            string SessionID = null;
+            IntegrationServiceSoapClient client = null;
             try
             {
-                string SessionID;
-
-                IntegrationServiceSoapClient client = SYRAVELGetClient();
+                client = SYRAVELGetClient();
                 SessionID = SYRAVELGetSession(client);
                 if (string.IsNullOrEmpty(SessionID))
                     return 999;
@@ -784,17 +848,21 @@ namespace ClassLibrary1
                                                                          System.Windows.Forms.MessageBoxDefaultButton.Button1);
                 return -2;
             }
+            finally
+            {
+                SYRAVELReleaseClient(client, SessionID);
+            }
 
             return 0;
         }
 
         public int DeleteArcInvoice(string XML_UUID)
         {
+            string SessionID = null;
+            IntegrationServiceSoapClient client = null;
             try
             {
-                string SessionID;
-
-                IntegrationServiceSoapClient client = SYRAVELGetClient();
+                client = SYRAVELGetClient();
                 SessionID = SYRAVELGetSession(client);
                 if (string.IsNullOrEmpty(SessionID))
                     return 999;
@@ -817,17 +885,21 @@ namespace ClassLibrary1
                                                                          System.Windows.Forms.MessageBoxDefaultButton.Button1);
                 return -2;
             }
+            finally
+            {
+                SYRAVELReleaseClient(client, SessionID);
+            }
 
             return 0;
         }
 
         public int CheckArcInvoice(string UUID)
         {
+            string SessionID = null;
+            IntegrationServiceSoapClient client = null;
             try
             {
-                string SessionID;
-
-                IntegrationServiceSoapClient client = SYRAVELGetClient();
+                client = SYRAVELGetClient();
                 SessionID = SYRAVELGetSession(client);
                 if (string.IsNullOrEmpty(SessionID))
                     return 999;
@@ -854,15 +926,19 @@ namespace ClassLibrary1
                                                                          System.Windows.Forms.MessageBoxDefaultButton.Button1);
                 return -2;
             }
+            finally
+            {
+                SYRAVELReleaseClient(client, SessionID);
+            }
         }
 
         public string CheckArcInvoiceStatus(string UUID)
         {
+            string SessionID = null;
+            IntegrationServiceSoapClient client = null;
             try
             {
-                string SessionID;
-
-                IntegrationServiceSoapClient client = SYRAVELGetClient();
+                client = SYRAVELGetClient();
                 SessionID = SYRAVELGetSession(client);
                 if (string.IsNullOrEmpty(SessionID))
                     return "";
@@ -889,15 +965,19 @@ namespace ClassLibrary1
                                                                          System.Windows.Forms.MessageBoxDefaultButton.Button1);
                 return "";
             }
+            finally
+            {
+                SYRAVELReleaseClient(client, SessionID);
+            }
         }
 
         public int GetArcInvoice(string XML_UUID, string FilePath, string FileName, string FileTypeExtension)
         {
+            string SessionID = null;
+            IntegrationServiceSoapClient client = null;
             try
             {
-                string SessionID;
-
-                IntegrationServiceSoapClient client = SYRAVELGetClient();
+                client = SYRAVELGetClient();
                 SessionID = SYRAVELGetSession(client);
                 if (string.IsNullOrEmpty(SessionID))
                     return 999;
@@ -969,6 +1049,10 @@ namespace ClassLibrary1
                                                                          System.Windows.Forms.MessageBoxDefaultButton.Button1);
                 return -2;
             }
+            finally
+            {
+                SYRAVELReleaseClient(client, SessionID);
+            }
 
             return 0;
         }
@@ -1011,11 +1095,11 @@ namespace ClassLibrary1
 
         public int GetSentInvoiceListFile(string XMLListFile, string IlkTarih, string SonTarih)
         {
+            string SessionID = null;
+            IntegrationServiceSoapClient client = null;
             try
             {
-                string SessionID;
-
-                IntegrationServiceSoapClient client = SYRAVELGetClient();
+                client = SYRAVELGetClient();
                 SessionID = SYRAVELGetSession(client);
                 if (string.IsNullOrEmpty(SessionID))
                     return 999;
@@ -1101,17 +1185,21 @@ namespace ClassLibrary1
                                                                          System.Windows.Forms.MessageBoxDefaultButton.Button1);
                 return -2;
             }
+            finally
+            {
+                SYRAVELReleaseClient(client, SessionID);
+            }
 
             return 0;
         }
 
         public int GetArcInvoiceListFile(string XMLListFile, string IlkTarih, string SonTarih)
         {
+            string SessionID = null;
+            IntegrationServiceSoapClient client = null;
             try
             {
-                string SessionID;
-
-                IntegrationServiceSoapClient client = SYRAVELGetClient();
+                client = SYRAVELGetClient();
                 SessionID = SYRAVELGetSession(client);
                 if (string.IsNullOrEmpty(SessionID))
                     return 999;
@@ -1203,17 +1291,21 @@ namespace ClassLibrary1
                                                                          System.Windows.Forms.MessageBoxDefaultButton.Button1);
                 return -2;
             }
+            finally
+            {
+                SYRAVELReleaseClient(client, SessionID);
+            }
 
             return 0;
         }
 
         public int MarkArcInvoice(string XML_UUID)
         {
+            string SessionID = null;
+            IntegrationServiceSoapClient client = null;
             try
             {
-                string SessionID;
-
-                IntegrationServiceSoapClient client = SYRAVELGetClient();
+                client = SYRAVELGetClient();
                 SessionID = SYRAVELGetSession(client);
                 if (string.IsNullOrEmpty(SessionID))
                     return 999;
@@ -1264,6 +1356,10 @@ namespace ClassLibrary1
                                                                          System.Windows.Forms.MessageBoxIcon.Error,
                                                                          System.Windows.Forms.MessageBoxDefaultButton.Button1);
                 return -2;
+            }
+            finally
+            {
+                SYRAVELReleaseClient(client, SessionID);
             }
 
             return 0;
