@@ -437,13 +437,13 @@ namespace BrideVik
             try
             {
                 string sParams =
-                "?faturaTipi=" + faturaTipi +
-                "&kullaniciKodu=" + kullaniciKodu +
-                "&parola=" + parola +
-                "&muhasebeciVkn=" + muhasebeciVkn +
-                "&vknTckn=" + vknTckn +
-                "&baslangicTarihi=" + baslangicTarihi +
-                "&bitisTarihi=" + bitisTarihi;
+                "?faturaTipi=" + HttpUtility.UrlEncode(faturaTipi) +
+                "&kullaniciKodu=" + HttpUtility.UrlEncode(kullaniciKodu) +
+                "&parola=" + HttpUtility.UrlEncode(parola) +
+                "&muhasebeciVkn=" + HttpUtility.UrlEncode(muhasebeciVkn) +
+                "&vknTckn=" + HttpUtility.UrlEncode(vknTckn) +
+                "&baslangicTarihi=" + HttpUtility.UrlEncode(baslangicTarihi) +
+                "&bitisTarihi=" + HttpUtility.UrlEncode(bitisTarihi);
 
                 string AdrPath = "/GetInvoiceList";
                 if (faturaTipi == "EFatSatici" || faturaTipi == "EFatAlici")
@@ -504,8 +504,8 @@ namespace BrideVik
                     spara = spara + "&aliciTckn=" + aliciTckn;
 
                 string sParams =
-                "?kullaniciKodu=" + kullaniciKodu +
-                "&parola=" + parola +
+                "?kullaniciKodu=" + HttpUtility.UrlEncode(kullaniciKodu) +
+                "&parola=" + HttpUtility.UrlEncode(parola) +
                 "&muhasebeciVkn=" + muhasebeciVkn +
                  spara +
                 "&baslangicTarihi=" + baslangicTarihi +
@@ -561,8 +561,8 @@ namespace BrideVik
             {
                 string sParams =
                 "?faturaTipi=" + faturaTipi +
-                "&kullaniciKodu=" + kullaniciKodu +
-                "&parola=" + parola +
+                "&kullaniciKodu=" + HttpUtility.UrlEncode(kullaniciKodu) +
+                "&parola=" + HttpUtility.UrlEncode(parola) +
                 "&muhasebeciVkn=" + muhasebeciVkn +
                 "&vknTckn=" + vknTckn +
                 "&baslangicTarihi=" + baslangicTarihi +
@@ -716,9 +716,9 @@ namespace BrideVik
                                 string fname = DownloadPath + "\\" + DosyaAdiDuzelt(mGibAuth.Result.vknTcknList[urlNo] + "_" + mGibAuth.Result.belgeNoList[urlNo] + fileext);
 
                                 if (faturaTipi == "EFatAlici")
-                                    fname = DownloadPath + "\\" + DosyaAdiDuzelt(sPara_saticivkntckn + "_" + sPara_belgeno + fileext);
+                                    fname = DownloadPath + "\\" + DosyaAdiDuzelt(sPara_saticivkntckn.Split('\t')[urlNo] + "_" + sPara_belgeno.Split('\t')[urlNo] + fileext);
                                 if (faturaTipi == "EFatSatici")
-                                    fname = DownloadPath + "\\" + DosyaAdiDuzelt(mGibAuth.Result.vknTcknList[urlNo] + "_" + sPara_belgeno + fileext);
+                                    fname = DownloadPath + "\\" + DosyaAdiDuzelt(mGibAuth.Result.vknTcknList[urlNo] + "_" + sPara_belgeno.Split('\t')[urlNo] + fileext);
 
                                 File.WriteAllBytes(fname, data);
                                 nDownloadCount++;
@@ -1403,8 +1403,8 @@ namespace BrideVik
             try
             {
                 string sParams =
-                "?id=" + kullaniciKodu +
-                "&pw=" + parola +
+                "?id=" + HttpUtility.UrlEncode(kullaniciKodu) +
+                "&pw=" + HttpUtility.UrlEncode(parola) +
                 "&sorgulamaTuru=" + SorgulanacakAracAdeti.ToString() + 
                 "&pageNo=" + pageNo.ToString() +
                 "&pageSize=" + pageSize.ToString() +
