@@ -123,8 +123,11 @@ namespace DraleFen
             Int32 intResult = -1;
             // The result file sits next to the input with the extension swapped, e.g.
             // "C:\in\batch.xml" becomes "C:\in\batch.tmp". Replace changes every ".xml" occurrence
-            // in the path, not only the last one.
+            // in the path, not only the last one; a path with no ".xml" in it gets its extension
+            // changed to ".tmp" instead.
             string txtFilePath = XMLFilePath.Replace(".xml", ".tmp");
+            if (txtFilePath == XMLFilePath)
+                txtFilePath = Path.ChangeExtension(XMLFilePath, ".tmp");
             // append is false, so an earlier result file is overwritten. Windows-1254 keeps
             // Turkish letters readable for consumers expecting that code page. The writer opens
             // before the existence check, so the .tmp file is created even when the XML is absent.
@@ -152,17 +155,17 @@ namespace DraleFen
                 // with several elements only the last one's values are sent.
                 foreach (XmlElement xIsyeri in xIsyeriList)
                 {
-                    txtIsyeriSicil = xIsyeri.Attributes["ISYERISICIL"].InnerText;
+                    txtIsyeriSicil = xIsyeri.Attributes["ISYERISICIL"]?.InnerText;
                     if (txtIsyeriSicil == null) txtIsyeriSicil = "";
                     _kullaniciBilgileri.isyeriSicil = txtIsyeriSicil;
 
-                    string txtAracinoIsyeriSicil = xIsyeri.Attributes["ISYERIARACINO"].InnerText;
+                    string txtAracinoIsyeriSicil = xIsyeri.Attributes["ISYERIARACINO"]?.InnerText;
                     if (txtAracinoIsyeriSicil == null) txtAracinoIsyeriSicil = "";
 
-                    string txtIsyeriAdi = xIsyeri.Attributes["ISYERIUNVAN"].InnerText;
+                    string txtIsyeriAdi = xIsyeri.Attributes["ISYERIUNVAN"]?.InnerText;
                     if (txtIsyeriAdi == null) txtIsyeriAdi = "";
 
-                    string txtNakilGeldigiIsyeriSicil = xIsyeri.Attributes["NAKILGELDIGIISYERISICIL"].InnerText;
+                    string txtNakilGeldigiIsyeriSicil = xIsyeri.Attributes["NAKILGELDIGIISYERISICIL"]?.InnerText;
                     if (txtNakilGeldigiIsyeriSicil == null) txtNakilGeldigiIsyeriSicil = "";
                     parametre.nakilGeldigiIsyeriSicil = txtNakilGeldigiIsyeriSicil;
                     
@@ -173,7 +176,7 @@ namespace DraleFen
                     else
                         parametre.ayniIsverenFarkliIsyeriNakil = "H";
 
-                    string txtIsyeriAdres = xIsyeri.Attributes["ISYERIADRES"].InnerText;
+                    string txtIsyeriAdres = xIsyeri.Attributes["ISYERIADRES"]?.InnerText;
                     if (txtIsyeriAdres == null) txtIsyeriAdres = "";
                 }
 
@@ -183,49 +186,49 @@ namespace DraleFen
                 // are already registered if a later one fails.
                 foreach (XmlElement xSigortali in xSigortaliList)
                 {
-                    string txtTCKNO = xSigortali.Attributes["TCKNO"].InnerText;
+                    string txtTCKNO = xSigortali.Attributes["TCKNO"]?.InnerText;
                     if (txtTCKNO == null) txtTCKNO = "0";
 
-                    string txtSigortaliAd = xSigortali.Attributes["AD"].InnerText;
+                    string txtSigortaliAd = xSigortali.Attributes["AD"]?.InnerText;
                     if (txtSigortaliAd == null) txtSigortaliAd = "";
 
-                    string txtSigortaliSoyad = xSigortali.Attributes["SOYAD"].InnerText;
+                    string txtSigortaliSoyad = xSigortali.Attributes["SOYAD"]?.InnerText;
                     if (txtSigortaliSoyad == null) txtSigortaliSoyad = "";
 
-                    string txtSigortaliIseGirisTarihi = xSigortali.Attributes["ISEGIRISTARIHI"].InnerText;
+                    string txtSigortaliIseGirisTarihi = xSigortali.Attributes["ISEGIRISTARIHI"]?.InnerText;
                     if (txtSigortaliIseGirisTarihi == null) txtSigortaliIseGirisTarihi = "01-01-0001";
 
-                    string txtSigortaliKolu = xSigortali.Attributes["SIGORTAKOLU"].InnerText;
+                    string txtSigortaliKolu = xSigortali.Attributes["SIGORTAKOLU"]?.InnerText;
                     if (txtSigortaliKolu == null) txtSigortaliKolu = "0";
 
-                    string txtOzurlu = xSigortali.Attributes["OZURLUKODU"].InnerText;
+                    string txtOzurlu = xSigortali.Attributes["OZURLUKODU"]?.InnerText;
                     if (txtOzurlu == null) txtOzurlu = "H";
 
-                    string txtKismiSure = xSigortali.Attributes["KISMICALISMA"].InnerText;
+                    string txtKismiSure = xSigortali.Attributes["KISMICALISMA"]?.InnerText;
                     if (txtKismiSure == null) txtKismiSure = "H";
 
-                    string txtKismiSureGunSayisi = xSigortali.Attributes["KISMICALISMAGUNSAYISI"].InnerText;
+                    string txtKismiSureGunSayisi = xSigortali.Attributes["KISMICALISMAGUNSAYISI"]?.InnerText;
                     if (txtKismiSureGunSayisi == null) txtKismiSureGunSayisi = "0";
 
-                    string txtEskiHukumlu = xSigortali.Attributes["ESKIHUKUMLU"].InnerText;
+                    string txtEskiHukumlu = xSigortali.Attributes["ESKIHUKUMLU"]?.InnerText;
                     if (txtEskiHukumlu == null) txtEskiHukumlu = "H";
 
-                    string txtSigortaliOgrenimKodu = xSigortali.Attributes["OGRENIMKODU"].InnerText;
+                    string txtSigortaliOgrenimKodu = xSigortali.Attributes["OGRENIMKODU"]?.InnerText;
                     if (txtSigortaliOgrenimKodu == null) txtSigortaliOgrenimKodu = "0";
 
-                    string txtSigortaliMezuniyetYili = xSigortali.Attributes["MEZUNIYETYILI"].InnerText;
+                    string txtSigortaliMezuniyetYili = xSigortali.Attributes["MEZUNIYETYILI"]?.InnerText;
                     if (txtSigortaliMezuniyetYili == null) txtSigortaliMezuniyetYili = "0";                        
 
-                    string txtSigortaliMeslekKodu = xSigortali.Attributes["MEZUNIYETBOLUMU"].InnerText;
+                    string txtSigortaliMeslekKodu = xSigortali.Attributes["MEZUNIYETBOLUMU"]?.InnerText;
                     if (txtSigortaliMeslekKodu == null) txtSigortaliMeslekKodu = " ";
 
-                    string txtSigortaliCsgbIsKolu = xSigortali.Attributes["CSGBISKOLU"].InnerText;
+                    string txtSigortaliCsgbIsKolu = xSigortali.Attributes["CSGBISKOLU"]?.InnerText;
                     if (txtSigortaliCsgbIsKolu == null) txtSigortaliCsgbIsKolu = "0";
 
-                    string txtMeslekKodu = xSigortali.Attributes["MESLEKKODU"].InnerText;
+                    string txtMeslekKodu = xSigortali.Attributes["MESLEKKODU"]?.InnerText;
                     if (txtMeslekKodu == null) txtMeslekKodu = "0000.00";
 
-                    string txtGorevKodu = xSigortali.Attributes["GOREVKODU"].InnerText;
+                    string txtGorevKodu = xSigortali.Attributes["GOREVKODU"]?.InnerText;
                     if (txtGorevKodu == null) txtGorevKodu = "2";
 
                     // The list is rebuilt with exactly one entry per call, which is why only index
@@ -309,7 +312,10 @@ namespace DraleFen
             }
 
             tw.Close();
-            _client.Close();
+            if (_client.State == CommunicationState.Faulted)
+                _client.Abort();
+            else
+                _client.Close();
 
             return Convert.ToInt32(intResult);
 
@@ -345,7 +351,10 @@ namespace DraleFen
 
                 // The client is closed only on failure, so after an exception this instance cannot
                 // request another PDF.
-                _client.Close();
+                if (_client.State == CommunicationState.Faulted)
+                    _client.Abort();
+                else
+                    _client.Close();
             }
             return intResult;
 
