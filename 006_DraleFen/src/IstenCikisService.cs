@@ -143,9 +143,11 @@ namespace DraleFen
         {   
             int ret = -1;
 
-            // Only the ".xml" text is swapped for ".tmp"; a path with no ".xml" in it maps to
-            // itself, and the writer would overwrite the input.
+            // Only the ".xml" text is swapped for ".tmp"; a path with no ".xml" in it gets its
+            // extension changed to ".tmp" instead.
             string tmpFilePath = XMLFilePath.Replace(".xml", ".tmp");
+            if (tmpFilePath == XMLFilePath)
+                tmpFilePath = Path.ChangeExtension(XMLFilePath, ".tmp");
             // The writer is opened before the existence check, so the .tmp file is created or
             // truncated even when the method returns -1.
             TextWriter OutTmpFile = new StreamWriter(tmpFilePath, false, Encoding.GetEncoding("windows-1254"));
@@ -167,21 +169,21 @@ namespace DraleFen
                 // so when there are several, only the last one applies to every SIGORTALI below.
                 foreach (XmlElement ISYERI in ISYERIs)
                 {
-                    isyeri_SGK_Sicil = ISYERI.Attributes["ISYERISICIL"].InnerText;
+                    isyeri_SGK_Sicil = ISYERI.Attributes["ISYERISICIL"]?.InnerText;
 
                     if (isyeri_SGK_Sicil == null) isyeri_SGK_Sicil = "";
                     _kullaniciBilgileri.isyeriSicil = isyeri_SGK_Sicil;
 
-                    string isyeri_SGK_aracino = ISYERI.Attributes["ISYERIARACINO"].InnerText;
+                    string isyeri_SGK_aracino = ISYERI.Attributes["ISYERIARACINO"]?.InnerText;
                     if (isyeri_SGK_aracino == null) isyeri_SGK_aracino = "0";
 
-                    string isyeri_SGK_Unvan = ISYERI.Attributes["ISYERIUNVAN"].InnerText;
+                    string isyeri_SGK_Unvan = ISYERI.Attributes["ISYERIUNVAN"]?.InnerText;
                     if (isyeri_SGK_Unvan == null) isyeri_SGK_Unvan = "";
 
-                    string isyeri_SGK_Adres = ISYERI.Attributes["ISYERIADRES"].InnerText;
+                    string isyeri_SGK_Adres = ISYERI.Attributes["ISYERIADRES"]?.InnerText;
                     if (isyeri_SGK_Adres == null) isyeri_SGK_Adres = "";
 
-                    string nakil_SGK_Sicil = ISYERI.Attributes["NAKILGIDECEGIISYERISICIL"].InnerText;
+                    string nakil_SGK_Sicil = ISYERI.Attributes["NAKILGIDECEGIISYERISICIL"]?.InnerText;
                     if (nakil_SGK_Sicil == null) nakil_SGK_Sicil = "";
                     Parametre.nakilGidecegiIsyeriSicil = nakil_SGK_Sicil;
                 }
@@ -189,28 +191,28 @@ namespace DraleFen
                 XmlNodeList SIGORTALIs = XMLFile.GetElementsByTagName("SIGORTALI");
                 foreach (XmlElement SIGORTALI in SIGORTALIs)
                 {
-                    string personel_TCKNo = SIGORTALI.Attributes["TCKNO"].InnerText;
+                    string personel_TCKNo = SIGORTALI.Attributes["TCKNO"]?.InnerText;
                     if (personel_TCKNo == null) personel_TCKNo = "0";
 
-                    string personel_Adi = SIGORTALI.Attributes["AD"].InnerText;
+                    string personel_Adi = SIGORTALI.Attributes["AD"]?.InnerText;
                     if (personel_Adi == null) personel_Adi = "";
 
-                    string personel_Soyadi = SIGORTALI.Attributes["SOYAD"].InnerText;
+                    string personel_Soyadi = SIGORTALI.Attributes["SOYAD"]?.InnerText;
                     if (personel_Soyadi == null) personel_Soyadi = "";
 
-                    string istenCikis_Tarihi = SIGORTALI.Attributes["ISTENCIKISTARIHI"].InnerText;
+                    string istenCikis_Tarihi = SIGORTALI.Attributes["ISTENCIKISTARIHI"]?.InnerText;
                     if (istenCikis_Tarihi == null) istenCikis_Tarihi = "01-01-0001";
 
-                    string MeslekKodu = SIGORTALI.Attributes["MESLEKKODU"].InnerText;
+                    string MeslekKodu = SIGORTALI.Attributes["MESLEKKODU"]?.InnerText;
                     if (MeslekKodu == null) MeslekKodu = "0000.00";
 
-                    string istenCikis_Nedeni = SIGORTALI.Attributes["ISTENAYRILISNEDENI"].InnerText;
+                    string istenCikis_Nedeni = SIGORTALI.Attributes["ISTENAYRILISNEDENI"]?.InnerText;
                     if (istenCikis_Nedeni == null) istenCikis_Nedeni = "0";
 
-                    string CSGBISKOLU = SIGORTALI.Attributes["CSGBISKOLU"].InnerText;
+                    string CSGBISKOLU = SIGORTALI.Attributes["CSGBISKOLU"]?.InnerText;
                     if (CSGBISKOLU == null) CSGBISKOLU = "0";
 
-                    string ucret_YuzdeUsulu = SIGORTALI.Attributes["UCRETYUZDEUSULU"].InnerText;
+                    string ucret_YuzdeUsulu = SIGORTALI.Attributes["UCRETYUZDEUSULU"]?.InnerText;
                     if (ucret_YuzdeUsulu == null) ucret_YuzdeUsulu = "H";
 
                     string OncekiDonem_BelgeTuru = "0";
@@ -224,19 +226,19 @@ namespace DraleFen
                     // "0" defaults above are sent.
                     foreach (XmlElement ONCEKIDONEM in ONCEKIDONEMs)
                     {
-                        OncekiDonem_BelgeTuru = ONCEKIDONEM.Attributes["BELGETURU"].InnerText;
+                        OncekiDonem_BelgeTuru = ONCEKIDONEM.Attributes["BELGETURU"]?.InnerText;
                         if (OncekiDonem_BelgeTuru == null) OncekiDonem_BelgeTuru = "0";
 
-                        OncekiDonem_Hakedilen_Ucret = ONCEKIDONEM.Attributes["HAKEDILENUCRET"].InnerText;
+                        OncekiDonem_Hakedilen_Ucret = ONCEKIDONEM.Attributes["HAKEDILENUCRET"]?.InnerText;
                         if (OncekiDonem_Hakedilen_Ucret == null) OncekiDonem_Hakedilen_Ucret = "";
 
-                        OncekiDonem_Prim_Ikramiye = ONCEKIDONEM.Attributes["PRIMIKRAMIYE"].InnerText;
+                        OncekiDonem_Prim_Ikramiye = ONCEKIDONEM.Attributes["PRIMIKRAMIYE"]?.InnerText;
                         if (OncekiDonem_Prim_Ikramiye == null) OncekiDonem_Prim_Ikramiye = "0";
 
-                        OncekiDonem_Eksik_Gun_Sayisi = ONCEKIDONEM.Attributes["EKSIKGUNSAYISI"].InnerText;
+                        OncekiDonem_Eksik_Gun_Sayisi = ONCEKIDONEM.Attributes["EKSIKGUNSAYISI"]?.InnerText;
                         if (OncekiDonem_Eksik_Gun_Sayisi == null) OncekiDonem_Eksik_Gun_Sayisi = "0";
 
-                        OncekiDonem_Eksik_Gun_Nedeni = ONCEKIDONEM.Attributes["EKSIKGUNNEDENI"].InnerText;
+                        OncekiDonem_Eksik_Gun_Nedeni = ONCEKIDONEM.Attributes["EKSIKGUNNEDENI"]?.InnerText;
                         if (OncekiDonem_Eksik_Gun_Nedeni == null) OncekiDonem_Eksik_Gun_Nedeni = "0";
                     }
 
@@ -251,19 +253,19 @@ namespace DraleFen
                     // and the defaults apply when there is none.
                     foreach (XmlElement BULUNDUGUMUZDONEM in BULUNDUGUMUZDONEMs)
                     {
-                        SuankiDonem_BelgeTuru = BULUNDUGUMUZDONEM.Attributes["BELGETURU"].InnerText;
+                        SuankiDonem_BelgeTuru = BULUNDUGUMUZDONEM.Attributes["BELGETURU"]?.InnerText;
                         if (SuankiDonem_BelgeTuru == null) SuankiDonem_BelgeTuru = "0";
 
-                        SuankiDonem_Hakedilen_Ucret = BULUNDUGUMUZDONEM.Attributes["HAKEDILENUCRET"].InnerText;
+                        SuankiDonem_Hakedilen_Ucret = BULUNDUGUMUZDONEM.Attributes["HAKEDILENUCRET"]?.InnerText;
                         if (SuankiDonem_Hakedilen_Ucret == null) SuankiDonem_Hakedilen_Ucret = "0";
 
-                        SuankiDonem_Prim_Ikramiye = BULUNDUGUMUZDONEM.Attributes["PRIMIKRAMIYE"].InnerText;
+                        SuankiDonem_Prim_Ikramiye = BULUNDUGUMUZDONEM.Attributes["PRIMIKRAMIYE"]?.InnerText;
                         if (SuankiDonem_Prim_Ikramiye == null) SuankiDonem_Prim_Ikramiye = "0";
 
-                        SuankiDonem_Eksik_Gun_Sayisi = BULUNDUGUMUZDONEM.Attributes["EKSIKGUNSAYISI"].InnerText;
+                        SuankiDonem_Eksik_Gun_Sayisi = BULUNDUGUMUZDONEM.Attributes["EKSIKGUNSAYISI"]?.InnerText;
                         if (SuankiDonem_Eksik_Gun_Sayisi == null) SuankiDonem_Eksik_Gun_Sayisi = "0";
 
-                        SuankiDonem_Eksik_Gun_Nedeni = BULUNDUGUMUZDONEM.Attributes["EKSIKGUNNEDENI"].InnerText;
+                        SuankiDonem_Eksik_Gun_Nedeni = BULUNDUGUMUZDONEM.Attributes["EKSIKGUNNEDENI"]?.InnerText;
                         if (SuankiDonem_Eksik_Gun_Nedeni == null) SuankiDonem_Eksik_Gun_Nedeni = "0";
                     }
 
@@ -356,7 +358,10 @@ namespace DraleFen
             OutTmpFile.Close();
             // The client is closed after every batch, so this instance cannot submit or download
             // again; a new IstenCikisService has to be built.
-            _client.Close();
+            if (_client.State == CommunicationState.Faulted)
+                _client.Abort();
+            else
+                _client.Close();
 
             return Convert.ToInt32(ret);
         }
@@ -407,7 +412,10 @@ namespace DraleFen
                 ShowSystemErrMessage(exp);
                 // The client is closed only on an exception, so a successful download leaves it
                 // open for further calls.
-                _client.Close();
+                if (_client.State == CommunicationState.Faulted)
+                    _client.Abort();
+                else
+                    _client.Close();
                 return ret;
             }
 
