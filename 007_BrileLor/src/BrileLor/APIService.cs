@@ -1,5 +1,6 @@
 using BrileLor.Models.AlrarenModels;
 using System;
+using System.Linq;
 using System.Web;
 using System.Windows.Forms;
 
@@ -79,8 +80,10 @@ namespace BrileLor
 
 
                     //!!Faaliyetler önemli burada en bilgili ve dogru faaliyet kodlarından 1. kaydını aldık
-                    sonuc.FaaliyeKodu = result.Result.nACEFaaliyetKoduveTanimi[0].faaliyetKodu.GetValueIsNullEmpty();
-                    sonuc.FaaliyetAdi = result.Result.nACEFaaliyetKoduveTanimi[0].faaliyetAdi.GetValueIsNullEmpty();
+                    var faaliyetler = result.Result.nACEFaaliyetKoduveTanimi;
+                    var faaliyet = faaliyetler != null ? faaliyetler.FirstOrDefault() : null;
+                    sonuc.FaaliyeKodu = faaliyet != null ? faaliyet.faaliyetKodu.GetValueIsNullEmpty() : string.Empty;
+                    sonuc.FaaliyetAdi = faaliyet != null ? faaliyet.faaliyetAdi.GetValueIsNullEmpty() : string.Empty;
 
                     //Durum
                     sonuc.DurumKodu = result.Result.durum.durumKodu.ToString();
