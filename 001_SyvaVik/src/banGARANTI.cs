@@ -337,7 +337,7 @@ namespace SyvaVik
                                     detay.DekontNo = hareket.TransactionReferenceId;
                                     // Descriptions are cut to at most 255 characters to fit the
                                     // statement record's description field.
-                                    if (hareket.Explanation.Length > 255)
+                                    if (hareket.Explanation != null && hareket.Explanation.Length > 255)
                                     {
                                         detay.Aciklama = hareket.Explanation.Substring(0, 255);
                                     }
@@ -392,8 +392,9 @@ namespace SyvaVik
             }
             catch (Exception exp)
             {
-                // Errors thrown while reading or mapping are reported with the current retVal, so
-                // a failure before any account was read reports -1 and one after reports 0.
+                // Errors thrown while reading or mapping end the call with -1, also after an
+                // account was read.
+                retVal = -1;
                 SystemErrMessage(retVal, exp);
             }
             return retVal;
@@ -566,7 +567,7 @@ namespace SyvaVik
                                             // The receipt number is set to the timestamp id, since
                                             // this reply carries no separate receipt number.
                                             detay.DekontNo = detay.TimeStampID;
-                                            if (hareket.explanation.Length > 255)
+                                            if (hareket.explanation != null && hareket.explanation.Length > 255)
                                             {
                                                 detay.Aciklama = hareket.explanation.Substring(0, 255);
                                             }
@@ -732,8 +733,8 @@ namespace SyvaVik
             }
             catch (Exception exp)
             {
-                // The reported code is whatever retVal held when the failure happened: -1 before
-                // any account was read, 0 after.
+                // Any failure ends the call with -1, also after an account was read.
+                retVal = -1;
                 SystemErrMessage(retVal, exp);
             }
             return retVal;
