@@ -207,6 +207,14 @@ namespace Tests
             Assert.Equal(0, Call(boxes, "eirsaliyecariliste", server, Firm, Dir));
             Assert.DoesNotContain("3333333333", Unzip("EIRSGIBUser.zip"));
             Assert.Empty(boxes);
+            // after a refused password the right one is used
+            string[] wrong = { "KURUM1", "kullanici", "yanlis" };
+            Assert.Equal("", Call(boxes, "efaturacaribilgi", server, wrong, "2222222222"));
+            Assert.Equal("", Call(boxes, "eirsaliyecaribilgi", server, wrong, "2222222222"));
+            Assert.Equal(2, boxes.Count);
+            Assert.Equal("urn:mail:defaultpk@alici.com.tr;urn:mail:satinalma@alici.com.tr", Call(boxes, "efaturacaribilgi", server, Firm, "2222222222"));
+            Assert.Equal("urn:mail:defaultpk@alici.com.tr", Call(boxes, "eirsaliyecaribilgi", server, Firm, "2222222222"));
+            Assert.Equal(2, boxes.Count);
         }
 
         [Theory]

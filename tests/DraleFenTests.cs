@@ -116,7 +116,7 @@ namespace Tests
 
         static string Notice(string name, string isyeri, params string[] people)
         {
-            string xml = Path.Combine(Path.GetTempPath(), name + ".xml");
+            string xml = Path.Combine(Path.GetTempPath(), Path.HasExtension(name) ? name : name + ".xml");
             File.Delete(Path.ChangeExtension(xml, ".tmp"));
             File.WriteAllText(xml, "<BILDIRGE><ISYERI ISYERISICIL=\"" + Sicil + "\" ISYERIARACINO=\"000\" ISYERIUNVAN=\"Anadolu Tekstil\" ISYERIADRES=\"Ankara\" "
                 + isyeri + "/>" + string.Concat(people) + "</BILDIRGE>");
@@ -128,14 +128,17 @@ namespace Tests
         const string Cikis = "ISTENCIKISTARIHI=\"2026-06-30\" ISTENAYRILISNEDENI=\"04\" UCRETYUZDEUSULU=\"H\"";
         const string Donem = "BELGETURU=\"1\" HAKEDILENUCRET=\"30000.50\" PRIMIKRAMIYE=\"0\" EKSIKGUNSAYISI=\"0\" EKSIKGUNNEDENI=\"0\"";
 
-        /// <summary>Files a notice of two people (the second's ID number fails its check digits), then prints the first's PDF.</summary>
+        /// <summary>Files a notice of two people (the second's ID number fails its check digits), then prints the first's PDF;
+        /// also from a file named .XML whose workplace has no transfer attribute.</summary>
         [Theory]
         [InlineData("iseGiris", "NAKILGELDIGIISYERISICIL=\"\"", Giris, "")]
         [InlineData("istenCikis", "NAKILGIDECEGIISYERISICIL=\"\"", Cikis, "<ONCEKIDONEM " + Donem + "/><BULUNDUGUMUZDONEM " + Donem + "/>")]
-        public void KaydetRecordsTheValidPersonRefusesTheOtherAndPdfDokumPrintsTheRecord(string job, string isyeri, string attributes, string inner)
+        [InlineData("iseGiris", "", Giris, "", ".XML")]
+        [InlineData("istenCikis", "", Cikis, "<ONCEKIDONEM " + Donem + "/>", ".XML")]
+        public void KaydetRecordsTheValidPersonRefusesTheOtherAndPdfDokumPrintsTheRecord(string job, string isyeri, string attributes, string inner, string ext = "")
         {
             var boxes = new List<string>();
-            string xml = Notice("sgk-" + job, isyeri, Person("40567891246", "Ali", attributes, inner), Person("40567891247", "Veli", attributes, inner));
+            string xml = Notice("sgk-" + job + ext, isyeri, Person("40567891246", "Ali", attributes, inner), Person("40567891247", "Veli", attributes, inner));
             Assert.Equal(2, Call(boxes, job + "Kaydet", Tescil, xml));
             string[][] rows = Rows(Path.ChangeExtension(xml, ".tmp"));
             Assert.Equal(2, rows.Length);
