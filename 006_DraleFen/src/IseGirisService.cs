@@ -317,7 +317,7 @@ namespace DraleFen
             else
                 _client.Close();
 
-            return Convert.ToInt32(intResult);
+            return intResult;
 
         }
         /// <summary>

@@ -363,7 +363,7 @@ namespace DraleFen
             else
                 _client.Close();
 
-            return Convert.ToInt32(ret);
+            return ret;
         }
         /// <summary>
         /// Converts an amount string from the XML into a double for the request. An empty string or

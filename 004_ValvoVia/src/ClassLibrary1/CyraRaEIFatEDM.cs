@@ -969,7 +969,7 @@ namespace ClassLibrary1
             {
                 ShowSystemErrMessage(exp);
             }
-            return Convert.ToInt32(retVal);
+            return retVal;
         }
 
         /// <summary>
@@ -1028,7 +1028,7 @@ namespace ClassLibrary1
             {
                 ShowSystemErrMessage(exp);
             }
-            return Convert.ToInt32(retVal);
+            return retVal;
         }
 
         /// <summary>
@@ -1081,7 +1081,7 @@ namespace ClassLibrary1
             {
                 ShowSystemErrMessage(exp);
             }
-            return Convert.ToInt32(retVal);
+            return retVal;
         }
 
         public string CheckArcInvoiceStatus(String UUID)

@@ -610,7 +610,7 @@ namespace ClassLibrary1
             {
                 ShowSystemErrMessage(exp);
             }
-            return System.Convert.ToInt32(retVal);
+            return retVal;
         }
 
         /// <summary>
@@ -1703,7 +1703,7 @@ namespace ClassLibrary1
             {
                 ShowSystemErrMessage(exp);
             }
-            return System.Convert.ToInt32(retVal);
+            return retVal;
         }
 
         /// <summary>
@@ -1757,7 +1757,7 @@ namespace ClassLibrary1
             {
                 ShowSystemErrMessage(exp);
             }
-            return System.Convert.ToInt32(retVal);
+            return retVal;
         }
 
         /// <summary>
