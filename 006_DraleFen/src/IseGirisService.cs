@@ -113,10 +113,10 @@ namespace DraleFen
             _client.Open();
         }
         /// <summary>
-        /// Returns -1 if the file is missing or an exception occurs before any response, 0 if every
-        /// employee was accepted, 2 if at least one was rejected, and 1 if the service returned no
-        /// per-employee result (processing then stops). After an exception, the value reached so
-        /// far is returned. The client is closed at the end, so each instance handles one file.
+        /// Returns -1 if the file is missing or an exception occurs (the employees after it are not
+        /// sent), 0 if every employee was accepted, 2 if at least one was rejected, and 1 if the
+        /// service returned no per-employee result (processing then stops). The client is closed at
+        /// the end, so each instance handles one file.
         /// </summary>
         public int IseGirisKaydet(string XMLFilePath)
         {
@@ -306,8 +306,9 @@ namespace DraleFen
             }
             catch (Exception ex2)
             {
-                // Any parse or service exception ends the whole file, but lines already written
-                // stay in the .tmp.
+                // Any parse or service exception ends the whole file with -1, but lines already
+                // written stay in the .tmp.
+                intResult = -1;
                 ShowSystemErrMessage(ex2);
             }
 

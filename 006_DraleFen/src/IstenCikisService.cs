@@ -135,9 +135,9 @@ namespace DraleFen
 
         /// <summary>
         /// Submits every SIGORTALI in the XML file and writes one result line per person to a .tmp
-        /// file next to it. Returns -1 when the file is missing or an exception occurs before any
-        /// result, 0 when all results are zero, 1 on a service-level error, and 2 when any person
-        /// was rejected.
+        /// file next to it. Returns -1 when the file is missing or an exception occurs (records after
+        /// it are not sent), 0 when all results are zero, 1 on a service-level error, and 2 when any
+        /// person was rejected.
         /// </summary>
         public int IstenCikisKaydet(string XMLFilePath)
         {   
@@ -352,6 +352,7 @@ namespace DraleFen
             }
             catch (Exception ex)
             {
+                ret = -1;
                 ShowSystemErrMessage(ex);
             }
             
