@@ -53,15 +53,12 @@ namespace ClassLibrary1
                     (EDMServer > 0 && EDMServer != ServerNumber)
                    )
                 {
-                    // The new credentials are stored only when a session was open. With SESSION_ID
-                    // still "0", the existing instance is returned with its old static values.
+                    // An open session (SESSION_ID other than "0") is logged out (which drops the
+                    // shared instance), and a new instance is built with the new values and the
+                    // endpoint of its server.
                     if(instance._requestHeader.SESSION_ID != "0")
-                    {
-                        // The open session is logged out (which drops the shared instance), and a
-                        // new instance is built with the new values and the endpoint of its server.
                         instance.EDMCloseSession();
-                        instance = new BraveRex(ServerNumber, ServerApiKey, Corporate, Login, Passw, ProxyServer, ProxyUser, ProxyPassw);
-                    }
+                    instance = new BraveRex(ServerNumber, ServerApiKey, Corporate, Login, Passw, ProxyServer, ProxyUser, ProxyPassw);
                 }
             }
             return instance;

@@ -52,16 +52,12 @@ namespace ClassLibrary1
                     || ((EDMServer > 0) && EDMServer != ServerNumber)
                     )
                 {
-                    // Only the live instance is reset when login, password or server changes; an
-                    // instance whose session is still "0" is returned unchanged and keeps the old
-                    // static credentials.
+                    // An open session (other than "0") is logged out, whatever the result, and a
+                    // new instance is built with the new values, its endpoint following the server
+                    // number.
                     if (instance._requestHeader.SESSION_ID != "0")
-                    {
-                        // The open session is logged out, whatever the result, and a new instance
-                        // is built with the new values, its endpoint following the server number.
                         instance.EDMCloseSession();
-                        instance = new CyraRaEIFatEDM(ServerNumber, ServerApiKey, Corporate, Login, Passw, ProxyServer, ProxyUser, ProxyPassw);
-                    }
+                    instance = new CyraRaEIFatEDM(ServerNumber, ServerApiKey, Corporate, Login, Passw, ProxyServer, ProxyUser, ProxyPassw);
 
                 }
             }
@@ -1216,7 +1212,7 @@ namespace ClassLibrary1
         /// Writes one line per invoice, with fields separated by ";", for outgoing e-archive
         /// invoices in the date range. IlkTarih and SonTarih must be "dd/MM/yyyy"; the end date
         /// runs through 23:59:59 of that day. It returns 0 even when there are no matches, in which
-        /// case the file is not created or changed.
+        /// case the file is emptied.
         /// </summary>
         public int GetArcInvoiceListFile(string XMLListFile, string IlkTarih, string SonTarih, int OkunduFlag)
         {
@@ -1306,6 +1302,8 @@ namespace ClassLibrary1
                     file.Close();
 
                 }
+                else
+                    File.WriteAllText(XMLListFile, "");
                 retVal = 0;
 
             }

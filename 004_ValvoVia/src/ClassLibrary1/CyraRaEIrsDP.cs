@@ -391,9 +391,8 @@ namespace ClassLibrary1
                     if (despatchPackResult.ServiceResult == Result.Successful)
                     {
                         
-                        // The output file is created or overwritten only when at least one
-                        // despatch is returned. With an empty list any existing file is left
-                        // untouched and 0 is returned.
+                        // The output file is written from the despatches returned. With an empty
+                        // list it is emptied and 0 is returned.
                         if (despatchPackResult.Despatches.Length > 0)
                         {
                             // The list is written in code page 1254, not UTF-8, so readers of this
@@ -437,6 +436,8 @@ namespace ClassLibrary1
                             // thrown inside the loop, the catch returns -2 without closing it.
                             DPLogWriter.Close();
                         }
+                        else
+                            File.WriteAllText(XMLListFile, "");
                     }
                 }
             }

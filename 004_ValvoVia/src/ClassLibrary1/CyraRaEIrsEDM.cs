@@ -50,14 +50,14 @@ namespace ClassLibrary1
             else
             {
                 // Credentials are compared against the static copies from the last construction or
-                // switch. A change of login, password or server only forces a logout while a
-                // session is open (SESSION_ID other than "0"). With no open session the new values
-                // are not stored here, and the existing instance keeps its old static values.
-                if ((((!string.IsNullOrEmpty(EDMLogin)) && (EDMLogin != Login)) || ((!string.IsNullOrEmpty(EDMPassw)) && (EDMPassw != Passw)) || ((EDMServer > 0) && (EDMServer != ServerNumber))) && (instance._requestHeader.SESSION_ID != "0"))
+                // switch. A change of login, password or server builds a new instance; it forces a
+                // logout first only while a session is open (SESSION_ID other than "0").
+                if (((!string.IsNullOrEmpty(EDMLogin)) && (EDMLogin != Login)) || ((!string.IsNullOrEmpty(EDMPassw)) && (EDMPassw != Passw)) || ((EDMServer > 0) && (EDMServer != ServerNumber)))
                 {
                     // The open session is logged out (which drops the shared instance), and a new
                     // instance is built with the new values, its endpoint following the server number.
-                    instance.EDMCloseSession();
+                    if (instance._requestHeader.SESSION_ID != "0")
+                        instance.EDMCloseSession();
                     instance = new CyraRaEIrsEDM(ServerNumber, ServerApiKey, Corporate, Login, Passw, ProxyServer, ProxyUser, ProxyPassw);
                 }
             }
@@ -530,7 +530,7 @@ namespace ClassLibrary1
                     // For rejected states (203 and 207) the recipient's own reason text replaces
                     // the generic description when one is present.
                     if ((stat == "203") || (stat == "207"))
-                        if (!string.IsNullOrEmpty(checkResp.DESPATCH_STATUS.RESPONSE_DESCRIPTION.Trim())) CheckDespatchStatusRet = checkResp.DESPATCH_STATUS.RESPONSE_DESCRIPTION;
+                        if (!string.IsNullOrEmpty(checkResp.DESPATCH_STATUS.RESPONSE_DESCRIPTION?.Trim())) CheckDespatchStatusRet = checkResp.DESPATCH_STATUS.RESPONSE_DESCRIPTION;
                     if (stat == "208")
                         if (!string.IsNullOrEmpty(XMLFilePath))
                         {
@@ -875,8 +875,7 @@ namespace ClassLibrary1
                 despatchReq.DESPATCH_SEARCH_KEY = despatchSearch;
                 despatchReq.REQUEST_HEADER = _requestHeader;
                 GarraNixIRS.DESPATCH[] despatchArray = _service.GetDespatch(despatchReq);
-                // With no results the list file is not created or truncated, yet the method still
-                // returns 0.
+                // With no results the list file is emptied, and the method returns 0.
                 if (despatchArray.Count() > 0)
                 {
                     // The list is written as windows-1254 and overwrites any existing file. Each
@@ -915,6 +914,8 @@ namespace ClassLibrary1
                     }
                     tw.Close();
                 }
+                else
+                    File.WriteAllText(XMLListFile, "");
                 GetDespatchListFileRet = 0;
 
             }

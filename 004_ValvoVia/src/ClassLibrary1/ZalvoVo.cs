@@ -38,9 +38,9 @@ namespace ClassLibrary1
 
         /// <summary>
         /// Returns the shared client and creates it on first use. When the login, password or
-        /// server number changes while a session is open, the old session is logged out and the new
-        /// values are stored. Throws if Login or Passw is empty or whitespace. A null Login or
-        /// Passw throws NullReferenceException from Trim before that check runs.
+        /// server number changes, an open session is logged out and the new values are stored.
+        /// Throws if Login or Passw is empty or whitespace. A null Login or Passw throws
+        /// NullReferenceException from Trim before that check runs.
         /// </summary>
         public static ZalvoVo GetInstance(int ServerNumber, string ServerApiKey, string Corporate, string Login, string Passw, string ProxyServer, string ProxyUser, string ProxyPassw)
         {
@@ -55,17 +55,18 @@ namespace ClassLibrary1
             }
             else
             {
-                // A stored value that is empty counts as "not set" and never forces a logout. This
-                // comparison uses the untrimmed Login, while line 58 stores the trimmed one, so a
-                // login with surrounding spaces compares unequal every time.
-                if ((!string.IsNullOrEmpty(EDMLogin) && EDMLogin != Login ||
+                // A stored value that is empty counts as "not set" and never forces a new client.
+                // This comparison uses the untrimmed Login, while line 58 stores the trimmed one, so
+                // a login with surrounding spaces compares unequal every time.
+                if (!string.IsNullOrEmpty(EDMLogin) && EDMLogin != Login ||
                     !string.IsNullOrEmpty(EDMPassw) && EDMPassw != Passw ||
-                    (EDMServer > 0 && EDMServer != ServerNumber)) &&
-                    instance._requestHeader.SESSION_ID != "0")
+                    (EDMServer > 0 && EDMServer != ServerNumber))
                 {
-                    // The open session is logged out (which drops the shared instance), and a new
-                    // instance is built with the new values, its endpoint following the server number.
-                    instance.EDMCloseSession();
+                    // An open session (other than "0") is logged out (which drops the shared
+                    // instance), and a new instance is built with the new values, its endpoint
+                    // following the server number.
+                    if (instance._requestHeader.SESSION_ID != "0")
+                        instance.EDMCloseSession();
                     instance = new ZalvoVo(ServerNumber, ServerApiKey, Corporate, Login, Passw, ProxyServer, ProxyUser, ProxyPassw);
                 }
             }
@@ -1017,7 +1018,7 @@ namespace ClassLibrary1
         /// <summary>
         /// Writes one ";"-terminated line per outgoing SMM dated from IlkTarih to the end of
         /// SonTarih, in windows-1254 encoding, overwriting XMLListFile. Returns 0 even when nothing
-        /// matches; in that case no file is written. OkunduFlag 1 includes documents already marked
+        /// matches; in that case the file is emptied. OkunduFlag 1 includes documents already marked
         /// as read.
         /// </summary>
         public int GetSMMListFile(string XMLListFile, string IlkTarih, string SonTarih, Int32 OkunduFlag)
@@ -1102,6 +1103,8 @@ namespace ClassLibrary1
                     }
                     txtFile.Close();
                 }
+                else
+                    File.WriteAllText(XMLListFile, "");
                 retval = 0;
             }
             catch (FaultException<REQUEST_ERRORType> fe)

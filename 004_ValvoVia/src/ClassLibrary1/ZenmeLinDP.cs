@@ -562,8 +562,8 @@ namespace ClassLibrary1
 
                 if ((returnValue != null) && (returnValue.ServiceResult == Service.Result.Successful))
                 {
-                    // The list file is created only when at least one invoice comes back. With no
-                    // invoices, any existing file is left untouched and 0 is still returned.
+                    // The list file is written from the invoices that come back. With no invoices
+                    // it is emptied and 0 is still returned.
                     if (returnValue.Invoices.Length > 0)
                     {
                         // Windows-1254 is the Turkish code page. Characters outside it are written
@@ -599,6 +599,8 @@ namespace ClassLibrary1
                         }
                         tw.Close();
                     }
+                    else
+                        System.IO.File.WriteAllText(XMLListFile, "");
                 }
 
             }
@@ -1337,6 +1339,8 @@ namespace ClassLibrary1
                         }
                         tw.Close();
                     }
+                    else
+                        System.IO.File.WriteAllText(XMLListFile, "");
                 }
 
             }
@@ -1412,6 +1416,8 @@ namespace ClassLibrary1
                         }
                         tw.Close();
                     }
+                    else
+                        System.IO.File.WriteAllText(XMLListFile, "");
                 }
 
             }
@@ -1485,6 +1491,8 @@ namespace ClassLibrary1
                         }
                         tw.Close();
                     }
+                    else
+                        System.IO.File.WriteAllText(XMLListFile, "");
                 }
 
             }

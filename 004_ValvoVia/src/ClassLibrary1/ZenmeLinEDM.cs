@@ -53,18 +53,18 @@ namespace ClassLibrary1
 			}
 			else
 			{
-				// A running session is closed only when a stored login, password or positive
-				// server number differs from the new one and a session is actually open ("0" means
-				// none). An unchanged login keeps the current session.
-				if ((((!string.IsNullOrEmpty(EDMLogin)) && (EDMLogin != Login)) ||
+				// A new instance is built when a stored login, password or positive server number
+				// differs from the new one; a running session ("0" means none) is closed first. An
+				// unchanged login keeps the current session.
+				if (((!string.IsNullOrEmpty(EDMLogin)) && (EDMLogin != Login)) ||
                     ((!string.IsNullOrEmpty(EDMPassw)) && (EDMPassw != Passw)) ||
-                    ((EDMServer > 0) && (EDMServer != ServerNumber))) &&
-					(instance._requestHeader.SESSION_ID != "0"))
+                    ((EDMServer > 0) && (EDMServer != ServerNumber)))
 				{
                     // Önceki connection sonlandırılır
 					// The open session is logged out, whatever the result, and a new instance is built
 					// with the new values, its endpoint following the server number.
-					instance.EDMCloseSession();
+					if (instance._requestHeader.SESSION_ID != "0")
+						instance.EDMCloseSession();
 					instance = new ZenmeLinEDM(ServerNumber, ServerApiKey, Corporate, Login, Passw, ProxyServer, ProxyUser, ProxyPassw);
 				}
 			}
@@ -639,9 +639,8 @@ namespace ClassLibrary1
                     //  Reddedilen ise; pazaryeri hata mesajını tarif ekrana basalım.
                     string retVal = getPORTALStatus(0, checkResp.INVOICE_STATUS.STATUS);
                     // For a rejected invoice (code 203), the receiver's rejection description
-                    // replaces the generic text, provided the description is not blank. A null
-                    // description throws at Trim and ends in the general catch.
-                    if (retVal == "203" && !string.IsNullOrEmpty(checkResp.INVOICE_STATUS.RESPONSE_DESCRIPTION.Trim()))
+                    // replaces the generic text, provided the description is not blank or absent.
+                    if (retVal == "203" && !string.IsNullOrEmpty(checkResp.INVOICE_STATUS.RESPONSE_DESCRIPTION?.Trim()))
                         invoiceStatus = checkResp.INVOICE_STATUS.RESPONSE_DESCRIPTION;
                 }
                 if (string.IsNullOrEmpty(invoiceStatus)) return "";
@@ -947,8 +946,7 @@ namespace ClassLibrary1
                 invReq.INVOICE_SEARCH_KEY = key;
                 invReq.REQUEST_HEADER = this._requestHeader;
                 INVOICE[] invList = this._service.GetInvoice(invReq);
-                // When nothing matches, no file is written or truncated, yet the method still
-                // returns 0. An old list file may therefore remain.
+                // When nothing matches, the list file is emptied and the method returns 0.
                 if (invList.Count() > 0)
                 {
                     TextWriter tw;
@@ -999,6 +997,8 @@ namespace ClassLibrary1
                     }
                     tw.Close();
                 }
+                else
+                    File.WriteAllText(XMLListFile, "");
                 retVal = 0;
             }
             catch (System.ServiceModel.FaultException<ValvoVia.GarraNixIFAT.REQUEST_ERRORType> fex)
@@ -2089,7 +2089,7 @@ namespace ClassLibrary1
 
         /// <summary>
         /// Same row layout for sent e-archive invoices, with kind "EArchive". The archived filter
-        /// is not set, and an empty result returns 0 without writing a file.
+        /// is not set, and an empty result returns 0 with an empty file.
         /// </summary>
         public int GetArcInvoiceListFile(string XMLListFile, string IlkTarih, string SonTarih, int OkunduFlag)
         {
@@ -2165,6 +2165,8 @@ namespace ClassLibrary1
                     }
                     tw.Close();
                 }
+                else
+                    File.WriteAllText(XMLListFile, "");
                 retVal = 0;
             }
             catch (System.ServiceModel.FaultException<ValvoVia.GarraNixIFAT.REQUEST_ERRORType> fex)
