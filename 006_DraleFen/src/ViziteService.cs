@@ -239,206 +239,208 @@ namespace DraleFen
                     // The file is opened with append set to false, so any earlier contents are
                     // replaced. Windows-1254 keeps Turkish letters readable in tools that assume
                     // the local ANSI code page.
-                    TextWriter w = new StreamWriter(dosyaBilgisi, false, System.Text.Encoding.GetEncoding("windows-1254"));
-                    foreach (RaporAramaTarihleBean b in raporAramaTarihleService.raporAramaTarihleBeanArray)
+                    using (TextWriter w = new StreamWriter(dosyaBilgisi, false, System.Text.Encoding.GetEncoding("windows-1254")))
                     {
-                        // An empty tckNo accepts every row. Otherwise the ID must match exactly,
-                        // without trimming.
-                        if (
-                            tckNo == "" || (b.TCKIMLIKNO == tckNo)
-                           )         // tc no girildiyse filtre yapsın.
+                        foreach (RaporAramaTarihleBean b in raporAramaTarihleService.raporAramaTarihleBeanArray)
                         {
-
-                            // An empty basTar means no lower bound. basTar is read day first, as
-                            // the host passes it (tr-TR), and compared with the clinic date; an
-                            // unparsable value throws and gives -1.
+                            // An empty tckNo accepts every row. Otherwise the ID must match exactly,
+                            // without trimming.
                             if (
-                                basTar == "" || (DateTime.Parse(basTar, new System.Globalization.CultureInfo("tr-TR")) <= DateTime.Parse(b.POLIKLINIKTAR))
-                               )
+                                tckNo == "" || (b.TCKIMLIKNO == tckNo)
+                               )         // tc no girildiyse filtre yapsın.
                             {
-                                ////  istersek iki gün üstüne denk gelen raporları filtrelme
-                                if (ikiGunlukRapolar == "H")
-                                {
-                                    // Picks the report's start day. The value "0001-01-01" means
-                                    // the field is unset, so the inpatient start is used only when
-                                    // present, and the earlier of the two starts wins when both
-                                    // are set.
-                                    string abasTar = "";
-                                    if (b.YATRAPBASTAR == "0001-01-01")
-                                        abasTar = b.ABASTAR;
-                                    else if (b.YATRAPBASTAR != "0001-01-01" && b.ABASTAR != "0001-01-01")
-                                        if (DateTime.Parse(b.YATRAPBASTAR) < DateTime.Parse(b.ABASTAR))
-                                            abasTar = b.YATRAPBASTAR;
-                                        else
-                                            abasTar = b.ABASTAR;
-                                    else
-                                        abasTar = b.YATRAPBASTAR;
 
-                                    // The end is always the outpatient end, even for
-                                    // inpatient-only reports.
-                                    string abitTar = "";
-                                    abitTar = b.ABITTAR;
-                                    // With "H", reports lasting two days or less are skipped. If
-                                    // the start is day D, an end of D or D+1 is dropped and an end
-                                    // of D+2 is kept.
-                                    if ((DateTime.Parse(abasTar).AddDays(1)) >= (DateTime.Parse(abitTar)))
+                                // An empty basTar means no lower bound. basTar is read day first, as
+                                // the host passes it (tr-TR), and compared with the clinic date; an
+                                // unparsable value throws and gives -1.
+                                if (
+                                    basTar == "" || (DateTime.Parse(basTar, new System.Globalization.CultureInfo("tr-TR")) <= DateTime.Parse(b.POLIKLINIKTAR))
+                                   )
+                                {
+                                    ////  istersek iki gün üstüne denk gelen raporları filtrelme
+                                    if (ikiGunlukRapolar == "H")
                                     {
-                                        continue;
+                                        // Picks the report's start day. The value "0001-01-01" means
+                                        // the field is unset, so the inpatient start is used only when
+                                        // present, and the earlier of the two starts wins when both
+                                        // are set.
+                                        string abasTar = "";
+                                        if (b.YATRAPBASTAR == "0001-01-01")
+                                            abasTar = b.ABASTAR;
+                                        else if (b.YATRAPBASTAR != "0001-01-01" && b.ABASTAR != "0001-01-01")
+                                            if (DateTime.Parse(b.YATRAPBASTAR) < DateTime.Parse(b.ABASTAR))
+                                                abasTar = b.YATRAPBASTAR;
+                                            else
+                                                abasTar = b.ABASTAR;
+                                        else
+                                            abasTar = b.YATRAPBASTAR;
+
+                                        // The end is the outpatient end, or the inpatient end for an
+                                        // inpatient-only report (outpatient end "0001-01-01").
+                                        string abitTar = "";
+                                        abitTar = b.ABITTAR == "0001-01-01" ? b.YATRAPBITTAR : b.ABITTAR;
+                                        // With "H", reports lasting two days or less are skipped. If
+                                        // the start is day D, an end of D or D+1 is dropped and an end
+                                        // of D+2 is kept.
+                                        if ((DateTime.Parse(abasTar).AddDays(1)) >= (DateTime.Parse(abitTar)))
+                                        {
+                                            continue;
+                                        }
                                     }
+                                    //  istersek iki gün üstüne denk gelen raporları filtrelme
+
+                                    String TCKIMLIKNO = b.TCKIMLIKNO.Replace((char)13, ' ').Replace((char)10, ' ').Replace((char)9, ' ').Replace((char)12, ' ').Trim();
+                                    // Carriage return, line feed, tab and form feed become spaces so a
+                                    // record stays on one line. A semicolon inside a value is not
+                                    // escaped and would shift the columns.
+                                    String AD = b.AD.Replace((char)13, ' ').Replace((char)10, ' ').Replace((char)9, ' ').Replace((char)12, ' ').Trim();
+                                    String SOYAD = b.SOYAD.Replace((char)13, ' ').Replace((char)10, ' ').Replace((char)9, ' ').Replace((char)12, ' ').Trim();
+                                    String MEDULARAPORID = b.MEDULARAPORID.Replace((char)13, ' ').Replace((char)10, ' ').Replace((char)9, ' ').Replace((char)12, ' ').Trim();
+                                    String RAPORTAKIPNO = b.RAPORTAKIPNO.Replace((char)13, ' ').Replace((char)10, ' ').Replace((char)9, ' ').Replace((char)12, ' ').Trim();
+                                    String RAPORSIRANO = b.RAPORSIRANO.Replace((char)13, ' ').Replace((char)10, ' ').Replace((char)9, ' ').Replace((char)12, ' ').Trim();
+
+                                    string POLIKLINIKTAR = "";
+                                    // "-" means no date and gives an empty field. The check comes
+                                    // before the parse because DateTime.Parse throws on "-".
+                                    if (b.POLIKLINIKTAR != "-" && b.POLIKLINIKTAR != null)
+                                    {
+                                        // The "/" inside a custom format is the culture's date
+                                        // separator, so the result may contain '-', '.', ' ' or ':'.
+                                        // The replacements below force '/' whatever the culture.
+                                        POLIKLINIKTAR = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.POLIKLINIKTAR));
+                                        if (POLIKLINIKTAR.Contains("-")) POLIKLINIKTAR = POLIKLINIKTAR.Replace('-', '/');
+                                        if (POLIKLINIKTAR.Contains(" ")) POLIKLINIKTAR = POLIKLINIKTAR.Replace(' ', '/');
+                                        if (POLIKLINIKTAR.Contains(".")) POLIKLINIKTAR = POLIKLINIKTAR.Replace('.', '/');
+                                        if (POLIKLINIKTAR.Contains(":")) POLIKLINIKTAR = POLIKLINIKTAR.Replace(':', '/');
+                                    };
+
+                                    string YATRAPBASTAR = "";
+                                    // "0001-01-01" is also treated as no date here, so a report with
+                                    // no inpatient period leaves this column empty instead of
+                                    // 01/01/0001.
+                                    if (b.YATRAPBASTAR != "-" && b.YATRAPBASTAR != "0001-01-01" && b.YATRAPBASTAR != null)
+                                    {
+                                        YATRAPBASTAR = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.YATRAPBASTAR));
+                                        if (YATRAPBASTAR.Contains("-")) YATRAPBASTAR = YATRAPBASTAR.Replace('-', '/');
+                                        if (YATRAPBASTAR.Contains(" ")) YATRAPBASTAR = YATRAPBASTAR.Replace(' ', '/');
+                                        if (YATRAPBASTAR.Contains(".")) YATRAPBASTAR = YATRAPBASTAR.Replace('.', '/');
+                                        if (YATRAPBASTAR.Contains(":")) YATRAPBASTAR = YATRAPBASTAR.Replace(':', '/');
+                                    }
+
+                                    string YATRAPBITTAR = "";
+                                    if (b.YATRAPBITTAR != "-" && b.YATRAPBITTAR != "0001-01-01" && b.YATRAPBITTAR != null)
+                                    {
+                                        YATRAPBITTAR = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.YATRAPBITTAR));
+                                        if (YATRAPBITTAR.Contains("-")) YATRAPBITTAR = YATRAPBITTAR.Replace('-', '/');
+                                        if (YATRAPBITTAR.Contains(" ")) YATRAPBITTAR = YATRAPBITTAR.Replace(' ', '/');
+                                        if (YATRAPBITTAR.Contains(".")) YATRAPBITTAR = YATRAPBITTAR.Replace('.', '/');
+                                        if (YATRAPBITTAR.Contains(":")) YATRAPBITTAR = YATRAPBITTAR.Replace(':', '/');
+                                    }
+
+                                    string ABASTAR = "";
+                                    if (b.ABASTAR != "-" && b.ABASTAR != null)
+                                    {
+                                        ABASTAR = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.ABASTAR));
+                                        if (ABASTAR.Contains("-")) ABASTAR = ABASTAR.Replace('-', '/');
+                                        if (ABASTAR.Contains(" ")) ABASTAR = ABASTAR.Replace(' ', '/');
+                                        if (ABASTAR.Contains(".")) ABASTAR = ABASTAR.Replace('.', '/');
+                                        if (ABASTAR.Contains(":")) ABASTAR = ABASTAR.Replace(':', '/');
+                                    }
+
+                                    string ABITTAR = "";
+                                    if (b.ABITTAR != "-" && b.ABITTAR != null)
+                                    {
+                                        ABITTAR = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.ABITTAR));
+                                        if (ABITTAR.Contains("-")) ABITTAR = ABITTAR.Replace('-', '/');
+                                        if (ABITTAR.Contains(" ")) ABITTAR = ABITTAR.Replace(' ', '/');
+                                        if (ABITTAR.Contains(".")) ABITTAR = ABITTAR.Replace('.', '/');
+                                        if (ABITTAR.Contains(":")) ABITTAR = ABITTAR.Replace(':', '/');
+                                    }
+
+                                    string ISBASKONTTAR = "";
+
+                                    if (b.ISBASKONTTAR != "-" && b.ISBASKONTTAR != null)
+                                    {
+                                        ISBASKONTTAR = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.ISBASKONTTAR));
+                                        if (ISBASKONTTAR.Contains("-")) ISBASKONTTAR = ISBASKONTTAR.Replace('-', '/');
+                                        if (ISBASKONTTAR.Contains(" ")) ISBASKONTTAR = ISBASKONTTAR.Replace(' ', '/');
+                                        if (ISBASKONTTAR.Contains(".")) ISBASKONTTAR = ISBASKONTTAR.Replace('.', '/');
+                                        if (ISBASKONTTAR.Contains(":")) ISBASKONTTAR = ISBASKONTTAR.Replace(':', '/');
+                                    }
+
+                                    // These fields are not present in this result type. They stay
+                                    // empty so the row has the same 22 columns as the report-detail
+                                    // exports.
+                                    string RAPORBITTAR = "";
+                                    string ISVERENEBILDIRILDIGITARIH = "";
+
+                                    string RAPORDURUMU = b.RAPORDURUMU.Replace((char)13, ' ').Replace((char)10, ' ').Replace((char)9, ' ').Replace((char)12, ' ').Trim();
+
+                                    string VAKA = b.VAKA.Replace((char)13, ' ').Replace((char)10, ' ').Replace((char)9, ' ').Replace((char)12, ' ').Trim();
+                                    string VAKAADI = b.VAKAADI.Replace((char)13, ' ').Replace((char)10, ' ').Replace((char)9, ' ').Replace((char)12, ' ').Trim();
+                                    string TESISKODU = b.TESISKODU.Replace((char)13, ' ').Replace((char)10, ' ').Replace((char)9, ' ').Replace((char)12, ' ').Trim();
+                                    string TESISADI = b.TESISADI.Replace((char)13, ' ').Replace((char)10, ' ').Replace((char)9, ' ').Replace((char)12, ' ').Trim();
+
+                                    string ISKAZASITARIHI = "";
+                                    if (b.ISKAZASITARIHI != "-" && b.ISKAZASITARIHI != null)
+                                    {
+                                        ISKAZASITARIHI = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.ISKAZASITARIHI));
+                                        if (ISKAZASITARIHI.Contains("-")) ISKAZASITARIHI = ISKAZASITARIHI.Replace('-', '/');
+                                        if (ISKAZASITARIHI.Contains(" ")) ISKAZASITARIHI = ISKAZASITARIHI.Replace(' ', '/');
+                                        if (ISKAZASITARIHI.Contains(".")) ISKAZASITARIHI = ISKAZASITARIHI.Replace('.', '/');
+                                        if (ISKAZASITARIHI.Contains(":")) ISKAZASITARIHI = ISKAZASITARIHI.Replace(':', '/');
+                                    }
+
+                                    string DOGUMONCBASTAR = "";
+                                    if (b.DOGUMONCBASTAR != "-" && b.DOGUMONCBASTAR != null)
+                                    {
+                                        DOGUMONCBASTAR = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.DOGUMONCBASTAR));
+                                        if (DOGUMONCBASTAR.Contains("-")) DOGUMONCBASTAR = DOGUMONCBASTAR.Replace('-', '/');
+                                        if (DOGUMONCBASTAR.Contains(" ")) DOGUMONCBASTAR = DOGUMONCBASTAR.Replace(' ', '/');
+                                        if (DOGUMONCBASTAR.Contains(".")) DOGUMONCBASTAR = DOGUMONCBASTAR.Replace('.', '/');
+                                        if (DOGUMONCBASTAR.Contains(":")) DOGUMONCBASTAR = DOGUMONCBASTAR.Replace(':', '/');
+
+                                    }
+
+                                    // The column order is the file format read by the rest of the
+                                    // program. The empty sixteenth column stands where
+                                    // BASHEKIMONAYTARIHI goes in the detail exports.
+                                    string LineToWrite =
+                                        TCKIMLIKNO + ";" +
+                                        AD + ";" +
+                                        SOYAD + ";" +
+                                        MEDULARAPORID + ";" +
+                                        RAPORTAKIPNO + ";" +
+                                        RAPORSIRANO + ";" +
+                                        POLIKLINIKTAR + ";" +
+                                        YATRAPBASTAR + ";" +
+                                        YATRAPBITTAR + ";" +
+                                        ABASTAR + ";" +
+                                        ABITTAR + ";" +
+                                        ISBASKONTTAR + ";" +
+                                        RAPORBITTAR + ";" +
+                                        ISVERENEBILDIRILDIGITARIH + ";" +
+                                        RAPORDURUMU + ";" +
+                                        "" + ";" +
+                                        VAKA + ";" +
+                                        VAKAADI + ";" +
+                                        TESISKODU + ";" +
+                                        TESISADI + ";" +
+                                        ISKAZASITARIHI + ";" +
+                                        DOGUMONCBASTAR + ";";
+
+                                    w.WriteLine(LineToWrite);
+                                    // Flushing after each line keeps the rows written so far on disk
+                                    // if a later row throws.
+                                    w.Flush();
+
                                 }
-                                //  istersek iki gün üstüne denk gelen raporları filtrelme
-
-                                String TCKIMLIKNO = b.TCKIMLIKNO.Replace((char)13, ' ').Replace((char)10, ' ').Replace((char)9, ' ').Replace((char)12, ' ').Trim();
-                                // Carriage return, line feed, tab and form feed become spaces so a
-                                // record stays on one line. A semicolon inside a value is not
-                                // escaped and would shift the columns.
-                                String AD = b.AD.Replace((char)13, ' ').Replace((char)10, ' ').Replace((char)9, ' ').Replace((char)12, ' ').Trim();
-                                String SOYAD = b.SOYAD.Replace((char)13, ' ').Replace((char)10, ' ').Replace((char)9, ' ').Replace((char)12, ' ').Trim();
-                                String MEDULARAPORID = b.MEDULARAPORID.Replace((char)13, ' ').Replace((char)10, ' ').Replace((char)9, ' ').Replace((char)12, ' ').Trim();
-                                String RAPORTAKIPNO = b.RAPORTAKIPNO.Replace((char)13, ' ').Replace((char)10, ' ').Replace((char)9, ' ').Replace((char)12, ' ').Trim();
-                                String RAPORSIRANO = b.RAPORSIRANO.Replace((char)13, ' ').Replace((char)10, ' ').Replace((char)9, ' ').Replace((char)12, ' ').Trim();
-
-                                string POLIKLINIKTAR = "";
-                                // "-" means no date and gives an empty field. The check comes
-                                // before the parse because DateTime.Parse throws on "-".
-                                if (b.POLIKLINIKTAR != "-" && b.POLIKLINIKTAR != null)
-                                {
-                                    // The "/" inside a custom format is the culture's date
-                                    // separator, so the result may contain '-', '.', ' ' or ':'.
-                                    // The replacements below force '/' whatever the culture.
-                                    POLIKLINIKTAR = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.POLIKLINIKTAR));
-                                    if (POLIKLINIKTAR.Contains("-")) POLIKLINIKTAR = POLIKLINIKTAR.Replace('-', '/');
-                                    if (POLIKLINIKTAR.Contains(" ")) POLIKLINIKTAR = POLIKLINIKTAR.Replace(' ', '/');
-                                    if (POLIKLINIKTAR.Contains(".")) POLIKLINIKTAR = POLIKLINIKTAR.Replace('.', '/');
-                                    if (POLIKLINIKTAR.Contains(":")) POLIKLINIKTAR = POLIKLINIKTAR.Replace(':', '/');
-                                };
-
-                                string YATRAPBASTAR = "";
-                                // "0001-01-01" is also treated as no date here, so a report with
-                                // no inpatient period leaves this column empty instead of
-                                // 01/01/0001.
-                                if (b.YATRAPBASTAR != "-" && b.YATRAPBASTAR != "0001-01-01" && b.YATRAPBASTAR != null)
-                                {
-                                    YATRAPBASTAR = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.YATRAPBASTAR));
-                                    if (YATRAPBASTAR.Contains("-")) YATRAPBASTAR = YATRAPBASTAR.Replace('-', '/');
-                                    if (YATRAPBASTAR.Contains(" ")) YATRAPBASTAR = YATRAPBASTAR.Replace(' ', '/');
-                                    if (YATRAPBASTAR.Contains(".")) YATRAPBASTAR = YATRAPBASTAR.Replace('.', '/');
-                                    if (YATRAPBASTAR.Contains(":")) YATRAPBASTAR = YATRAPBASTAR.Replace(':', '/');
-                                }
-
-                                string YATRAPBITTAR = "";
-                                if (b.YATRAPBITTAR != "-" && b.YATRAPBITTAR != "0001-01-01" && b.YATRAPBITTAR != null)
-                                {
-                                    YATRAPBITTAR = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.YATRAPBITTAR));
-                                    if (YATRAPBITTAR.Contains("-")) YATRAPBITTAR = YATRAPBITTAR.Replace('-', '/');
-                                    if (YATRAPBITTAR.Contains(" ")) YATRAPBITTAR = YATRAPBITTAR.Replace(' ', '/');
-                                    if (YATRAPBITTAR.Contains(".")) YATRAPBITTAR = YATRAPBITTAR.Replace('.', '/');
-                                    if (YATRAPBITTAR.Contains(":")) YATRAPBITTAR = YATRAPBITTAR.Replace(':', '/');
-                                }
-
-                                string ABASTAR = "";
-                                if (b.ABASTAR != "-" && b.ABASTAR != null)
-                                {
-                                    ABASTAR = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.ABASTAR));
-                                    if (ABASTAR.Contains("-")) ABASTAR = ABASTAR.Replace('-', '/');
-                                    if (ABASTAR.Contains(" ")) ABASTAR = ABASTAR.Replace(' ', '/');
-                                    if (ABASTAR.Contains(".")) ABASTAR = ABASTAR.Replace('.', '/');
-                                    if (ABASTAR.Contains(":")) ABASTAR = ABASTAR.Replace(':', '/');
-                                }
-
-                                string ABITTAR = "";
-                                if (b.ABITTAR != "-" && b.ABITTAR != null)
-                                {
-                                    ABITTAR = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.ABITTAR));
-                                    if (ABITTAR.Contains("-")) ABITTAR = ABITTAR.Replace('-', '/');
-                                    if (ABITTAR.Contains(" ")) ABITTAR = ABITTAR.Replace(' ', '/');
-                                    if (ABITTAR.Contains(".")) ABITTAR = ABITTAR.Replace('.', '/');
-                                    if (ABITTAR.Contains(":")) ABITTAR = ABITTAR.Replace(':', '/');
-                                }
-
-                                string ISBASKONTTAR = "";
-
-                                if (b.ISBASKONTTAR != "-" && b.ISBASKONTTAR != null)
-                                {
-                                    ISBASKONTTAR = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.ISBASKONTTAR));
-                                    if (ISBASKONTTAR.Contains("-")) ISBASKONTTAR = ISBASKONTTAR.Replace('-', '/');
-                                    if (ISBASKONTTAR.Contains(" ")) ISBASKONTTAR = ISBASKONTTAR.Replace(' ', '/');
-                                    if (ISBASKONTTAR.Contains(".")) ISBASKONTTAR = ISBASKONTTAR.Replace('.', '/');
-                                    if (ISBASKONTTAR.Contains(":")) ISBASKONTTAR = ISBASKONTTAR.Replace(':', '/');
-                                }
-
-                                // These fields are not present in this result type. They stay
-                                // empty so the row has the same 22 columns as the report-detail
-                                // exports.
-                                string RAPORBITTAR = "";
-                                string ISVERENEBILDIRILDIGITARIH = "";
-
-                                string RAPORDURUMU = b.RAPORDURUMU.Replace((char)13, ' ').Replace((char)10, ' ').Replace((char)9, ' ').Replace((char)12, ' ').Trim();
-
-                                string VAKA = b.VAKA.Replace((char)13, ' ').Replace((char)10, ' ').Replace((char)9, ' ').Replace((char)12, ' ').Trim();
-                                string VAKAADI = b.VAKAADI.Replace((char)13, ' ').Replace((char)10, ' ').Replace((char)9, ' ').Replace((char)12, ' ').Trim();
-                                string TESISKODU = b.TESISKODU.Replace((char)13, ' ').Replace((char)10, ' ').Replace((char)9, ' ').Replace((char)12, ' ').Trim();
-                                string TESISADI = b.TESISADI.Replace((char)13, ' ').Replace((char)10, ' ').Replace((char)9, ' ').Replace((char)12, ' ').Trim();
-
-                                string ISKAZASITARIHI = "";
-                                if (b.ISKAZASITARIHI != "-" && b.ISKAZASITARIHI != null)
-                                {
-                                    ISKAZASITARIHI = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.ISKAZASITARIHI));
-                                    if (ISKAZASITARIHI.Contains("-")) ISKAZASITARIHI = ISKAZASITARIHI.Replace('-', '/');
-                                    if (ISKAZASITARIHI.Contains(" ")) ISKAZASITARIHI = ISKAZASITARIHI.Replace(' ', '/');
-                                    if (ISKAZASITARIHI.Contains(".")) ISKAZASITARIHI = ISKAZASITARIHI.Replace('.', '/');
-                                    if (ISKAZASITARIHI.Contains(":")) ISKAZASITARIHI = ISKAZASITARIHI.Replace(':', '/');
-                                }
-
-                                string DOGUMONCBASTAR = "";
-                                if (b.DOGUMONCBASTAR != "-" && b.DOGUMONCBASTAR != null)
-                                {
-                                    DOGUMONCBASTAR = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.DOGUMONCBASTAR));
-                                    if (DOGUMONCBASTAR.Contains("-")) DOGUMONCBASTAR = DOGUMONCBASTAR.Replace('-', '/');
-                                    if (DOGUMONCBASTAR.Contains(" ")) DOGUMONCBASTAR = DOGUMONCBASTAR.Replace(' ', '/');
-                                    if (DOGUMONCBASTAR.Contains(".")) DOGUMONCBASTAR = DOGUMONCBASTAR.Replace('.', '/');
-                                    if (DOGUMONCBASTAR.Contains(":")) DOGUMONCBASTAR = DOGUMONCBASTAR.Replace(':', '/');
-
-                                }
-
-                                // The column order is the file format read by the rest of the
-                                // program. The empty sixteenth column stands where
-                                // BASHEKIMONAYTARIHI goes in the detail exports.
-                                string LineToWrite =
-                                    TCKIMLIKNO + ";" +
-                                    AD + ";" +
-                                    SOYAD + ";" +
-                                    MEDULARAPORID + ";" +
-                                    RAPORTAKIPNO + ";" +
-                                    RAPORSIRANO + ";" +
-                                    POLIKLINIKTAR + ";" +
-                                    YATRAPBASTAR + ";" +
-                                    YATRAPBITTAR + ";" +
-                                    ABASTAR + ";" +
-                                    ABITTAR + ";" +
-                                    ISBASKONTTAR + ";" +
-                                    RAPORBITTAR + ";" +
-                                    ISVERENEBILDIRILDIGITARIH + ";" +
-                                    RAPORDURUMU + ";" +
-                                    "" + ";" +
-                                    VAKA + ";" +
-                                    VAKAADI + ";" +
-                                    TESISKODU + ";" +
-                                    TESISADI + ";" +
-                                    ISKAZASITARIHI + ";" +
-                                    DOGUMONCBASTAR + ";";
-
-                                w.WriteLine(LineToWrite);
-                                // Flushing after each line keeps the rows written so far on disk
-                                // if a later row throws.
-                                w.Flush();
-
                             }
+
                         }
 
+                        w.Close();
                     }
-
-                    w.Close();
 
                 }
                 else // RaporBean tipi yok (sonu yok)
@@ -525,7 +527,7 @@ namespace DraleFen
                                     abasTar = b.YATRAPBASTAR;
 
                                 string abitTar = "";
-                                abitTar = b.ABITTAR;
+                                abitTar = b.ABITTAR == "0001-01-01" ? b.YATRAPBITTAR : b.ABITTAR;
                                 // With "H", a report whose end is no more than one day after its
                                 // start is skipped.
                                 if ((DateTime.Parse(abasTar).AddDays(1)) >= (DateTime.Parse(abitTar)))
@@ -537,183 +539,186 @@ namespace DraleFen
                             RaporBeanlerTarihFiltersiz.Add(b);
                         }
 
-                        // If every row was filtered out, no file is written and the code stays 0.
-                        // A file from an earlier export is left in place.
+                        // If every row was filtered out, the file is emptied and the code stays 0.
                         if (RaporBeanlerTarihFiltersiz.Count > 0)
                         {
                             // The file is overwritten, not appended, in Windows-1254.
-                            TextWriter w = new StreamWriter(dosyaBilgisi, false, System.Text.Encoding.GetEncoding("windows-1254"));
-                            foreach (RaporBean b in RaporBeanlerTarihFiltersiz)
+                            using (TextWriter w = new StreamWriter(dosyaBilgisi, false, System.Text.Encoding.GetEncoding("windows-1254")))
                             {
-
-                                // Control characters are replaced so each report stays on one
-                                // semicolon-separated line.
-                                String TCKIMLIKNO = b.TCKIMLIKNO.Replace((char)13, ' ').Replace((char)10, ' ').Replace((char)9, ' ').Replace((char)12, ' ').Trim();
-                                String AD = b.AD.Replace((char)13, ' ').Replace((char)10, ' ').Replace((char)9, ' ').Replace((char)12, ' ').Trim();
-                                String SOYAD = b.SOYAD.Replace((char)13, ' ').Replace((char)10, ' ').Replace((char)9, ' ').Replace((char)12, ' ').Trim();
-                                String MEDULARAPORID = b.MEDULARAPORID.Replace((char)13, ' ').Replace((char)10, ' ').Replace((char)9, ' ').Replace((char)12, ' ').Trim();
-                                String RAPORTAKIPNO = b.RAPORTAKIPNO.Replace((char)13, ' ').Replace((char)10, ' ').Replace((char)9, ' ').Replace((char)12, ' ').Trim();
-                                String RAPORSIRANO = b.RAPORSIRANO.Replace((char)13, ' ').Replace((char)10, ' ').Replace((char)9, ' ').Replace((char)12, ' ').Trim();
-
-
-                                string POLIKLINIKTAR = "";
-                                if (b.POLIKLINIKTAR != "-" && b.POLIKLINIKTAR != null)
+                                foreach (RaporBean b in RaporBeanlerTarihFiltersiz)
                                 {
-                                    POLIKLINIKTAR = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.POLIKLINIKTAR));
-                                    if (POLIKLINIKTAR.Contains("-")) POLIKLINIKTAR = POLIKLINIKTAR.Replace('-', '/');
-                                    if (POLIKLINIKTAR.Contains(" ")) POLIKLINIKTAR = POLIKLINIKTAR.Replace(' ', '/');
-                                    if (POLIKLINIKTAR.Contains(".")) POLIKLINIKTAR = POLIKLINIKTAR.Replace('.', '/');
-                                    if (POLIKLINIKTAR.Contains(":")) POLIKLINIKTAR = POLIKLINIKTAR.Replace(':', '/');
-                                };
 
-                                string YATRAPBASTAR = "";
-                                // An unset inpatient date ("0001-01-01") is written as an empty
-                                // field.
-                                if (b.YATRAPBASTAR != "-" && b.YATRAPBASTAR != "0001-01-01" && b.YATRAPBASTAR != null)
-                                {
-                                    YATRAPBASTAR = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.YATRAPBASTAR));
-                                    if (YATRAPBASTAR.Contains("-")) YATRAPBASTAR = YATRAPBASTAR.Replace('-', '/');
-                                    if (YATRAPBASTAR.Contains(" ")) YATRAPBASTAR = YATRAPBASTAR.Replace(' ', '/');
-                                    if (YATRAPBASTAR.Contains(".")) YATRAPBASTAR = YATRAPBASTAR.Replace('.', '/');
-                                    if (YATRAPBASTAR.Contains(":")) YATRAPBASTAR = YATRAPBASTAR.Replace(':', '/');
+                                    // Control characters are replaced so each report stays on one
+                                    // semicolon-separated line.
+                                    String TCKIMLIKNO = b.TCKIMLIKNO.Replace((char)13, ' ').Replace((char)10, ' ').Replace((char)9, ' ').Replace((char)12, ' ').Trim();
+                                    String AD = b.AD.Replace((char)13, ' ').Replace((char)10, ' ').Replace((char)9, ' ').Replace((char)12, ' ').Trim();
+                                    String SOYAD = b.SOYAD.Replace((char)13, ' ').Replace((char)10, ' ').Replace((char)9, ' ').Replace((char)12, ' ').Trim();
+                                    String MEDULARAPORID = b.MEDULARAPORID.Replace((char)13, ' ').Replace((char)10, ' ').Replace((char)9, ' ').Replace((char)12, ' ').Trim();
+                                    String RAPORTAKIPNO = b.RAPORTAKIPNO.Replace((char)13, ' ').Replace((char)10, ' ').Replace((char)9, ' ').Replace((char)12, ' ').Trim();
+                                    String RAPORSIRANO = b.RAPORSIRANO.Replace((char)13, ' ').Replace((char)10, ' ').Replace((char)9, ' ').Replace((char)12, ' ').Trim();
+
+
+                                    string POLIKLINIKTAR = "";
+                                    if (b.POLIKLINIKTAR != "-" && b.POLIKLINIKTAR != null)
+                                    {
+                                        POLIKLINIKTAR = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.POLIKLINIKTAR));
+                                        if (POLIKLINIKTAR.Contains("-")) POLIKLINIKTAR = POLIKLINIKTAR.Replace('-', '/');
+                                        if (POLIKLINIKTAR.Contains(" ")) POLIKLINIKTAR = POLIKLINIKTAR.Replace(' ', '/');
+                                        if (POLIKLINIKTAR.Contains(".")) POLIKLINIKTAR = POLIKLINIKTAR.Replace('.', '/');
+                                        if (POLIKLINIKTAR.Contains(":")) POLIKLINIKTAR = POLIKLINIKTAR.Replace(':', '/');
+                                    };
+
+                                    string YATRAPBASTAR = "";
+                                    // An unset inpatient date ("0001-01-01") is written as an empty
+                                    // field.
+                                    if (b.YATRAPBASTAR != "-" && b.YATRAPBASTAR != "0001-01-01" && b.YATRAPBASTAR != null)
+                                    {
+                                        YATRAPBASTAR = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.YATRAPBASTAR));
+                                        if (YATRAPBASTAR.Contains("-")) YATRAPBASTAR = YATRAPBASTAR.Replace('-', '/');
+                                        if (YATRAPBASTAR.Contains(" ")) YATRAPBASTAR = YATRAPBASTAR.Replace(' ', '/');
+                                        if (YATRAPBASTAR.Contains(".")) YATRAPBASTAR = YATRAPBASTAR.Replace('.', '/');
+                                        if (YATRAPBASTAR.Contains(":")) YATRAPBASTAR = YATRAPBASTAR.Replace(':', '/');
+                                    }
+
+                                    string YATRAPBITTAR = "";
+                                    if (b.YATRAPBITTAR != "-" && b.YATRAPBITTAR != "0001-01-01" && b.YATRAPBITTAR != null)
+                                    {
+                                        YATRAPBITTAR = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.YATRAPBITTAR));
+                                        if (YATRAPBITTAR.Contains("-")) YATRAPBITTAR = YATRAPBITTAR.Replace('-', '/');
+                                        if (YATRAPBITTAR.Contains(" ")) YATRAPBITTAR = YATRAPBITTAR.Replace(' ', '/');
+                                        if (YATRAPBITTAR.Contains(".")) YATRAPBITTAR = YATRAPBITTAR.Replace('.', '/');
+                                        if (YATRAPBITTAR.Contains(":")) YATRAPBITTAR = YATRAPBITTAR.Replace(':', '/');
+                                    }
+
+                                    string ABASTAR = "";
+                                    if (b.ABASTAR != "-" && b.ABASTAR != null)
+                                    {
+                                        ABASTAR = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.ABASTAR));
+                                        if (ABASTAR.Contains("-")) ABASTAR = ABASTAR.Replace('-', '/');
+                                        if (ABASTAR.Contains(" ")) ABASTAR = ABASTAR.Replace(' ', '/');
+                                        if (ABASTAR.Contains(".")) ABASTAR = ABASTAR.Replace('.', '/');
+                                        if (ABASTAR.Contains(":")) ABASTAR = ABASTAR.Replace(':', '/');
+                                    }
+
+                                    string ABITTAR = "";
+                                    if (b.ABITTAR != "-" && b.ABITTAR != null)
+                                    {
+                                        ABITTAR = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.ABITTAR));
+                                        if (ABITTAR.Contains("-")) ABITTAR = ABITTAR.Replace('-', '/');
+                                        if (ABITTAR.Contains(" ")) ABITTAR = ABITTAR.Replace(' ', '/');
+                                        if (ABITTAR.Contains(".")) ABITTAR = ABITTAR.Replace('.', '/');
+                                        if (ABITTAR.Contains(":")) ABITTAR = ABITTAR.Replace(':', '/');
+                                    }
+
+                                    string ISBASKONTTAR = "";
+
+                                    if (b.ISBASKONTTAR != "-" && b.ISBASKONTTAR != null)
+                                    {
+                                        ISBASKONTTAR = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.ISBASKONTTAR));
+                                        if (ISBASKONTTAR.Contains("-")) ISBASKONTTAR = ISBASKONTTAR.Replace('-', '/');
+                                        if (ISBASKONTTAR.Contains(" ")) ISBASKONTTAR = ISBASKONTTAR.Replace(' ', '/');
+                                        if (ISBASKONTTAR.Contains(".")) ISBASKONTTAR = ISBASKONTTAR.Replace('.', '/');
+                                        if (ISBASKONTTAR.Contains(":")) ISBASKONTTAR = ISBASKONTTAR.Replace(':', '/');
+                                    }
+
+                                    string RAPORBITTAR = "";
+                                    if (b.RAPORBITTAR != "-" && b.RAPORBITTAR != null)
+                                    {
+                                        RAPORBITTAR = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.RAPORBITTAR));
+                                        if (RAPORBITTAR.Contains("-")) RAPORBITTAR = RAPORBITTAR.Replace('-', '/');
+                                        if (RAPORBITTAR.Contains(" ")) RAPORBITTAR = RAPORBITTAR.Replace(' ', '/');
+                                        if (RAPORBITTAR.Contains(".")) RAPORBITTAR = RAPORBITTAR.Replace('.', '/');
+                                        if (RAPORBITTAR.Contains(":")) RAPORBITTAR = RAPORBITTAR.Replace(':', '/');
+
+                                    }
+
+                                    string ISVERENEBILDIRILDIGITARIH = "";
+
+                                    if (b.ISVERENEBILDIRILDIGITARIH != "-" && b.ISVERENEBILDIRILDIGITARIH != null)
+                                    {
+                                        ISVERENEBILDIRILDIGITARIH = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.ISVERENEBILDIRILDIGITARIH));
+                                        if (ISVERENEBILDIRILDIGITARIH.Contains("-")) ISVERENEBILDIRILDIGITARIH = ISVERENEBILDIRILDIGITARIH.Replace('-', '/');
+                                        if (ISVERENEBILDIRILDIGITARIH.Contains(" ")) ISVERENEBILDIRILDIGITARIH = ISVERENEBILDIRILDIGITARIH.Replace(' ', '/');
+                                        if (ISVERENEBILDIRILDIGITARIH.Contains(".")) ISVERENEBILDIRILDIGITARIH = ISVERENEBILDIRILDIGITARIH.Replace('.', '/');
+                                        if (ISVERENEBILDIRILDIGITARIH.Contains(":")) ISVERENEBILDIRILDIGITARIH = ISVERENEBILDIRILDIGITARIH.Replace(':', '/');
+                                    }
+
+                                    string RAPORDURUMU = b.RAPORDURUMU.Replace((char)13, ' ').Replace((char)10, ' ').Replace((char)9, ' ').Replace((char)12, ' ').Trim();
+                                    string BASHEKIMONAYTARIHI = "";
+
+                                    if (b.BASHEKIMONAYTARIHI != "-" && b.BASHEKIMONAYTARIHI != null)
+                                    {
+                                        BASHEKIMONAYTARIHI = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.BASHEKIMONAYTARIHI));
+                                        if (BASHEKIMONAYTARIHI.Contains("-")) BASHEKIMONAYTARIHI = BASHEKIMONAYTARIHI.Replace('-', '/');
+                                        if (BASHEKIMONAYTARIHI.Contains(" ")) BASHEKIMONAYTARIHI = BASHEKIMONAYTARIHI.Replace(' ', '/');
+                                        if (BASHEKIMONAYTARIHI.Contains(".")) BASHEKIMONAYTARIHI = BASHEKIMONAYTARIHI.Replace('.', '/');
+                                        if (BASHEKIMONAYTARIHI.Contains(":")) BASHEKIMONAYTARIHI = BASHEKIMONAYTARIHI.Replace(':', '/');
+                                    };
+
+                                    string VAKA = b.VAKA.Replace((char)13, ' ').Replace((char)10, ' ').Replace((char)9, ' ').Replace((char)12, ' ').Trim();
+                                    string VAKAADI = b.VAKAADI.Replace((char)13, ' ').Replace((char)10, ' ').Replace((char)9, ' ').Replace((char)12, ' ').Trim();
+                                    string TESISKODU = b.TESISKODU.Replace((char)13, ' ').Replace((char)10, ' ').Replace((char)9, ' ').Replace((char)12, ' ').Trim();
+                                    string TESISADI = b.TESISADI.Replace((char)13, ' ').Replace((char)10, ' ').Replace((char)9, ' ').Replace((char)12, ' ').Trim();
+
+
+                                    string ISKAZASITARIHI = "";
+                                    if (b.ISKAZASITARIHI != "-" && b.ISKAZASITARIHI != null)
+                                    {
+                                        ISKAZASITARIHI = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.ISKAZASITARIHI));
+                                        if (ISKAZASITARIHI.Contains("-")) ISKAZASITARIHI = ISKAZASITARIHI.Replace('-', '/');
+                                        if (ISKAZASITARIHI.Contains(" ")) ISKAZASITARIHI = ISKAZASITARIHI.Replace(' ', '/');
+                                        if (ISKAZASITARIHI.Contains(".")) ISKAZASITARIHI = ISKAZASITARIHI.Replace('.', '/');
+                                        if (ISKAZASITARIHI.Contains(":")) ISKAZASITARIHI = ISKAZASITARIHI.Replace(':', '/');
+                                    }
+
+                                    string DOGUMONCBASTAR = "";
+                                    if (b.DOGUMONCBASTAR != "-" && b.DOGUMONCBASTAR != null)
+                                    {
+                                        DOGUMONCBASTAR = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.DOGUMONCBASTAR));
+                                        if (DOGUMONCBASTAR.Contains("-")) DOGUMONCBASTAR = DOGUMONCBASTAR.Replace('-', '/');
+                                        if (DOGUMONCBASTAR.Contains(" ")) DOGUMONCBASTAR = DOGUMONCBASTAR.Replace(' ', '/');
+                                        if (DOGUMONCBASTAR.Contains(".")) DOGUMONCBASTAR = DOGUMONCBASTAR.Replace('.', '/');
+                                        if (DOGUMONCBASTAR.Contains(":")) DOGUMONCBASTAR = DOGUMONCBASTAR.Replace(':', '/');
+
+                                    }
+
+                                    // 22 columns in the same order as RaporAramaTarihile, with
+                                    // BASHEKIMONAYTARIHI filled in here.
+                                    string LineToWrite =
+                                        TCKIMLIKNO + ";" +
+                                        AD + ";" +
+                                        SOYAD + ";" +
+                                        MEDULARAPORID + ";" +
+                                        RAPORTAKIPNO + ";" +
+                                        RAPORSIRANO + ";" +
+                                        POLIKLINIKTAR + ";" +
+                                        YATRAPBASTAR + ";" +
+                                        YATRAPBITTAR + ";" +
+                                        ABASTAR + ";" +
+                                        ABITTAR + ";" +
+                                        ISBASKONTTAR + ";" +
+                                        RAPORBITTAR + ";" +
+                                        ISVERENEBILDIRILDIGITARIH + ";" +
+                                        RAPORDURUMU + ";" +
+                                        BASHEKIMONAYTARIHI + ";" +
+                                        VAKA + ";" +
+                                        VAKAADI + ";" +
+                                        TESISKODU + ";" +
+                                        TESISADI + ";" +
+                                        ISKAZASITARIHI + ";" +
+                                        DOGUMONCBASTAR + ";";
+
+                                    w.WriteLine(LineToWrite);
+                                    w.Flush();
+
+
                                 }
 
-                                string YATRAPBITTAR = "";
-                                if (b.YATRAPBITTAR != "-" && b.YATRAPBITTAR != "0001-01-01" && b.YATRAPBITTAR != null)
-                                {
-                                    YATRAPBITTAR = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.YATRAPBITTAR));
-                                    if (YATRAPBITTAR.Contains("-")) YATRAPBITTAR = YATRAPBITTAR.Replace('-', '/');
-                                    if (YATRAPBITTAR.Contains(" ")) YATRAPBITTAR = YATRAPBITTAR.Replace(' ', '/');
-                                    if (YATRAPBITTAR.Contains(".")) YATRAPBITTAR = YATRAPBITTAR.Replace('.', '/');
-                                    if (YATRAPBITTAR.Contains(":")) YATRAPBITTAR = YATRAPBITTAR.Replace(':', '/');
-                                }
-
-                                string ABASTAR = "";
-                                if (b.ABASTAR != "-" && b.ABASTAR != null)
-                                {
-                                    ABASTAR = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.ABASTAR));
-                                    if (ABASTAR.Contains("-")) ABASTAR = ABASTAR.Replace('-', '/');
-                                    if (ABASTAR.Contains(" ")) ABASTAR = ABASTAR.Replace(' ', '/');
-                                    if (ABASTAR.Contains(".")) ABASTAR = ABASTAR.Replace('.', '/');
-                                    if (ABASTAR.Contains(":")) ABASTAR = ABASTAR.Replace(':', '/');
-                                }
-
-                                string ABITTAR = "";
-                                if (b.ABITTAR != "-" && b.ABITTAR != null)
-                                {
-                                    ABITTAR = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.ABITTAR));
-                                    if (ABITTAR.Contains("-")) ABITTAR = ABITTAR.Replace('-', '/');
-                                    if (ABITTAR.Contains(" ")) ABITTAR = ABITTAR.Replace(' ', '/');
-                                    if (ABITTAR.Contains(".")) ABITTAR = ABITTAR.Replace('.', '/');
-                                    if (ABITTAR.Contains(":")) ABITTAR = ABITTAR.Replace(':', '/');
-                                }
-
-                                string ISBASKONTTAR = "";
-
-                                if (b.ISBASKONTTAR != "-" && b.ISBASKONTTAR != null)
-                                {
-                                    ISBASKONTTAR = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.ISBASKONTTAR));
-                                    if (ISBASKONTTAR.Contains("-")) ISBASKONTTAR = ISBASKONTTAR.Replace('-', '/');
-                                    if (ISBASKONTTAR.Contains(" ")) ISBASKONTTAR = ISBASKONTTAR.Replace(' ', '/');
-                                    if (ISBASKONTTAR.Contains(".")) ISBASKONTTAR = ISBASKONTTAR.Replace('.', '/');
-                                    if (ISBASKONTTAR.Contains(":")) ISBASKONTTAR = ISBASKONTTAR.Replace(':', '/');
-                                }
-
-                                string RAPORBITTAR = "";
-                                if (b.RAPORBITTAR != "-" && b.RAPORBITTAR != null)
-                                {
-                                    RAPORBITTAR = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.RAPORBITTAR));
-                                    if (RAPORBITTAR.Contains("-")) RAPORBITTAR = RAPORBITTAR.Replace('-', '/');
-                                    if (RAPORBITTAR.Contains(" ")) RAPORBITTAR = RAPORBITTAR.Replace(' ', '/');
-                                    if (RAPORBITTAR.Contains(".")) RAPORBITTAR = RAPORBITTAR.Replace('.', '/');
-                                    if (RAPORBITTAR.Contains(":")) RAPORBITTAR = RAPORBITTAR.Replace(':', '/');
-
-                                }
-
-                                string ISVERENEBILDIRILDIGITARIH = "";
-
-                                if (b.ISVERENEBILDIRILDIGITARIH != "-" && b.ISVERENEBILDIRILDIGITARIH != null)
-                                {
-                                    ISVERENEBILDIRILDIGITARIH = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.ISVERENEBILDIRILDIGITARIH));
-                                    if (ISVERENEBILDIRILDIGITARIH.Contains("-")) ISVERENEBILDIRILDIGITARIH = ISVERENEBILDIRILDIGITARIH.Replace('-', '/');
-                                    if (ISVERENEBILDIRILDIGITARIH.Contains(" ")) ISVERENEBILDIRILDIGITARIH = ISVERENEBILDIRILDIGITARIH.Replace(' ', '/');
-                                    if (ISVERENEBILDIRILDIGITARIH.Contains(".")) ISVERENEBILDIRILDIGITARIH = ISVERENEBILDIRILDIGITARIH.Replace('.', '/');
-                                    if (ISVERENEBILDIRILDIGITARIH.Contains(":")) ISVERENEBILDIRILDIGITARIH = ISVERENEBILDIRILDIGITARIH.Replace(':', '/');
-                                }
-
-                                string RAPORDURUMU = b.RAPORDURUMU.Replace((char)13, ' ').Replace((char)10, ' ').Replace((char)9, ' ').Replace((char)12, ' ').Trim();
-                                string BASHEKIMONAYTARIHI = "";
-
-                                if (b.BASHEKIMONAYTARIHI != "-" && b.BASHEKIMONAYTARIHI != null)
-                                {
-                                    BASHEKIMONAYTARIHI = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.BASHEKIMONAYTARIHI));
-                                    if (BASHEKIMONAYTARIHI.Contains("-")) BASHEKIMONAYTARIHI = BASHEKIMONAYTARIHI.Replace('-', '/');
-                                    if (BASHEKIMONAYTARIHI.Contains(" ")) BASHEKIMONAYTARIHI = BASHEKIMONAYTARIHI.Replace(' ', '/');
-                                    if (BASHEKIMONAYTARIHI.Contains(".")) BASHEKIMONAYTARIHI = BASHEKIMONAYTARIHI.Replace('.', '/');
-                                    if (BASHEKIMONAYTARIHI.Contains(":")) BASHEKIMONAYTARIHI = BASHEKIMONAYTARIHI.Replace(':', '/');
-                                };
-
-                                string VAKA = b.VAKA.Replace((char)13, ' ').Replace((char)10, ' ').Replace((char)9, ' ').Replace((char)12, ' ').Trim();
-                                string VAKAADI = b.VAKAADI.Replace((char)13, ' ').Replace((char)10, ' ').Replace((char)9, ' ').Replace((char)12, ' ').Trim();
-                                string TESISKODU = b.TESISKODU.Replace((char)13, ' ').Replace((char)10, ' ').Replace((char)9, ' ').Replace((char)12, ' ').Trim();
-                                string TESISADI = b.TESISADI.Replace((char)13, ' ').Replace((char)10, ' ').Replace((char)9, ' ').Replace((char)12, ' ').Trim();
-
-
-                                string ISKAZASITARIHI = "";
-                                if (b.ISKAZASITARIHI != "-" && b.ISKAZASITARIHI != null)
-                                {
-                                    ISKAZASITARIHI = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.ISKAZASITARIHI));
-                                    if (ISKAZASITARIHI.Contains("-")) ISKAZASITARIHI = ISKAZASITARIHI.Replace('-', '/');
-                                    if (ISKAZASITARIHI.Contains(" ")) ISKAZASITARIHI = ISKAZASITARIHI.Replace(' ', '/');
-                                    if (ISKAZASITARIHI.Contains(".")) ISKAZASITARIHI = ISKAZASITARIHI.Replace('.', '/');
-                                    if (ISKAZASITARIHI.Contains(":")) ISKAZASITARIHI = ISKAZASITARIHI.Replace(':', '/');
-                                }
-
-                                string DOGUMONCBASTAR = "";
-                                if (b.DOGUMONCBASTAR != "-" && b.DOGUMONCBASTAR != null)
-                                {
-                                    DOGUMONCBASTAR = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.DOGUMONCBASTAR));
-                                    if (DOGUMONCBASTAR.Contains("-")) DOGUMONCBASTAR = DOGUMONCBASTAR.Replace('-', '/');
-                                    if (DOGUMONCBASTAR.Contains(" ")) DOGUMONCBASTAR = DOGUMONCBASTAR.Replace(' ', '/');
-                                    if (DOGUMONCBASTAR.Contains(".")) DOGUMONCBASTAR = DOGUMONCBASTAR.Replace('.', '/');
-                                    if (DOGUMONCBASTAR.Contains(":")) DOGUMONCBASTAR = DOGUMONCBASTAR.Replace(':', '/');
-
-                                }
-
-                                // 22 columns in the same order as RaporAramaTarihile, with
-                                // BASHEKIMONAYTARIHI filled in here.
-                                string LineToWrite =
-                                    TCKIMLIKNO + ";" +
-                                    AD + ";" +
-                                    SOYAD + ";" +
-                                    MEDULARAPORID + ";" +
-                                    RAPORTAKIPNO + ";" +
-                                    RAPORSIRANO + ";" +
-                                    POLIKLINIKTAR + ";" +
-                                    YATRAPBASTAR + ";" +
-                                    YATRAPBITTAR + ";" +
-                                    ABASTAR + ";" +
-                                    ABITTAR + ";" +
-                                    ISBASKONTTAR + ";" +
-                                    RAPORBITTAR + ";" +
-                                    ISVERENEBILDIRILDIGITARIH + ";" +
-                                    RAPORDURUMU + ";" +
-                                    BASHEKIMONAYTARIHI + ";" +
-                                    VAKA + ";" +
-                                    VAKAADI + ";" +
-                                    TESISKODU + ";" +
-                                    TESISADI + ";" +
-                                    ISKAZASITARIHI + ";" +
-                                    DOGUMONCBASTAR + ";";
-
-                                w.WriteLine(LineToWrite);
-                                w.Flush();
-
-
+                                w.Close();
                             }
-
-                            w.Close();
                         }
+                        else
+                            File.WriteAllText(dosyaBilgisi, "");
 
                     }
                     else // RaporBean tipi yok (sonu yok)
@@ -770,7 +775,7 @@ namespace DraleFen
                                         abasTar = b.YATRAPBASTAR;
 
                                     string abitTar = "";
-                                    abitTar = b.ABITTAR;
+                                    abitTar = b.ABITTAR == "0001-01-01" ? b.YATRAPBITTAR : b.ABITTAR;
                                     if ((DateTime.Parse(abasTar).AddDays(1)) >= (DateTime.Parse(abitTar)))
                                     {
                                         continue;
@@ -844,173 +849,177 @@ namespace DraleFen
 
                         if (RaporBeanler.Count > 0)
                         {
-                            TextWriter w = new StreamWriter(dosyaBilgisi, false, System.Text.Encoding.GetEncoding("windows-1254"));
-                            foreach (RaporBean b in RaporBeanler)
+                            using (TextWriter w = new StreamWriter(dosyaBilgisi, false, System.Text.Encoding.GetEncoding("windows-1254")))
                             {
-
-                                String TCKIMLIKNO = b.TCKIMLIKNO.Replace((char)13, ' ').Replace((char)10, ' ').Replace((char)9, ' ').Replace((char)12, ' ').Trim();
-                                String AD = b.AD.Replace((char)13, ' ').Replace((char)10, ' ').Replace((char)9, ' ').Replace((char)12, ' ').Trim();
-                                String SOYAD = b.SOYAD.Replace((char)13, ' ').Replace((char)10, ' ').Replace((char)9, ' ').Replace((char)12, ' ').Trim();
-                                String MEDULARAPORID = b.MEDULARAPORID.Replace((char)13, ' ').Replace((char)10, ' ').Replace((char)9, ' ').Replace((char)12, ' ').Trim();
-                                String RAPORTAKIPNO = b.RAPORTAKIPNO.Replace((char)13, ' ').Replace((char)10, ' ').Replace((char)9, ' ').Replace((char)12, ' ').Trim();
-                                String RAPORSIRANO = b.RAPORSIRANO.Replace((char)13, ' ').Replace((char)10, ' ').Replace((char)9, ' ').Replace((char)12, ' ').Trim();
-
-
-                                string POLIKLINIKTAR = "";
-                                if (b.POLIKLINIKTAR != "-" && b.POLIKLINIKTAR != null)
+                                foreach (RaporBean b in RaporBeanler)
                                 {
-                                    POLIKLINIKTAR = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.POLIKLINIKTAR));
-                                    if (POLIKLINIKTAR.Contains("-")) POLIKLINIKTAR = POLIKLINIKTAR.Replace('-', '/');
-                                    if (POLIKLINIKTAR.Contains(" ")) POLIKLINIKTAR = POLIKLINIKTAR.Replace(' ', '/');
-                                    if (POLIKLINIKTAR.Contains(".")) POLIKLINIKTAR = POLIKLINIKTAR.Replace('.', '/');
-                                    if (POLIKLINIKTAR.Contains(":")) POLIKLINIKTAR = POLIKLINIKTAR.Replace(':', '/');
-                                };
 
-                                string YATRAPBASTAR = "";
-                                if (b.YATRAPBASTAR != "-" && b.YATRAPBASTAR != "0001-01-01" && b.YATRAPBASTAR != null)
-                                {
-                                    YATRAPBASTAR = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.YATRAPBASTAR));
-                                    if (YATRAPBASTAR.Contains("-")) YATRAPBASTAR = YATRAPBASTAR.Replace('-', '/');
-                                    if (YATRAPBASTAR.Contains(" ")) YATRAPBASTAR = YATRAPBASTAR.Replace(' ', '/');
-                                    if (YATRAPBASTAR.Contains(".")) YATRAPBASTAR = YATRAPBASTAR.Replace('.', '/');
-                                    if (YATRAPBASTAR.Contains(":")) YATRAPBASTAR = YATRAPBASTAR.Replace(':', '/');
+                                    String TCKIMLIKNO = b.TCKIMLIKNO.Replace((char)13, ' ').Replace((char)10, ' ').Replace((char)9, ' ').Replace((char)12, ' ').Trim();
+                                    String AD = b.AD.Replace((char)13, ' ').Replace((char)10, ' ').Replace((char)9, ' ').Replace((char)12, ' ').Trim();
+                                    String SOYAD = b.SOYAD.Replace((char)13, ' ').Replace((char)10, ' ').Replace((char)9, ' ').Replace((char)12, ' ').Trim();
+                                    String MEDULARAPORID = b.MEDULARAPORID.Replace((char)13, ' ').Replace((char)10, ' ').Replace((char)9, ' ').Replace((char)12, ' ').Trim();
+                                    String RAPORTAKIPNO = b.RAPORTAKIPNO.Replace((char)13, ' ').Replace((char)10, ' ').Replace((char)9, ' ').Replace((char)12, ' ').Trim();
+                                    String RAPORSIRANO = b.RAPORSIRANO.Replace((char)13, ' ').Replace((char)10, ' ').Replace((char)9, ' ').Replace((char)12, ' ').Trim();
+
+
+                                    string POLIKLINIKTAR = "";
+                                    if (b.POLIKLINIKTAR != "-" && b.POLIKLINIKTAR != null)
+                                    {
+                                        POLIKLINIKTAR = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.POLIKLINIKTAR));
+                                        if (POLIKLINIKTAR.Contains("-")) POLIKLINIKTAR = POLIKLINIKTAR.Replace('-', '/');
+                                        if (POLIKLINIKTAR.Contains(" ")) POLIKLINIKTAR = POLIKLINIKTAR.Replace(' ', '/');
+                                        if (POLIKLINIKTAR.Contains(".")) POLIKLINIKTAR = POLIKLINIKTAR.Replace('.', '/');
+                                        if (POLIKLINIKTAR.Contains(":")) POLIKLINIKTAR = POLIKLINIKTAR.Replace(':', '/');
+                                    };
+
+                                    string YATRAPBASTAR = "";
+                                    if (b.YATRAPBASTAR != "-" && b.YATRAPBASTAR != "0001-01-01" && b.YATRAPBASTAR != null)
+                                    {
+                                        YATRAPBASTAR = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.YATRAPBASTAR));
+                                        if (YATRAPBASTAR.Contains("-")) YATRAPBASTAR = YATRAPBASTAR.Replace('-', '/');
+                                        if (YATRAPBASTAR.Contains(" ")) YATRAPBASTAR = YATRAPBASTAR.Replace(' ', '/');
+                                        if (YATRAPBASTAR.Contains(".")) YATRAPBASTAR = YATRAPBASTAR.Replace('.', '/');
+                                        if (YATRAPBASTAR.Contains(":")) YATRAPBASTAR = YATRAPBASTAR.Replace(':', '/');
+                                    }
+
+                                    string YATRAPBITTAR = "";
+                                    if (b.YATRAPBITTAR != "-" && b.YATRAPBITTAR != "0001-01-01" && b.YATRAPBITTAR != null)
+                                    {
+                                        YATRAPBITTAR = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.YATRAPBITTAR));
+                                        if (YATRAPBITTAR.Contains("-")) YATRAPBITTAR = YATRAPBITTAR.Replace('-', '/');
+                                        if (YATRAPBITTAR.Contains(" ")) YATRAPBITTAR = YATRAPBITTAR.Replace(' ', '/');
+                                        if (YATRAPBITTAR.Contains(".")) YATRAPBITTAR = YATRAPBITTAR.Replace('.', '/');
+                                        if (YATRAPBITTAR.Contains(":")) YATRAPBITTAR = YATRAPBITTAR.Replace(':', '/');
+                                    }
+
+                                    string ABASTAR = "";
+                                    if (b.ABASTAR != "-" && b.ABASTAR != null)
+                                    {
+                                        ABASTAR = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.ABASTAR));
+                                        if (ABASTAR.Contains("-")) ABASTAR = ABASTAR.Replace('-', '/');
+                                        if (ABASTAR.Contains(" ")) ABASTAR = ABASTAR.Replace(' ', '/');
+                                        if (ABASTAR.Contains(".")) ABASTAR = ABASTAR.Replace('.', '/');
+                                        if (ABASTAR.Contains(":")) ABASTAR = ABASTAR.Replace(':', '/');
+                                    }
+
+                                    string ABITTAR = "";
+                                    if (b.ABITTAR != "-" && b.ABITTAR != null)
+                                    {
+                                        ABITTAR = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.ABITTAR));
+                                        if (ABITTAR.Contains("-")) ABITTAR = ABITTAR.Replace('-', '/');
+                                        if (ABITTAR.Contains(" ")) ABITTAR = ABITTAR.Replace(' ', '/');
+                                        if (ABITTAR.Contains(".")) ABITTAR = ABITTAR.Replace('.', '/');
+                                        if (ABITTAR.Contains(":")) ABITTAR = ABITTAR.Replace(':', '/');
+                                    }
+
+                                    string ISBASKONTTAR = "";
+
+                                    if (b.ISBASKONTTAR != "-" && b.ISBASKONTTAR != null)
+                                    {
+                                        ISBASKONTTAR = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.ISBASKONTTAR));
+                                        if (ISBASKONTTAR.Contains("-")) ISBASKONTTAR = ISBASKONTTAR.Replace('-', '/');
+                                        if (ISBASKONTTAR.Contains(" ")) ISBASKONTTAR = ISBASKONTTAR.Replace(' ', '/');
+                                        if (ISBASKONTTAR.Contains(".")) ISBASKONTTAR = ISBASKONTTAR.Replace('.', '/');
+                                        if (ISBASKONTTAR.Contains(":")) ISBASKONTTAR = ISBASKONTTAR.Replace(':', '/');
+                                    }
+
+                                    string RAPORBITTAR = "";
+                                    if (b.RAPORBITTAR != "-" && b.RAPORBITTAR != null)
+                                    {
+                                        RAPORBITTAR = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.RAPORBITTAR));
+                                        if (RAPORBITTAR.Contains("-")) RAPORBITTAR = RAPORBITTAR.Replace('-', '/');
+                                        if (RAPORBITTAR.Contains(" ")) RAPORBITTAR = RAPORBITTAR.Replace(' ', '/');
+                                        if (RAPORBITTAR.Contains(".")) RAPORBITTAR = RAPORBITTAR.Replace('.', '/');
+                                        if (RAPORBITTAR.Contains(":")) RAPORBITTAR = RAPORBITTAR.Replace(':', '/');
+
+                                    }
+
+                                    string ISVERENEBILDIRILDIGITARIH = "";
+
+                                    if (b.ISVERENEBILDIRILDIGITARIH != "-" && b.ISVERENEBILDIRILDIGITARIH != null)
+                                    {
+                                        ISVERENEBILDIRILDIGITARIH = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.ISVERENEBILDIRILDIGITARIH));
+                                        if (ISVERENEBILDIRILDIGITARIH.Contains("-")) ISVERENEBILDIRILDIGITARIH = ISVERENEBILDIRILDIGITARIH.Replace('-', '/');
+                                        if (ISVERENEBILDIRILDIGITARIH.Contains(" ")) ISVERENEBILDIRILDIGITARIH = ISVERENEBILDIRILDIGITARIH.Replace(' ', '/');
+                                        if (ISVERENEBILDIRILDIGITARIH.Contains(".")) ISVERENEBILDIRILDIGITARIH = ISVERENEBILDIRILDIGITARIH.Replace('.', '/');
+                                        if (ISVERENEBILDIRILDIGITARIH.Contains(":")) ISVERENEBILDIRILDIGITARIH = ISVERENEBILDIRILDIGITARIH.Replace(':', '/');
+                                    }
+
+                                    string RAPORDURUMU = b.RAPORDURUMU.Replace((char)13, ' ').Replace((char)10, ' ').Replace((char)9, ' ').Replace((char)12, ' ').Trim();
+                                    string BASHEKIMONAYTARIHI = "";
+
+                                    if (b.BASHEKIMONAYTARIHI != "-" && b.BASHEKIMONAYTARIHI != null)
+                                    {
+                                        BASHEKIMONAYTARIHI = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.BASHEKIMONAYTARIHI));
+                                        if (BASHEKIMONAYTARIHI.Contains("-")) BASHEKIMONAYTARIHI = BASHEKIMONAYTARIHI.Replace('-', '/');
+                                        if (BASHEKIMONAYTARIHI.Contains(" ")) BASHEKIMONAYTARIHI = BASHEKIMONAYTARIHI.Replace(' ', '/');
+                                        if (BASHEKIMONAYTARIHI.Contains(".")) BASHEKIMONAYTARIHI = BASHEKIMONAYTARIHI.Replace('.', '/');
+                                        if (BASHEKIMONAYTARIHI.Contains(":")) BASHEKIMONAYTARIHI = BASHEKIMONAYTARIHI.Replace(':', '/');
+                                    };
+
+                                    string VAKA = b.VAKA.Replace((char)13, ' ').Replace((char)10, ' ').Replace((char)9, ' ').Replace((char)12, ' ').Trim();
+                                    string VAKAADI = b.VAKAADI.Replace((char)13, ' ').Replace((char)10, ' ').Replace((char)9, ' ').Replace((char)12, ' ').Trim();
+                                    string TESISKODU = b.TESISKODU.Replace((char)13, ' ').Replace((char)10, ' ').Replace((char)9, ' ').Replace((char)12, ' ').Trim();
+                                    string TESISADI = b.TESISADI.Replace((char)13, ' ').Replace((char)10, ' ').Replace((char)9, ' ').Replace((char)12, ' ').Trim();
+
+
+                                    string ISKAZASITARIHI = "";
+                                    if (b.ISKAZASITARIHI != "-" && b.ISKAZASITARIHI != null)
+                                    {
+                                        ISKAZASITARIHI = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.ISKAZASITARIHI));
+                                        if (ISKAZASITARIHI.Contains("-")) ISKAZASITARIHI = ISKAZASITARIHI.Replace('-', '/');
+                                        if (ISKAZASITARIHI.Contains(" ")) ISKAZASITARIHI = ISKAZASITARIHI.Replace(' ', '/');
+                                        if (ISKAZASITARIHI.Contains(".")) ISKAZASITARIHI = ISKAZASITARIHI.Replace('.', '/');
+                                        if (ISKAZASITARIHI.Contains(":")) ISKAZASITARIHI = ISKAZASITARIHI.Replace(':', '/');
+                                    }
+
+                                    string DOGUMONCBASTAR = "";
+                                    if (b.DOGUMONCBASTAR != "-" && b.DOGUMONCBASTAR != null)
+                                    {
+                                        DOGUMONCBASTAR = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.DOGUMONCBASTAR));
+                                        if (DOGUMONCBASTAR.Contains("-")) DOGUMONCBASTAR = DOGUMONCBASTAR.Replace('-', '/');
+                                        if (DOGUMONCBASTAR.Contains(" ")) DOGUMONCBASTAR = DOGUMONCBASTAR.Replace(' ', '/');
+                                        if (DOGUMONCBASTAR.Contains(".")) DOGUMONCBASTAR = DOGUMONCBASTAR.Replace('.', '/');
+                                        if (DOGUMONCBASTAR.Contains(":")) DOGUMONCBASTAR = DOGUMONCBASTAR.Replace(':', '/');
+
+                                    }
+
+                                    // 22 columns, the same layout as the ID-number branch.
+                                    string LineToWrite =
+                                        TCKIMLIKNO + ";" +
+                                        AD + ";" +
+                                        SOYAD + ";" +
+                                        MEDULARAPORID + ";" +
+                                        RAPORTAKIPNO + ";" +
+                                        RAPORSIRANO + ";" +
+                                        POLIKLINIKTAR + ";" +
+                                        YATRAPBASTAR + ";" +
+                                        YATRAPBITTAR + ";" +
+                                        ABASTAR + ";" +
+                                        ABITTAR + ";" +
+                                        ISBASKONTTAR + ";" +
+                                        RAPORBITTAR + ";" +
+                                        ISVERENEBILDIRILDIGITARIH + ";" +
+                                        RAPORDURUMU + ";" +
+                                        BASHEKIMONAYTARIHI + ";" +
+                                        VAKA + ";" +
+                                        VAKAADI + ";" +
+                                        TESISKODU + ";" +
+                                        TESISADI + ";" +
+                                        ISKAZASITARIHI + ";" +
+                                        DOGUMONCBASTAR + ";";
+
+                                    w.WriteLine(LineToWrite);
+                                    w.Flush();
+
+
                                 }
 
-                                string YATRAPBITTAR = "";
-                                if (b.YATRAPBITTAR != "-" && b.YATRAPBITTAR != "0001-01-01" && b.YATRAPBITTAR != null)
-                                {
-                                    YATRAPBITTAR = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.YATRAPBITTAR));
-                                    if (YATRAPBITTAR.Contains("-")) YATRAPBITTAR = YATRAPBITTAR.Replace('-', '/');
-                                    if (YATRAPBITTAR.Contains(" ")) YATRAPBITTAR = YATRAPBITTAR.Replace(' ', '/');
-                                    if (YATRAPBITTAR.Contains(".")) YATRAPBITTAR = YATRAPBITTAR.Replace('.', '/');
-                                    if (YATRAPBITTAR.Contains(":")) YATRAPBITTAR = YATRAPBITTAR.Replace(':', '/');
-                                }
-
-                                string ABASTAR = "";
-                                if (b.ABASTAR != "-" && b.ABASTAR != null)
-                                {
-                                    ABASTAR = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.ABASTAR));
-                                    if (ABASTAR.Contains("-")) ABASTAR = ABASTAR.Replace('-', '/');
-                                    if (ABASTAR.Contains(" ")) ABASTAR = ABASTAR.Replace(' ', '/');
-                                    if (ABASTAR.Contains(".")) ABASTAR = ABASTAR.Replace('.', '/');
-                                    if (ABASTAR.Contains(":")) ABASTAR = ABASTAR.Replace(':', '/');
-                                }
-
-                                string ABITTAR = "";
-                                if (b.ABITTAR != "-" && b.ABITTAR != null)
-                                {
-                                    ABITTAR = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.ABITTAR));
-                                    if (ABITTAR.Contains("-")) ABITTAR = ABITTAR.Replace('-', '/');
-                                    if (ABITTAR.Contains(" ")) ABITTAR = ABITTAR.Replace(' ', '/');
-                                    if (ABITTAR.Contains(".")) ABITTAR = ABITTAR.Replace('.', '/');
-                                    if (ABITTAR.Contains(":")) ABITTAR = ABITTAR.Replace(':', '/');
-                                }
-
-                                string ISBASKONTTAR = "";
-
-                                if (b.ISBASKONTTAR != "-" && b.ISBASKONTTAR != null)
-                                {
-                                    ISBASKONTTAR = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.ISBASKONTTAR));
-                                    if (ISBASKONTTAR.Contains("-")) ISBASKONTTAR = ISBASKONTTAR.Replace('-', '/');
-                                    if (ISBASKONTTAR.Contains(" ")) ISBASKONTTAR = ISBASKONTTAR.Replace(' ', '/');
-                                    if (ISBASKONTTAR.Contains(".")) ISBASKONTTAR = ISBASKONTTAR.Replace('.', '/');
-                                    if (ISBASKONTTAR.Contains(":")) ISBASKONTTAR = ISBASKONTTAR.Replace(':', '/');
-                                }
-
-                                string RAPORBITTAR = "";
-                                if (b.RAPORBITTAR != "-" && b.RAPORBITTAR != null)
-                                {
-                                    RAPORBITTAR = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.RAPORBITTAR));
-                                    if (RAPORBITTAR.Contains("-")) RAPORBITTAR = RAPORBITTAR.Replace('-', '/');
-                                    if (RAPORBITTAR.Contains(" ")) RAPORBITTAR = RAPORBITTAR.Replace(' ', '/');
-                                    if (RAPORBITTAR.Contains(".")) RAPORBITTAR = RAPORBITTAR.Replace('.', '/');
-                                    if (RAPORBITTAR.Contains(":")) RAPORBITTAR = RAPORBITTAR.Replace(':', '/');
-
-                                }
-
-                                string ISVERENEBILDIRILDIGITARIH = "";
-
-                                if (b.ISVERENEBILDIRILDIGITARIH != "-" && b.ISVERENEBILDIRILDIGITARIH != null)
-                                {
-                                    ISVERENEBILDIRILDIGITARIH = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.ISVERENEBILDIRILDIGITARIH));
-                                    if (ISVERENEBILDIRILDIGITARIH.Contains("-")) ISVERENEBILDIRILDIGITARIH = ISVERENEBILDIRILDIGITARIH.Replace('-', '/');
-                                    if (ISVERENEBILDIRILDIGITARIH.Contains(" ")) ISVERENEBILDIRILDIGITARIH = ISVERENEBILDIRILDIGITARIH.Replace(' ', '/');
-                                    if (ISVERENEBILDIRILDIGITARIH.Contains(".")) ISVERENEBILDIRILDIGITARIH = ISVERENEBILDIRILDIGITARIH.Replace('.', '/');
-                                    if (ISVERENEBILDIRILDIGITARIH.Contains(":")) ISVERENEBILDIRILDIGITARIH = ISVERENEBILDIRILDIGITARIH.Replace(':', '/');
-                                }
-
-                                string RAPORDURUMU = b.RAPORDURUMU.Replace((char)13, ' ').Replace((char)10, ' ').Replace((char)9, ' ').Replace((char)12, ' ').Trim();
-                                string BASHEKIMONAYTARIHI = "";
-
-                                if (b.BASHEKIMONAYTARIHI != "-" && b.BASHEKIMONAYTARIHI != null)
-                                {
-                                    BASHEKIMONAYTARIHI = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.BASHEKIMONAYTARIHI));
-                                    if (BASHEKIMONAYTARIHI.Contains("-")) BASHEKIMONAYTARIHI = BASHEKIMONAYTARIHI.Replace('-', '/');
-                                    if (BASHEKIMONAYTARIHI.Contains(" ")) BASHEKIMONAYTARIHI = BASHEKIMONAYTARIHI.Replace(' ', '/');
-                                    if (BASHEKIMONAYTARIHI.Contains(".")) BASHEKIMONAYTARIHI = BASHEKIMONAYTARIHI.Replace('.', '/');
-                                    if (BASHEKIMONAYTARIHI.Contains(":")) BASHEKIMONAYTARIHI = BASHEKIMONAYTARIHI.Replace(':', '/');
-                                };
-
-                                string VAKA = b.VAKA.Replace((char)13, ' ').Replace((char)10, ' ').Replace((char)9, ' ').Replace((char)12, ' ').Trim();
-                                string VAKAADI = b.VAKAADI.Replace((char)13, ' ').Replace((char)10, ' ').Replace((char)9, ' ').Replace((char)12, ' ').Trim();
-                                string TESISKODU = b.TESISKODU.Replace((char)13, ' ').Replace((char)10, ' ').Replace((char)9, ' ').Replace((char)12, ' ').Trim();
-                                string TESISADI = b.TESISADI.Replace((char)13, ' ').Replace((char)10, ' ').Replace((char)9, ' ').Replace((char)12, ' ').Trim();
-
-
-                                string ISKAZASITARIHI = "";
-                                if (b.ISKAZASITARIHI != "-" && b.ISKAZASITARIHI != null)
-                                {
-                                    ISKAZASITARIHI = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.ISKAZASITARIHI));
-                                    if (ISKAZASITARIHI.Contains("-")) ISKAZASITARIHI = ISKAZASITARIHI.Replace('-', '/');
-                                    if (ISKAZASITARIHI.Contains(" ")) ISKAZASITARIHI = ISKAZASITARIHI.Replace(' ', '/');
-                                    if (ISKAZASITARIHI.Contains(".")) ISKAZASITARIHI = ISKAZASITARIHI.Replace('.', '/');
-                                    if (ISKAZASITARIHI.Contains(":")) ISKAZASITARIHI = ISKAZASITARIHI.Replace(':', '/');
-                                }
-
-                                string DOGUMONCBASTAR = "";
-                                if (b.DOGUMONCBASTAR != "-" && b.DOGUMONCBASTAR != null)
-                                {
-                                    DOGUMONCBASTAR = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.DOGUMONCBASTAR));
-                                    if (DOGUMONCBASTAR.Contains("-")) DOGUMONCBASTAR = DOGUMONCBASTAR.Replace('-', '/');
-                                    if (DOGUMONCBASTAR.Contains(" ")) DOGUMONCBASTAR = DOGUMONCBASTAR.Replace(' ', '/');
-                                    if (DOGUMONCBASTAR.Contains(".")) DOGUMONCBASTAR = DOGUMONCBASTAR.Replace('.', '/');
-                                    if (DOGUMONCBASTAR.Contains(":")) DOGUMONCBASTAR = DOGUMONCBASTAR.Replace(':', '/');
-
-                                }
-
-                                // 22 columns, the same layout as the ID-number branch.
-                                string LineToWrite =
-                                    TCKIMLIKNO + ";" +
-                                    AD + ";" +
-                                    SOYAD + ";" +
-                                    MEDULARAPORID + ";" +
-                                    RAPORTAKIPNO + ";" +
-                                    RAPORSIRANO + ";" +
-                                    POLIKLINIKTAR + ";" +
-                                    YATRAPBASTAR + ";" +
-                                    YATRAPBITTAR + ";" +
-                                    ABASTAR + ";" +
-                                    ABITTAR + ";" +
-                                    ISBASKONTTAR + ";" +
-                                    RAPORBITTAR + ";" +
-                                    ISVERENEBILDIRILDIGITARIH + ";" +
-                                    RAPORDURUMU + ";" +
-                                    BASHEKIMONAYTARIHI + ";" +
-                                    VAKA + ";" +
-                                    VAKAADI + ";" +
-                                    TESISKODU + ";" +
-                                    TESISADI + ";" +
-                                    ISKAZASITARIHI + ";" +
-                                    DOGUMONCBASTAR + ";";
-
-                                w.WriteLine(LineToWrite);
-                                w.Flush();
-
-
+                                w.Close();
                             }
-
-                            w.Close();
                         }
+                        else
+                            File.WriteAllText(dosyaBilgisi, "");
 
                     }
                     else // RaporBean tipi yok (sonu yok)
@@ -1069,164 +1078,166 @@ namespace DraleFen
                 // An empty array gives -2 and a message box. Otherwise the file is overwritten.
                 if (raporAramaKimlikNoService.raporBeanArray.Length > 0)
                 {
-                    TextWriter w = new StreamWriter(dosyaBilgisi, false, System.Text.Encoding.GetEncoding("windows-1254"));
-                    foreach (RaporBean b in raporAramaKimlikNoService.raporBeanArray)
+                    using (TextWriter w = new StreamWriter(dosyaBilgisi, false, System.Text.Encoding.GetEncoding("windows-1254")))
                     {
-
-                        String TCKIMLIKNO = b.TCKIMLIKNO;
-                        String AD = b.AD;
-                        String SOYAD = b.SOYAD;
-                        String MEDULARAPORID = b.MEDULARAPORID;
-                        String RAPORTAKIPNO = b.RAPORTAKIPNO;
-                        String RAPORSIRANO = b.RAPORSIRANO;
-
-
-                        string POLIKLINIKTAR = "";
-                        if (b.POLIKLINIKTAR != "-" && b.POLIKLINIKTAR != null)
+                        foreach (RaporBean b in raporAramaKimlikNoService.raporBeanArray)
                         {
-                            POLIKLINIKTAR = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.POLIKLINIKTAR));
-                            if (POLIKLINIKTAR.Contains("-")) POLIKLINIKTAR = POLIKLINIKTAR.Replace('-', '/');
-                            if (POLIKLINIKTAR.Contains(" ")) POLIKLINIKTAR = POLIKLINIKTAR.Replace(' ', '/');
-                            if (POLIKLINIKTAR.Contains(".")) POLIKLINIKTAR = POLIKLINIKTAR.Replace('.', '/');
-                            if (POLIKLINIKTAR.Contains(":")) POLIKLINIKTAR = POLIKLINIKTAR.Replace(':', '/');
-                        };
 
-                        string YATRAPBASTAR = "";
-                        // "0001-01-01" means no inpatient period and leaves the column empty, as in
-                        // the other exports.
-                        if (b.YATRAPBASTAR != "-" && b.YATRAPBASTAR != "0001-01-01" && b.YATRAPBASTAR != null)
-                        {
-                            YATRAPBASTAR = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.YATRAPBASTAR));
-                            if (YATRAPBASTAR.Contains("-")) YATRAPBASTAR = YATRAPBASTAR.Replace('-', '/');
-                            if (YATRAPBASTAR.Contains(" ")) YATRAPBASTAR = YATRAPBASTAR.Replace(' ', '/');
-                            if (YATRAPBASTAR.Contains(".")) YATRAPBASTAR = YATRAPBASTAR.Replace('.', '/');
-                            if (YATRAPBASTAR.Contains(":")) YATRAPBASTAR = YATRAPBASTAR.Replace(':', '/');
+                            String TCKIMLIKNO = b.TCKIMLIKNO;
+                            String AD = b.AD;
+                            String SOYAD = b.SOYAD;
+                            String MEDULARAPORID = b.MEDULARAPORID;
+                            String RAPORTAKIPNO = b.RAPORTAKIPNO;
+                            String RAPORSIRANO = b.RAPORSIRANO;
+
+
+                            string POLIKLINIKTAR = "";
+                            if (b.POLIKLINIKTAR != "-" && b.POLIKLINIKTAR != null)
+                            {
+                                POLIKLINIKTAR = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.POLIKLINIKTAR));
+                                if (POLIKLINIKTAR.Contains("-")) POLIKLINIKTAR = POLIKLINIKTAR.Replace('-', '/');
+                                if (POLIKLINIKTAR.Contains(" ")) POLIKLINIKTAR = POLIKLINIKTAR.Replace(' ', '/');
+                                if (POLIKLINIKTAR.Contains(".")) POLIKLINIKTAR = POLIKLINIKTAR.Replace('.', '/');
+                                if (POLIKLINIKTAR.Contains(":")) POLIKLINIKTAR = POLIKLINIKTAR.Replace(':', '/');
+                            };
+
+                            string YATRAPBASTAR = "";
+                            // "0001-01-01" means no inpatient period and leaves the column empty, as in
+                            // the other exports.
+                            if (b.YATRAPBASTAR != "-" && b.YATRAPBASTAR != "0001-01-01" && b.YATRAPBASTAR != null)
+                            {
+                                YATRAPBASTAR = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.YATRAPBASTAR));
+                                if (YATRAPBASTAR.Contains("-")) YATRAPBASTAR = YATRAPBASTAR.Replace('-', '/');
+                                if (YATRAPBASTAR.Contains(" ")) YATRAPBASTAR = YATRAPBASTAR.Replace(' ', '/');
+                                if (YATRAPBASTAR.Contains(".")) YATRAPBASTAR = YATRAPBASTAR.Replace('.', '/');
+                                if (YATRAPBASTAR.Contains(":")) YATRAPBASTAR = YATRAPBASTAR.Replace(':', '/');
+                            }
+
+                            string ABASTAR = "";
+                            if (b.ABASTAR != "-" && b.ABASTAR != null)
+                            {
+                                ABASTAR = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.ABASTAR));
+                                if (ABASTAR.Contains("-")) ABASTAR = ABASTAR.Replace('-', '/');
+                                if (ABASTAR.Contains(" ")) ABASTAR = ABASTAR.Replace(' ', '/');
+                                if (ABASTAR.Contains(".")) ABASTAR = ABASTAR.Replace('.', '/');
+                                if (ABASTAR.Contains(":")) ABASTAR = ABASTAR.Replace(':', '/');
+                            }
+
+                            string ABITTAR = "";
+                            if (b.ABITTAR != "-" && b.ABITTAR != null)
+                            {
+                                ABITTAR = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.ABITTAR));
+                                if (ABITTAR.Contains("-")) ABITTAR = ABITTAR.Replace('-', '/');
+                                if (ABITTAR.Contains(" ")) ABITTAR = ABITTAR.Replace(' ', '/');
+                                if (ABITTAR.Contains(".")) ABITTAR = ABITTAR.Replace('.', '/');
+                                if (ABITTAR.Contains(":")) ABITTAR = ABITTAR.Replace(':', '/');
+                            }
+
+                            string ISBASKONTTAR = "";
+
+                            if (b.ISBASKONTTAR != "-" && b.ISBASKONTTAR != null)
+                            {
+                                ISBASKONTTAR = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.ISBASKONTTAR));
+                                if (ISBASKONTTAR.Contains("-")) ISBASKONTTAR = ISBASKONTTAR.Replace('-', '/');
+                                if (ISBASKONTTAR.Contains(" ")) ISBASKONTTAR = ISBASKONTTAR.Replace(' ', '/');
+                                if (ISBASKONTTAR.Contains(".")) ISBASKONTTAR = ISBASKONTTAR.Replace('.', '/');
+                                if (ISBASKONTTAR.Contains(":")) ISBASKONTTAR = ISBASKONTTAR.Replace(':', '/');
+                            }
+
+                            string RAPORBITTAR = "";
+                            if (b.RAPORBITTAR != "-" && b.RAPORBITTAR != null)
+                            {
+                                RAPORBITTAR = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.RAPORBITTAR));
+                                if (RAPORBITTAR.Contains("-")) RAPORBITTAR = RAPORBITTAR.Replace('-', '/');
+                                if (RAPORBITTAR.Contains(" ")) RAPORBITTAR = RAPORBITTAR.Replace(' ', '/');
+                                if (RAPORBITTAR.Contains(".")) RAPORBITTAR = RAPORBITTAR.Replace('.', '/');
+                                if (RAPORBITTAR.Contains(":")) RAPORBITTAR = RAPORBITTAR.Replace(':', '/');
+
+                            }
+
+                            string ISVERENEBILDIRILDIGITARIH = "";
+
+                            if (b.ISVERENEBILDIRILDIGITARIH != "-" && b.ISVERENEBILDIRILDIGITARIH != null)
+                            {
+                                ISVERENEBILDIRILDIGITARIH = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.ISVERENEBILDIRILDIGITARIH));
+                                if (ISVERENEBILDIRILDIGITARIH.Contains("-")) ISVERENEBILDIRILDIGITARIH = ISVERENEBILDIRILDIGITARIH.Replace('-', '/');
+                                if (ISVERENEBILDIRILDIGITARIH.Contains(" ")) ISVERENEBILDIRILDIGITARIH = ISVERENEBILDIRILDIGITARIH.Replace(' ', '/');
+                                if (ISVERENEBILDIRILDIGITARIH.Contains(".")) ISVERENEBILDIRILDIGITARIH = ISVERENEBILDIRILDIGITARIH.Replace('.', '/');
+                                if (ISVERENEBILDIRILDIGITARIH.Contains(":")) ISVERENEBILDIRILDIGITARIH = ISVERENEBILDIRILDIGITARIH.Replace(':', '/');
+                            }
+
+                            string RAPORDURUMU = b.RAPORDURUMU;
+                            string BASHEKIMONAYTARIHI = "";
+
+                            if (b.BASHEKIMONAYTARIHI != "-" && b.BASHEKIMONAYTARIHI != null)
+                            {
+                                BASHEKIMONAYTARIHI = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.BASHEKIMONAYTARIHI));
+                                if (BASHEKIMONAYTARIHI.Contains("-")) BASHEKIMONAYTARIHI = BASHEKIMONAYTARIHI.Replace('-', '/');
+                                if (BASHEKIMONAYTARIHI.Contains(" ")) BASHEKIMONAYTARIHI = BASHEKIMONAYTARIHI.Replace(' ', '/');
+                                if (BASHEKIMONAYTARIHI.Contains(".")) BASHEKIMONAYTARIHI = BASHEKIMONAYTARIHI.Replace('.', '/');
+                                if (BASHEKIMONAYTARIHI.Contains(":")) BASHEKIMONAYTARIHI = BASHEKIMONAYTARIHI.Replace(':', '/');
+                            };
+                            string VAKA = b.VAKA;
+                            string VAKAADI = b.VAKAADI;
+                            string TESISKODU = b.TESISKODU;
+                            string TESISADI = b.TESISADI;
+
+
+                            string ISKAZASITARIHI = "";
+                            if (b.ISKAZASITARIHI != "-" && b.ISKAZASITARIHI != null)
+                            {
+                                ISKAZASITARIHI = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.ISKAZASITARIHI));
+                                if (ISKAZASITARIHI.Contains("-")) ISKAZASITARIHI = ISKAZASITARIHI.Replace('-', '/');
+                                if (ISKAZASITARIHI.Contains(" ")) ISKAZASITARIHI = ISKAZASITARIHI.Replace(' ', '/');
+                                if (ISKAZASITARIHI.Contains(".")) ISKAZASITARIHI = ISKAZASITARIHI.Replace('.', '/');
+                                if (ISKAZASITARIHI.Contains(":")) ISKAZASITARIHI = ISKAZASITARIHI.Replace(':', '/');
+                            }
+
+                            string DOGUMONCBASTAR = "";
+                            if (b.DOGUMONCBASTAR != "-" && b.DOGUMONCBASTAR != null)
+                            {
+                                DOGUMONCBASTAR = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.DOGUMONCBASTAR));
+                                if (DOGUMONCBASTAR.Contains("-")) DOGUMONCBASTAR = DOGUMONCBASTAR.Replace('-', '/');
+                                if (DOGUMONCBASTAR.Contains(" ")) DOGUMONCBASTAR = DOGUMONCBASTAR.Replace(' ', '/');
+                                if (DOGUMONCBASTAR.Contains(".")) DOGUMONCBASTAR = DOGUMONCBASTAR.Replace('.', '/');
+                                if (DOGUMONCBASTAR.Contains(":")) DOGUMONCBASTAR = DOGUMONCBASTAR.Replace(':', '/');
+
+                            }
+
+                            // This layout has no YATRAPBITTAR column, so it has 21 columns, one fewer
+                            // than the date searches. Readers of this file must not assume the
+                            // 22-column order.
+                            string LineToWrite =
+                                TCKIMLIKNO + ";" +
+                                AD + ";" +
+                                SOYAD + ";" +
+                                MEDULARAPORID + ";" +
+                                RAPORTAKIPNO + ";" +
+                                RAPORSIRANO + ";" +
+                                POLIKLINIKTAR + ";" +
+                                YATRAPBASTAR + ";" +
+                                ABASTAR + ";" +
+                                ABITTAR + ";" +
+                                ISBASKONTTAR + ";" +
+                                RAPORBITTAR + ";" +
+                                ISVERENEBILDIRILDIGITARIH + ";" +
+                                RAPORDURUMU + ";" +
+                                BASHEKIMONAYTARIHI + ";" +
+                                VAKA + ";" +
+                                VAKAADI + ";" +
+                                TESISKODU + ";" +
+                                TESISADI + ";" +
+                                ISKAZASITARIHI + ";" +
+                                DOGUMONCBASTAR + ";";
+
+                            w.WriteLine(LineToWrite);
+                            w.Flush();
+
+
                         }
 
-                        string ABASTAR = "";
-                        if (b.ABASTAR != "-" && b.ABASTAR != null)
-                        {
-                            ABASTAR = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.ABASTAR));
-                            if (ABASTAR.Contains("-")) ABASTAR = ABASTAR.Replace('-', '/');
-                            if (ABASTAR.Contains(" ")) ABASTAR = ABASTAR.Replace(' ', '/');
-                            if (ABASTAR.Contains(".")) ABASTAR = ABASTAR.Replace('.', '/');
-                            if (ABASTAR.Contains(":")) ABASTAR = ABASTAR.Replace(':', '/');
-                        }
-
-                        string ABITTAR = "";
-                        if (b.ABITTAR != "-" && b.ABITTAR != null)
-                        {
-                            ABITTAR = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.ABITTAR));
-                            if (ABITTAR.Contains("-")) ABITTAR = ABITTAR.Replace('-', '/');
-                            if (ABITTAR.Contains(" ")) ABITTAR = ABITTAR.Replace(' ', '/');
-                            if (ABITTAR.Contains(".")) ABITTAR = ABITTAR.Replace('.', '/');
-                            if (ABITTAR.Contains(":")) ABITTAR = ABITTAR.Replace(':', '/');
-                        }
-
-                        string ISBASKONTTAR = "";
-
-                        if (b.ISBASKONTTAR != "-" && b.ISBASKONTTAR != null)
-                        {
-                            ISBASKONTTAR = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.ISBASKONTTAR));
-                            if (ISBASKONTTAR.Contains("-")) ISBASKONTTAR = ISBASKONTTAR.Replace('-', '/');
-                            if (ISBASKONTTAR.Contains(" ")) ISBASKONTTAR = ISBASKONTTAR.Replace(' ', '/');
-                            if (ISBASKONTTAR.Contains(".")) ISBASKONTTAR = ISBASKONTTAR.Replace('.', '/');
-                            if (ISBASKONTTAR.Contains(":")) ISBASKONTTAR = ISBASKONTTAR.Replace(':', '/');
-                        }
-
-                        string RAPORBITTAR = "";
-                        if (b.RAPORBITTAR != "-" && b.RAPORBITTAR != null)
-                        {
-                            RAPORBITTAR = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.RAPORBITTAR));
-                            if (RAPORBITTAR.Contains("-")) RAPORBITTAR = RAPORBITTAR.Replace('-', '/');
-                            if (RAPORBITTAR.Contains(" ")) RAPORBITTAR = RAPORBITTAR.Replace(' ', '/');
-                            if (RAPORBITTAR.Contains(".")) RAPORBITTAR = RAPORBITTAR.Replace('.', '/');
-                            if (RAPORBITTAR.Contains(":")) RAPORBITTAR = RAPORBITTAR.Replace(':', '/');
-
-                        }
-
-                        string ISVERENEBILDIRILDIGITARIH = "";
-
-                        if (b.ISVERENEBILDIRILDIGITARIH != "-" && b.ISVERENEBILDIRILDIGITARIH != null)
-                        {
-                            ISVERENEBILDIRILDIGITARIH = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.ISVERENEBILDIRILDIGITARIH));
-                            if (ISVERENEBILDIRILDIGITARIH.Contains("-")) ISVERENEBILDIRILDIGITARIH = ISVERENEBILDIRILDIGITARIH.Replace('-', '/');
-                            if (ISVERENEBILDIRILDIGITARIH.Contains(" ")) ISVERENEBILDIRILDIGITARIH = ISVERENEBILDIRILDIGITARIH.Replace(' ', '/');
-                            if (ISVERENEBILDIRILDIGITARIH.Contains(".")) ISVERENEBILDIRILDIGITARIH = ISVERENEBILDIRILDIGITARIH.Replace('.', '/');
-                            if (ISVERENEBILDIRILDIGITARIH.Contains(":")) ISVERENEBILDIRILDIGITARIH = ISVERENEBILDIRILDIGITARIH.Replace(':', '/');
-                        }
-
-                        string RAPORDURUMU = b.RAPORDURUMU;
-                        string BASHEKIMONAYTARIHI = "";
-
-                        if (b.BASHEKIMONAYTARIHI != "-" && b.BASHEKIMONAYTARIHI != null)
-                        {
-                            BASHEKIMONAYTARIHI = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.BASHEKIMONAYTARIHI));
-                            if (BASHEKIMONAYTARIHI.Contains("-")) BASHEKIMONAYTARIHI = BASHEKIMONAYTARIHI.Replace('-', '/');
-                            if (BASHEKIMONAYTARIHI.Contains(" ")) BASHEKIMONAYTARIHI = BASHEKIMONAYTARIHI.Replace(' ', '/');
-                            if (BASHEKIMONAYTARIHI.Contains(".")) BASHEKIMONAYTARIHI = BASHEKIMONAYTARIHI.Replace('.', '/');
-                            if (BASHEKIMONAYTARIHI.Contains(":")) BASHEKIMONAYTARIHI = BASHEKIMONAYTARIHI.Replace(':', '/');
-                        };
-                        string VAKA = b.VAKA;
-                        string VAKAADI = b.VAKAADI;
-                        string TESISKODU = b.TESISKODU;
-                        string TESISADI = b.TESISADI;
-
-
-                        string ISKAZASITARIHI = "";
-                        if (b.ISKAZASITARIHI != "-" && b.ISKAZASITARIHI != null)
-                        {
-                            ISKAZASITARIHI = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.ISKAZASITARIHI));
-                            if (ISKAZASITARIHI.Contains("-")) ISKAZASITARIHI = ISKAZASITARIHI.Replace('-', '/');
-                            if (ISKAZASITARIHI.Contains(" ")) ISKAZASITARIHI = ISKAZASITARIHI.Replace(' ', '/');
-                            if (ISKAZASITARIHI.Contains(".")) ISKAZASITARIHI = ISKAZASITARIHI.Replace('.', '/');
-                            if (ISKAZASITARIHI.Contains(":")) ISKAZASITARIHI = ISKAZASITARIHI.Replace(':', '/');
-                        }
-
-                        string DOGUMONCBASTAR = "";
-                        if (b.DOGUMONCBASTAR != "-" && b.DOGUMONCBASTAR != null)
-                        {
-                            DOGUMONCBASTAR = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.DOGUMONCBASTAR));
-                            if (DOGUMONCBASTAR.Contains("-")) DOGUMONCBASTAR = DOGUMONCBASTAR.Replace('-', '/');
-                            if (DOGUMONCBASTAR.Contains(" ")) DOGUMONCBASTAR = DOGUMONCBASTAR.Replace(' ', '/');
-                            if (DOGUMONCBASTAR.Contains(".")) DOGUMONCBASTAR = DOGUMONCBASTAR.Replace('.', '/');
-                            if (DOGUMONCBASTAR.Contains(":")) DOGUMONCBASTAR = DOGUMONCBASTAR.Replace(':', '/');
-
-                        }
-
-                        // This layout has no YATRAPBITTAR column, so it has 21 columns, one fewer
-                        // than the date searches. Readers of this file must not assume the
-                        // 22-column order.
-                        string LineToWrite =
-                            TCKIMLIKNO + ";" +
-                            AD + ";" +
-                            SOYAD + ";" +
-                            MEDULARAPORID + ";" +
-                            RAPORTAKIPNO + ";" +
-                            RAPORSIRANO + ";" +
-                            POLIKLINIKTAR + ";" +
-                            YATRAPBASTAR + ";" +
-                            ABASTAR + ";" +
-                            ABITTAR + ";" +
-                            ISBASKONTTAR + ";" +
-                            RAPORBITTAR + ";" +
-                            ISVERENEBILDIRILDIGITARIH + ";" +
-                            RAPORDURUMU + ";" +
-                            BASHEKIMONAYTARIHI + ";" +
-                            VAKA + ";" +
-                            VAKAADI + ";" +
-                            TESISKODU + ";" +
-                            TESISADI + ";" +
-                            ISKAZASITARIHI + ";" +
-                            DOGUMONCBASTAR + ";";
-
-                        w.WriteLine(LineToWrite);
-                        w.Flush();
-
-
+                        w.Close();
                     }
-
-                    w.Close();
                 }
                 else // RaporBean tipi yok (sonu yok)
                 {
@@ -1423,93 +1434,95 @@ namespace DraleFen
                 {
                     // The file is overwritten. If rows exist but none match tckimlikno, it ends up
                     // empty with code 0.
-                    TextWriter w = new StreamWriter(dosyaBilgisi, false, System.Text.Encoding.GetEncoding("windows-1254"));
-                    foreach (OnayliRaporlarTarihleBean b in onayliRaporlarTarihleService.onayliRaporlarTarihleBeanArray)
+                    using (TextWriter w = new StreamWriter(dosyaBilgisi, false, System.Text.Encoding.GetEncoding("windows-1254")))
                     {
-                        // An empty tckimlikno accepts all rows. Otherwise an exact match is
-                        // required, without trimming.
-                        if (
-                            tckimlikno == "" || (b.TCKIMLIKNO == tckimlikno)
-                           )         // tc no girildiyse filtre yapsın.
+                        foreach (OnayliRaporlarTarihleBean b in onayliRaporlarTarihleService.onayliRaporlarTarihleBeanArray)
                         {
-
-                            // These values are written raw, without control-character replacement.
-                            String TCKIMLIKNO = b.TCKIMLIKNO;
-                            String AD = b.AD;
-                            String SOYAD = b.SOYAD;
-                            String MEDULARAPORID = b.MEDULARAPORID;
-                            String RAPORTAKIPNO = b.RAPORTAKIPNO;
-                            String RAPORSIRANO = b.RAPORSIRANO;
-
-                            string POLIKLINIKTAR = "";
-                            string ISBASKONTTAR = "";
-                            string ISKAZASITARIHI = "";
-
-                            String VAKA = b.VAKA;
-                            string VAKAADI = b.VAKAADI;
-                            // These columns are always empty in this export. They keep the
-                            // 17-column layout the reader expects.
-                            string TESISKODU = "";
-                            string TESISADI = "";
-                            string RAPORORTALAMASI = "";
-                            string ISYERIUNVANI = "";
-                            string EKALAN1 = "";
-                            string EKALAN2 = "";
-
-                            if (b.POLIKLINIKTAR != "-" && b.POLIKLINIKTAR != null)
+                            // An empty tckimlikno accepts all rows. Otherwise an exact match is
+                            // required, without trimming.
+                            if (
+                                tckimlikno == "" || (b.TCKIMLIKNO == tckimlikno)
+                               )         // tc no girildiyse filtre yapsın.
                             {
-                                POLIKLINIKTAR = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.POLIKLINIKTAR));
-                                if (POLIKLINIKTAR.Contains("-")) POLIKLINIKTAR = POLIKLINIKTAR.Replace('-', '/');
-                                if (POLIKLINIKTAR.Contains(" ")) POLIKLINIKTAR = POLIKLINIKTAR.Replace(' ', '/');
-                                if (POLIKLINIKTAR.Contains(".")) POLIKLINIKTAR = POLIKLINIKTAR.Replace('.', '/');
-                                if (POLIKLINIKTAR.Contains(":")) POLIKLINIKTAR = POLIKLINIKTAR.Replace(':', '/');
-                            };
-                            if (b.ISBASKONTTAR != "-" && b.ISBASKONTTAR != null)
-                            {
-                                ISBASKONTTAR = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.ISBASKONTTAR));
-                                if (ISBASKONTTAR.Contains("-")) ISBASKONTTAR = ISBASKONTTAR.Replace('-', '/');
-                                if (ISBASKONTTAR.Contains(" ")) ISBASKONTTAR = ISBASKONTTAR.Replace(' ', '/');
-                                if (ISBASKONTTAR.Contains(".")) ISBASKONTTAR = ISBASKONTTAR.Replace('.', '/');
-                                if (ISBASKONTTAR.Contains(":")) ISBASKONTTAR = ISBASKONTTAR.Replace(':', '/');
+
+                                // These values are written raw, without control-character replacement.
+                                String TCKIMLIKNO = b.TCKIMLIKNO;
+                                String AD = b.AD;
+                                String SOYAD = b.SOYAD;
+                                String MEDULARAPORID = b.MEDULARAPORID;
+                                String RAPORTAKIPNO = b.RAPORTAKIPNO;
+                                String RAPORSIRANO = b.RAPORSIRANO;
+
+                                string POLIKLINIKTAR = "";
+                                string ISBASKONTTAR = "";
+                                string ISKAZASITARIHI = "";
+
+                                String VAKA = b.VAKA;
+                                string VAKAADI = b.VAKAADI;
+                                // These columns are always empty in this export. They keep the
+                                // 17-column layout the reader expects.
+                                string TESISKODU = "";
+                                string TESISADI = "";
+                                string RAPORORTALAMASI = "";
+                                string ISYERIUNVANI = "";
+                                string EKALAN1 = "";
+                                string EKALAN2 = "";
+
+                                if (b.POLIKLINIKTAR != "-" && b.POLIKLINIKTAR != null)
+                                {
+                                    POLIKLINIKTAR = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.POLIKLINIKTAR));
+                                    if (POLIKLINIKTAR.Contains("-")) POLIKLINIKTAR = POLIKLINIKTAR.Replace('-', '/');
+                                    if (POLIKLINIKTAR.Contains(" ")) POLIKLINIKTAR = POLIKLINIKTAR.Replace(' ', '/');
+                                    if (POLIKLINIKTAR.Contains(".")) POLIKLINIKTAR = POLIKLINIKTAR.Replace('.', '/');
+                                    if (POLIKLINIKTAR.Contains(":")) POLIKLINIKTAR = POLIKLINIKTAR.Replace(':', '/');
+                                };
+                                if (b.ISBASKONTTAR != "-" && b.ISBASKONTTAR != null)
+                                {
+                                    ISBASKONTTAR = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.ISBASKONTTAR));
+                                    if (ISBASKONTTAR.Contains("-")) ISBASKONTTAR = ISBASKONTTAR.Replace('-', '/');
+                                    if (ISBASKONTTAR.Contains(" ")) ISBASKONTTAR = ISBASKONTTAR.Replace(' ', '/');
+                                    if (ISBASKONTTAR.Contains(".")) ISBASKONTTAR = ISBASKONTTAR.Replace('.', '/');
+                                    if (ISBASKONTTAR.Contains(":")) ISBASKONTTAR = ISBASKONTTAR.Replace(':', '/');
+                                }
+
+                                if (b.ISKAZASITARIHI != "-" && b.ISKAZASITARIHI != null)
+                                {
+                                    ISKAZASITARIHI = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.ISKAZASITARIHI));
+                                    if (ISKAZASITARIHI.Contains("-")) ISKAZASITARIHI = ISKAZASITARIHI.Replace('-', '/');
+                                    if (ISKAZASITARIHI.Contains(" ")) ISKAZASITARIHI = ISKAZASITARIHI.Replace(' ', '/');
+                                    if (ISKAZASITARIHI.Contains(".")) ISKAZASITARIHI = ISKAZASITARIHI.Replace('.', '/');
+                                    if (ISKAZASITARIHI.Contains(":")) ISKAZASITARIHI = ISKAZASITARIHI.Replace(':', '/');
+                                }
+
+                                // 17 columns, a different layout from the pending-report files.
+                                string LineToWrite =
+                                    TCKIMLIKNO + ";" +
+                                    AD + ";" +
+                                    SOYAD + ";" +
+                                    MEDULARAPORID + ";" +
+                                    RAPORTAKIPNO + ";" +
+                                    RAPORSIRANO + ";" +
+                                    POLIKLINIKTAR + ";" +
+                                    ISBASKONTTAR + ";" +
+                                    ISKAZASITARIHI + ";" +
+                                    VAKA + ";" +
+                                    VAKAADI + ";" +
+                                    TESISKODU + ";" +
+                                    TESISADI + ";" +
+                                    RAPORORTALAMASI + ";" +
+                                    ISYERIUNVANI + ";" +
+                                    EKALAN1 + ";" +
+                                    EKALAN2 + ";";
+
+
+                                w.WriteLine(LineToWrite);
+                                w.Flush();
                             }
 
-                            if (b.ISKAZASITARIHI != "-" && b.ISKAZASITARIHI != null)
-                            {
-                                ISKAZASITARIHI = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.ISKAZASITARIHI));
-                                if (ISKAZASITARIHI.Contains("-")) ISKAZASITARIHI = ISKAZASITARIHI.Replace('-', '/');
-                                if (ISKAZASITARIHI.Contains(" ")) ISKAZASITARIHI = ISKAZASITARIHI.Replace(' ', '/');
-                                if (ISKAZASITARIHI.Contains(".")) ISKAZASITARIHI = ISKAZASITARIHI.Replace('.', '/');
-                                if (ISKAZASITARIHI.Contains(":")) ISKAZASITARIHI = ISKAZASITARIHI.Replace(':', '/');
-                            }
-
-                            // 17 columns, a different layout from the pending-report files.
-                            string LineToWrite =
-                                TCKIMLIKNO + ";" +
-                                AD + ";" +
-                                SOYAD + ";" +
-                                MEDULARAPORID + ";" +
-                                RAPORTAKIPNO + ";" +
-                                RAPORSIRANO + ";" +
-                                POLIKLINIKTAR + ";" +
-                                ISBASKONTTAR + ";" +
-                                ISKAZASITARIHI + ";" +
-                                VAKA + ";" +
-                                VAKAADI + ";" +
-                                TESISKODU + ";" +
-                                TESISADI + ";" +
-                                RAPORORTALAMASI + ";" +
-                                ISYERIUNVANI + ";" +
-                                EKALAN1 + ";" +
-                                EKALAN2 + ";";
-
-
-                            w.WriteLine(LineToWrite);
-                            w.Flush();
                         }
 
+                        w.Close();
                     }
-
-                    w.Close();
 
                 }
                 else // raporBeanArray tipi yok (sonu yok)
@@ -1592,82 +1605,84 @@ namespace DraleFen
 
                 if (manuelCalismazlikBildirimiGoruntuService.manuelCalismazlikBean.Length > 0)
                 {
-                    TextWriter w = new StreamWriter(dosyaBilgisi, false, System.Text.Encoding.GetEncoding("windows-1254"));
-                    foreach (ManuelCalismazlikBean b in manuelCalismazlikBildirimiGoruntuService.manuelCalismazlikBean)
+                    using (TextWriter w = new StreamWriter(dosyaBilgisi, false, System.Text.Encoding.GetEncoding("windows-1254")))
                     {
-
-                        String ID = b.ID;
-                        String TCKIMLIKNO = b.tcKimlikNo;
-                        String AD = b.adi;
-                        String SOYAD = b.soyadi;
-
-
-                        // Initialized empty so a "-" or null date from the service gives an empty
-                        // column.
-                        string ISLEMTAR = "";
-                        string ISTENAYRTARIH = "";
-                        string ISEDONUSTARIH = "";
-
-                        string NITELIKDURUMU = b.nitelikDurumu;
-                        string NITELIKBITISTARIHI = "";
-                        string MESAJ = b.mesaj;
-
-                        if (b.islemTar != "-" && b.islemTar != null)
+                        foreach (ManuelCalismazlikBean b in manuelCalismazlikBildirimiGoruntuService.manuelCalismazlikBean)
                         {
-                            ISLEMTAR = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.islemTar));
-                            if (ISLEMTAR.Contains("-")) ISLEMTAR = ISLEMTAR.Replace('-', '/');
-                            if (ISLEMTAR.Contains(" ")) ISLEMTAR = ISLEMTAR.Replace(' ', '/');
-                            if (ISLEMTAR.Contains(".")) ISLEMTAR = ISLEMTAR.Replace('.', '/');
-                            if (ISLEMTAR.Contains(":")) ISLEMTAR = ISLEMTAR.Replace(':', '/');
-                        };
 
-                        if (b.istenAyrTarih != "-" && b.istenAyrTarih != null)
-                        {
-                            ISTENAYRTARIH = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.istenAyrTarih));
-                            if (ISTENAYRTARIH.Contains("-")) ISTENAYRTARIH = ISTENAYRTARIH.Replace('-', '/');
-                            if (ISTENAYRTARIH.Contains(" ")) ISTENAYRTARIH = ISTENAYRTARIH.Replace(' ', '/');
-                            if (ISTENAYRTARIH.Contains(".")) ISTENAYRTARIH = ISTENAYRTARIH.Replace('.', '/');
-                            if (ISTENAYRTARIH.Contains(":")) ISTENAYRTARIH = ISTENAYRTARIH.Replace(':', '/');
+                            String ID = b.ID;
+                            String TCKIMLIKNO = b.tcKimlikNo;
+                            String AD = b.adi;
+                            String SOYAD = b.soyadi;
+
+
+                            // Initialized empty so a "-" or null date from the service gives an empty
+                            // column.
+                            string ISLEMTAR = "";
+                            string ISTENAYRTARIH = "";
+                            string ISEDONUSTARIH = "";
+
+                            string NITELIKDURUMU = b.nitelikDurumu;
+                            string NITELIKBITISTARIHI = "";
+                            string MESAJ = b.mesaj;
+
+                            if (b.islemTar != "-" && b.islemTar != null)
+                            {
+                                ISLEMTAR = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.islemTar));
+                                if (ISLEMTAR.Contains("-")) ISLEMTAR = ISLEMTAR.Replace('-', '/');
+                                if (ISLEMTAR.Contains(" ")) ISLEMTAR = ISLEMTAR.Replace(' ', '/');
+                                if (ISLEMTAR.Contains(".")) ISLEMTAR = ISLEMTAR.Replace('.', '/');
+                                if (ISLEMTAR.Contains(":")) ISLEMTAR = ISLEMTAR.Replace(':', '/');
+                            };
+
+                            if (b.istenAyrTarih != "-" && b.istenAyrTarih != null)
+                            {
+                                ISTENAYRTARIH = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.istenAyrTarih));
+                                if (ISTENAYRTARIH.Contains("-")) ISTENAYRTARIH = ISTENAYRTARIH.Replace('-', '/');
+                                if (ISTENAYRTARIH.Contains(" ")) ISTENAYRTARIH = ISTENAYRTARIH.Replace(' ', '/');
+                                if (ISTENAYRTARIH.Contains(".")) ISTENAYRTARIH = ISTENAYRTARIH.Replace('.', '/');
+                                if (ISTENAYRTARIH.Contains(":")) ISTENAYRTARIH = ISTENAYRTARIH.Replace(':', '/');
+                            }
+
+                            if (b.iseDonusTarih != "-" && b.iseDonusTarih != null)
+                            {
+                                ISEDONUSTARIH = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.iseDonusTarih));
+                                if (ISEDONUSTARIH.Contains("-")) ISEDONUSTARIH = ISEDONUSTARIH.Replace('-', '/');
+                                if (ISEDONUSTARIH.Contains(" ")) ISEDONUSTARIH = ISEDONUSTARIH.Replace(' ', '/');
+                                if (ISEDONUSTARIH.Contains(".")) ISEDONUSTARIH = ISEDONUSTARIH.Replace('.', '/');
+                                if (ISEDONUSTARIH.Contains(":")) ISEDONUSTARIH = ISEDONUSTARIH.Replace(':', '/');
+                            }
+
+                            if (b.nitelikBitisTarihi != "-" && b.nitelikBitisTarihi != null)
+                            {
+                                NITELIKBITISTARIHI = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.nitelikBitisTarihi));
+                                if (NITELIKBITISTARIHI.Contains("-")) NITELIKBITISTARIHI = NITELIKBITISTARIHI.Replace('-', '/');
+                                if (NITELIKBITISTARIHI.Contains(" ")) NITELIKBITISTARIHI = NITELIKBITISTARIHI.Replace(' ', '/');
+                                if (NITELIKBITISTARIHI.Contains(".")) NITELIKBITISTARIHI = NITELIKBITISTARIHI.Replace('.', '/');
+                                if (NITELIKBITISTARIHI.Contains(":")) NITELIKBITISTARIHI = NITELIKBITISTARIHI.Replace(':', '/');
+                            }
+
+                            // 10 columns. ID comes first because the delete call needs it.
+                            string LineToWrite =
+                                ID + ";" +
+                                TCKIMLIKNO + ";" +
+                                AD + ";" +
+                                SOYAD + ";" +
+                                ISLEMTAR + ";" +
+                                ISTENAYRTARIH + ";" +
+                                ISEDONUSTARIH + ";" +
+                                NITELIKDURUMU + ";" +
+                                NITELIKBITISTARIHI + ";" +
+                                MESAJ + ";";
+
+
+                            w.WriteLine(LineToWrite);
+                            w.Flush();
+
                         }
 
-                        if (b.iseDonusTarih != "-" && b.iseDonusTarih != null)
-                        {
-                            ISEDONUSTARIH = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.iseDonusTarih));
-                            if (ISEDONUSTARIH.Contains("-")) ISEDONUSTARIH = ISEDONUSTARIH.Replace('-', '/');
-                            if (ISEDONUSTARIH.Contains(" ")) ISEDONUSTARIH = ISEDONUSTARIH.Replace(' ', '/');
-                            if (ISEDONUSTARIH.Contains(".")) ISEDONUSTARIH = ISEDONUSTARIH.Replace('.', '/');
-                            if (ISEDONUSTARIH.Contains(":")) ISEDONUSTARIH = ISEDONUSTARIH.Replace(':', '/');
-                        }
-
-                        if (b.nitelikBitisTarihi != "-" && b.nitelikBitisTarihi != null)
-                        {
-                            NITELIKBITISTARIHI = String.Format("{0:dd/MM/yyyy}", DateTime.Parse(b.nitelikBitisTarihi));
-                            if (NITELIKBITISTARIHI.Contains("-")) NITELIKBITISTARIHI = NITELIKBITISTARIHI.Replace('-', '/');
-                            if (NITELIKBITISTARIHI.Contains(" ")) NITELIKBITISTARIHI = NITELIKBITISTARIHI.Replace(' ', '/');
-                            if (NITELIKBITISTARIHI.Contains(".")) NITELIKBITISTARIHI = NITELIKBITISTARIHI.Replace('.', '/');
-                            if (NITELIKBITISTARIHI.Contains(":")) NITELIKBITISTARIHI = NITELIKBITISTARIHI.Replace(':', '/');
-                        }
-
-                        // 10 columns. ID comes first because the delete call needs it.
-                        string LineToWrite =
-                            ID + ";" +
-                            TCKIMLIKNO + ";" +
-                            AD + ";" +
-                            SOYAD + ";" +
-                            ISLEMTAR + ";" +
-                            ISTENAYRTARIH + ";" +
-                            ISEDONUSTARIH + ";" +
-                            NITELIKDURUMU + ";" +
-                            NITELIKBITISTARIHI + ";" +
-                            MESAJ + ";";
-
-
-                        w.WriteLine(LineToWrite);
-                        w.Flush();
-
+                        w.Close();
                     }
-
-                    w.Close();
 
                 }
                 else // ManuelCalismazlikBean tipi yok (sonu yok)
