@@ -4,7 +4,8 @@
 // A sent despatch (UBL DespatchAdvice) is kept with the header read from it and costs its sender one credit: a receiver
 // registered for e-despatch gets a copy in its incoming box (a postbox it lacks is refused), any other receiver makes
 // it an e-archive despatch (which alone can be cancelled). The receiver's answer (accept, reject, partial acceptance
-// with line quantities) sets both copies' status and is kept as a ReceiptAdvice served back to the sender.
+// with line quantities) sets both copies' status and is kept as a ReceiptAdvice served back to the sender; a status
+// without the receiver's reason carries no RESPONSE_DESCRIPTION.
 // Sample despatches delivered at start: stubs/data/edm-eirsaliye.xml.
 // It also holds what the three EDM document stand-ins (this, EdmEMm, EdmESmm) share: the kept document, reading its
 // UBL, searching, marking, cancelling, and a document's PDF view.
@@ -62,7 +63,7 @@ namespace Stubs
                 case "GetDespatchStatusRequest":
                     Doc s = Own(docs, me, V(r, "DESPATCH/UUID"), V(r, "DESPATCH/HEADER/DIRECTION"), "Irsaliye bulunamadı");
                     return new XElement(Tns + "GetDespatchStatusResponse", new XElement("DESPATCH_STATUS", new XElement("UUID", s.Uuid),
-                        new XElement("STATUS", s.Status), new XElement("RESPONSE_DESCRIPTION", s.Description), new XElement("CDATE", s.Created)));
+                        new XElement("STATUS", s.Status), s.Description == "" ? null : new XElement("RESPONSE_DESCRIPTION", s.Description), new XElement("CDATE", s.Created)));
                 case "GetDespatchRequest":
                     XElement key = r.Element("DESPATCH_SEARCH_KEY");
                     return new XElement(Tns + "GetDespatchResponse", Find(docs, me, key, V(key, "DIRECTION"))

@@ -164,6 +164,9 @@ namespace Tests
             Assert.Equal("e-Arşiv fatura oluşturuldu", Call(boxes, "arsivfaturadurumack", server, Firm, uuid));
             Assert.Equal(0, Call(boxes, "arsivfaturalistedosya", server, Firm, list, Today, Today, "0"));
             Assert.Contains(uuid + ";" + id + ";", Read(list));
+            File.WriteAllText(list, uuid);
+            Assert.Equal(0, Call(boxes, "arsivfaturalistedosya", server, Firm, list, "01/01/2020", "01/01/2020", "0"));
+            Assert.Equal("", Read(list));
             Assert.Equal(0, Call(boxes, "arsivfaturaoku", server, Firm, uuid, Dir, "", ""));
             string pdf = Written("1111111111_" + id + ".PDF");
             Assert.StartsWith("%PDF", pdf);

@@ -36,6 +36,9 @@ namespace Tests
             Assert.Equal("04/03/2026", rows[2][7]);
             Assert.Equal(0, Call(boxes, "raporaramatarihile", Vizite, "01/03/2026", "31/03/2026", Out, "10234567828", "H"));
             Assert.Equal(new[] { "9002" }, Rows(Out).Select(r => r[3]));
+            // an inpatient-only report (outpatient dates 0001-01-01) is kept by its five inpatient days
+            Assert.Equal(0, Call(boxes, "raporaramatarihile", Vizite, "01/06/2026", "30/06/2026", Out, "", "H"));
+            Assert.Equal("9010", Assert.Single(Rows(Out))[3]);
             Assert.Empty(boxes);
             Assert.Equal(-2, Call(boxes, "raporaramatarihile", Vizite, "", "01/01/2026", Out, "", ""));
             Assert.Contains("rapor bulunamadı", Assert.Single(boxes));
@@ -166,6 +169,14 @@ namespace Tests
             Assert.Contains("sistem şifresi hatalı", Assert.Single(boxes));
             Assert.Equal(-1, Call(boxes, "istenCikisKaydet", Tescil, Path.Combine(Path.GetTempPath(), "sgk-yok.xml")));
             Assert.Single(boxes);
+            // a date that does not parse stops the notice at its second person with -1, the first one's row kept
+            foreach (string job in new[] { "iseGiris", "istenCikis" })
+            {
+                string dated = job == "iseGiris" ? Giris : Cikis, bad = Notice("sgk-tarih-" + job, "", Person("40567891246", "Ali", dated), Person("10234567828", "Ayse", dated.Replace("2026-06", "2026-13")));
+                Assert.Equal(-1, Call(boxes, job + "Kaydet", Tescil, bad));
+                Assert.Single(Rows(Path.ChangeExtension(bad, ".tmp")));
+            }
+            Assert.Equal(3, boxes.Count);
         }
     }
 }

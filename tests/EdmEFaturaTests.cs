@@ -96,6 +96,9 @@ namespace Tests
             string list = Path.Combine(Dir, "gelen.txt"), alis = Path.Combine(Dir, "alis.txt");
             Assert.Equal(0, Call(boxes, "faturalistedosya", "5", list, "01/01/2026", "28/02/2026", "0"));
             Assert.Equal(new[] { trade1, trade2, basic }, Lines(list).Select(l => l.Split(';')[0]));
+            Assert.Equal(0, Call(boxes, "faturalistedosya", "5", list, "01/01/2020", "28/02/2020", "0"));
+            Assert.Empty(Lines(list));
+            Assert.Equal(0, Call(boxes, "faturalistedosya", "5", list, "01/01/2026", "28/02/2026", "0"));
             Assert.Equal(trade1 + ";DNG2026000000014;12/01/2026;SATIS;TICARIFATURA;5900.00;DENEME GIDA SANAYI LTD. STI.;9876543201;108;KABUL/RED YANITI BEKLIYOR..;", Lines(list)[0]);
             Assert.Equal(0, Call(boxes, "faturakabul", "5", trade1));
             Assert.Equal(0, Call(boxes, "faturared", "5", trade2, "Fiyat farki"));
@@ -150,6 +153,8 @@ namespace Tests
             Assert.StartsWith("%PDF", File.ReadAllText(Path.Combine(Dir, "1234567801_" + id + ".pdf")));
             Assert.Equal(0, Call(boxes, "arsivfaturalistedosya", server, list, "01/01/2026", "31/01/2026", "1"));
             Assert.StartsWith(uuid + ";" + id + ";15/01/2026;", Assert.Single(Lines(list)));
+            Assert.Equal(0, Call(boxes, "arsivfaturalistedosya", server, list, "01/01/2020", "31/01/2020", "1"));
+            Assert.Empty(Lines(list));
             Assert.Equal(0, Call(boxes, "arsivfaturaisaretle", server, uuid));
             Assert.Equal(0, Call(boxes, "arsivfaturaiptal", server, uuid));
             Assert.Equal(204, Call(boxes, "arsivfaturaiptaldurum", server, uuid));
@@ -196,6 +201,9 @@ namespace Tests
             Assert.Empty(boxes);
             Assert.Equal(1, CallAs(boxes, "denemeedm", "yanlis", "efaturalogincheck", server));
             Assert.Contains("Kullanıcı adı veya şifre hatalı", boxes[0]);
+            // a job refused for a wrong password logs in with the right one at the next call
+            Assert.Equal("", CallAs(boxes, "denemeedm", "yanlis", "efaturacaritarih", server, "9876543201"));
+            Assert.Equal("15/07/2020", CallAs(boxes, "denemeedm", "Deneme.2026", "efaturacaritarih", server, "9876543201"));
         }
 
         [Fact]

@@ -22,6 +22,13 @@ namespace Tests
             return Parts.CallShowing(boxes, out values, "004_ValvoVia", "ValvoVia", function, args.ToArray());
         }
 
+        /// <summary>The host's call as ornekedm with a wrong password.</summary>
+        internal static object CallRefused(List<string> boxes, string function, string server, params string[] rest)
+        {
+            object[] values;
+            return Parts.CallShowing(boxes, out values, "004_ValvoVia", "ValvoVia", function, new[] { server, "", "KURUM", "ornekedm", "yanlis", "", "", "" }.Concat(rest).ToArray());
+        }
+
         internal static string Folder(string name)
         {
             string dir = Path.Combine(Path.GetTempPath(), "edm-" + name);
@@ -97,10 +104,16 @@ namespace Tests
             Assert.Equal(0, Call(boxes, "irsaliyeisaretle", "5", "ornekedm", "3f0c2a8e-6b1d-4c55-9a57-1d0b7e5a1003", "1"));
             Assert.Equal(0, Call(boxes, "irsaliyelistedosya", "5", "ornekedm", list, "01/03/2026", "31/03/2026", "0"));
             Assert.Equal(new[] { "206;KABUL İŞLEMİ BAŞARILI", "207;RED İŞLEMİ BAŞARILI" }, Lines(list).Select(l => string.Join(";", l.Split(';').Skip(8).Take(2))));
+            Assert.Equal(0, Call(boxes, "irsaliyelistedosya", "5", "ornekedm", list, "01/03/2020", "31/03/2020", "0"));
+            Assert.Empty(Lines(list));
             Assert.Empty(boxes);
 
             // the rejection reaches its sender; an unknown despatch is 910 without a box; a second answer is refused
             Assert.Equal("Eksik teslimat", Call(boxes, "irsaliyedurumack", "5", "denemeedm", "3f0c2a8e-6b1d-4c55-9a57-1d0b7e5a1002", ""));
+            string bare = "7c1e0d52-1a3b-4f6e-9d2c-000000000602";
+            Assert.Equal(0, Call(boxes, "irsaliyegonder", "5", "ornekedm", "DEFAULTPK", Despatch(dir, "ORN2026000000602", bare, Ornek, Deneme)));
+            Assert.Equal(0, Call(boxes, "irsaliyered", "5", "denemeedm", bare, ""));
+            Assert.Equal("RED EDİLDİ..", Call(boxes, "irsaliyedurumack", "5", "ornekedm", bare, ""));
             Assert.Equal(910, Call(boxes, "irsaliyedurum", "5", "denemeedm", "00000000-0000-0000-0000-000000000000"));
             Assert.Empty(boxes);
             Assert.Equal(910, Call(boxes, "irsaliyekabul", "5", "ornekedm", "3f0c2a8e-6b1d-4c55-9a57-1d0b7e5a1001"));
@@ -132,6 +145,9 @@ namespace Tests
         {
             string dir = Folder("irs-users");
             var boxes = new List<string>();
+            Assert.Equal(999, CallRefused(boxes, "eirsaliyecarikontrol", "6", Deneme, "01/06/2024"));
+            Assert.Contains("Kullanıcı adı veya şifre hatalı", Assert.Single(boxes));
+            boxes.Clear();
             Assert.Equal(0, Call(boxes, "eirsaliyecarikontrol", "6", "ornekedm", Deneme, "01/06/2024"));
             Assert.Equal(1, Call(boxes, "eirsaliyecarikontrol", "6", "ornekedm", Deneme, "01/06/2019"));
             Assert.Equal(1, Call(boxes, "eirsaliyecarikontrol", "6", "ornekedm", "4561237801", ""));

@@ -57,6 +57,9 @@ namespace Tests
         {
             string dir = Folder("mm-checks");
             var boxes = new List<string>();
+            Assert.Equal(999, CallRefused(boxes, "mmefaturacarikontrol", "5", "4561237801", "01/01/2026"));
+            Assert.Contains("Kullanıcı adı veya şifre hatalı", Assert.Single(boxes));
+            boxes.Clear();
             Assert.Equal(0, Call(boxes, "mmefaturacarikontrol", "5", "ornekedm", "4561237801", "01/01/2026"));
             Assert.Equal(1, Call(boxes, "mmefaturacarikontrol", "5", "ornekedm", "4561237801", "01/01/2025"));
             Assert.Equal("urn:mail:defaultpk@yildizlojistik.com.tr", Call(boxes, "mmefaturacaribilgi", "5", "ornekedm", "4561237801"));
@@ -78,6 +81,8 @@ namespace Tests
             Assert.Equal(0, Call(boxes, "smmlistedosya", "5", "ornekedm", list, "06/05/2026", "06/05/2026", "0"));
             Assert.Equal(uuid + ";SMM2026000000951;06/05/2026;SATIS;ESMM;8000.00;" + Deneme + ";" + Ornek + ";201;GÖNDERIM BAŞARILI..;ELEKTRONIK;0;EArchive;",
                 Assert.Single(File.ReadAllLines(list, Encoding.GetEncoding("windows-1254"))));
+            Assert.Equal(0, Call(boxes, "smmlistedosya", "5", "ornekedm", list, "06/05/2020", "06/05/2020", "0"));
+            Assert.Empty(File.ReadAllLines(list));
             Assert.Equal(0, Call(boxes, "smmisaretle", "5", "ornekedm", uuid));
             Assert.Equal(0, Call(boxes, "smmsil", "5", "ornekedm", uuid));
             Assert.Equal(204, Call(boxes, "smmdurum", "5", "ornekedm", uuid));
@@ -91,6 +96,9 @@ namespace Tests
         public void SmmClientsAreLookedUpInTheRegisteredUserList()
         {
             var boxes = new List<string>();
+            Assert.Equal(999, CallRefused(boxes, "smmmusavirkontrol", "6", Deneme));
+            Assert.Contains("Kullanıcı adı veya şifre hatalı", Assert.Single(boxes));
+            boxes.Clear();
             Assert.Equal(0, Call(boxes, "smmmusavirkontrol", "6", "ornekedm", Deneme));
             Assert.Equal(1, Call(boxes, "smmmusavirkontrol", "6", "ornekedm", "11111111110"));
             Assert.Equal("urn:mail:defaultpk@denemegida.com.tr;urn:mail:satinalmapk@denemegida.com.tr", Call(boxes, "smmmusavirbilgi", "6", "ornekedm", Deneme));
