@@ -96,10 +96,9 @@ namespace Tests
             string list = Path.Combine(Dir, "gelen.txt"), alis = Path.Combine(Dir, "alis.txt");
             Assert.Equal(0, Call(boxes, "faturalistedosya", "5", list, "01/01/2026", "28/02/2026", "0"));
             Assert.Equal(new[] { trade1, trade2, basic }, Lines(list).Select(l => l.Split(';')[0]));
+            Assert.Equal(trade1 + ";DNG2026000000014;12/01/2026;SATIS;TICARIFATURA;5900.00;DENEME GIDA SANAYI LTD. STI.;9876543201;108;KABUL/RED YANITI BEKLIYOR..;", Lines(list)[0]);
             Assert.Equal(0, Call(boxes, "faturalistedosya", "5", list, "01/01/2020", "28/02/2020", "0"));
             Assert.Empty(Lines(list));
-            Assert.Equal(0, Call(boxes, "faturalistedosya", "5", list, "01/01/2026", "28/02/2026", "0"));
-            Assert.Equal(trade1 + ";DNG2026000000014;12/01/2026;SATIS;TICARIFATURA;5900.00;DENEME GIDA SANAYI LTD. STI.;9876543201;108;KABUL/RED YANITI BEKLIYOR..;", Lines(list)[0]);
             Assert.Equal(0, Call(boxes, "faturakabul", "5", trade1));
             Assert.Equal(0, Call(boxes, "faturared", "5", trade2, "Fiyat farki"));
             Assert.Equal("12/01/2026/14/32/05", Call(boxes, "faturadurumtarih", "5", trade1));
